@@ -1,0 +1,17 @@
+namespace Telravex.Acs.BusinessObjects
+{
+    public interface IBOSpecificationType : IBOBase
+    {
+        string Name
+        {
+            get;
+            set;
+        }
+
+        string Description
+        {
+            get;
+            set;
+        }
+    }
+}

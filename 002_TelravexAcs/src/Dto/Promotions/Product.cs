@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Dto.Promotions
+{
+    /// <summary>
+    /// Data transfer object for promotion product
+    /// </summary>
+    [DataContract(Namespace = "urn:Telravex/Acs/Dto/Promotions")]
+    public class Product
+    {
+        /// <summary>
+        /// Primary key
+        /// </summary>
+        [DataMember(IsRequired = true, Order = 0)]
+        public long Id;
+    }
+}

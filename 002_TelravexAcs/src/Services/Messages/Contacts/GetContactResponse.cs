@@ -1,0 +1,26 @@
+using Telravex.Acs.Core.Messaging;
+using Telravex.Acs.Dto.Contacts;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+#region Validator
+
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+
+#endregion
+
+namespace Telravex.Acs.Services.Messages.Contacts
+{
+    /// <summary>
+    /// Response from the GetContactRequest
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Contacts")]
+    public class GetContactResponse {
+        /// <summary>
+        /// Public field; it may deserialize as null when the element is absent.
+        /// </summary>
+        [DataMember]
+        public Contact Contact;
+    }
+}

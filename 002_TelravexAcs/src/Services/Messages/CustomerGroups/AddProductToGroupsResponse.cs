@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using Telravex.Acs.Core.Messaging;
+
+namespace Telravex.Acs.Services.Messages.CustomerGroups
+{
+    /// <summary>
+    /// Empty on purpose; success is signalled by returning without a fault.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/CustomerGroups")]
+    public class AddProductToGroupsResponse
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using Telravex.Acs.Core.Messaging;
+
+namespace Telravex.Acs.Services.Messages.CustomerGroups
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/CustomerGroups")]
+    public class DeleteCustomerGroupRequest
+    {
+        /// <summary>
+        /// Id of the customer group to delete.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long Id { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Telravex.Acs.Core.Messaging;
+
+namespace Telravex.Acs.Services.Messages.CustomerGroups
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/CustomerGroups")]
+    public class GetCustomerGroupsForAssociationResponse
+    {
+        /// <summary>
+        /// Each group's IsAssociated member carries the per-customer association state.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public List<CustomerGroup> CustomerGroups { get; set; }
+    }
+}

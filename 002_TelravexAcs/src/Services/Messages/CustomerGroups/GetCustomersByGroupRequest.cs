@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using Telravex.Acs.Core.Messaging;
+
+namespace Telravex.Acs.Services.Messages.CustomerGroups
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/CustomerGroups")]
+    public class GetCustomersByGroupRequest
+    {
+        /// <summary>
+        /// Group whose members are listed in GetCustomersByGroupResponse.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long CustomerGroupId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.GiftRegistries
+{
+    /// <summary>
+    /// Empty reply; a successful update returns no data.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/GiftRegistries")]
+    public class UpdateGiftRegistryItemRequestedQuantityResponse
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.Orders
+{
+    /// <summary>
+    /// Sends the order email for an order in the given language.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Orders")]
+    public class SendOrderEmailRequest
+    {
+        [DataMember(IsRequired = true, Order = 0)]
+        public long OrderId;
+
+        [DataMember(IsRequired = true, Order = 1)]
+        public long ShopId;
+
+        [DataMember(IsRequired = true, Order = 2)]
+        public string Language;
+    }
+}

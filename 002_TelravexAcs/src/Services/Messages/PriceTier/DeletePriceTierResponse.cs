@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.PriceTier
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/PriceTiers")]
+    public class DeletePriceTierResponse
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.PriceTier
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/PriceTiers")]
+    public class GetAllPriceTiersResponse
+    {
+        [DataMember(IsRequired = true)]
+        public List<PriceTier> PriceTiers
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.PriceTier
+{
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/PriceTiers")]
+    public class GetPriceTierRequest
+    {
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Telravex.Acs.Services.Messages.Products
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Carries no data; a successful reply confirms the update.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Products")]
+    public class UpdateProductDigitalDownloadResponse
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.Promotions
+{
+    /// <summary>
+    /// The format of the set customers for promotion response
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Promotions")]
+    public class SetCustomersForPromotionResponse
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Telravex.Acs.Dto.Promotions;
+using Telravex.Acs.Dto.Common;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+
+namespace Telravex.Acs.Services.Messages.Promotions
+{
+    /// <summary>
+    /// The request object to define which product variations the promotion applies to
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Promotions")]
+    public class SetProductVariationsForPromotionRequest
+    {
+        /// <summary>
+        /// the id of the promotion for which to set productVariations
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long PromotionId;
+
+        /// <summary>
+        /// the productVariations for the promotion
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public List<long> ProductVariationIds;
+    }
+}

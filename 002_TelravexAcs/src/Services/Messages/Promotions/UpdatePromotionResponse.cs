@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.Promotions
+{
+    /// <summary>
+    /// The format of the promotion response
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Promotions")]
+    public class UpdatePromotionResponse
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Telravex.Acs.Services.Messages.PropertyBags
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Empty reply; success is signalled by the absence of a fault.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/PropertyBags")]
+    public class SetPropertiesResponse
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+
+
+namespace Telravex.Acs.Services.Messages.Shops
+{
+    /// <summary>
+    /// Empty reply. Success is signalled by the absence of a fault.
+    /// </summary>
+    [DataContract(Namespace = "Telravex/Acs/Services/Messages/Shops")]
+    public class DeleteShopConfigurationResponse
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Messages.WishList
+{
+    /// <summary>
+    /// Has no members; success is shown only by a normal return.
+    /// </summary>
+    [DataContract(Namespace = Namespaces.WishListMessages)]
+    public class DeleteWishListResponse
+    {
+    }
+}

@@ -1,0 +1,389 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Telravex;
+using Telravex.Acs.DomainObjects;
+using Telravex.Acs.Services.Messages.RecurringOrders;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Dto.RecurringOrders;
+
+namespace Telravex.Acs.Services
+{
+    public partial class RecurringOrdersLogic
+    {
+        public static void ProcessRecurringOrders(long shopId)
+        {
+            List<RecurringOrderItem> recurringItems = GetRecurringItemsForOrder(shopId);
+
+            foreach (RecurringOrderItem recurringItem in recurringItems)
+            {
+                if (recurringItem.CustomerId > 0)
+                {
+                    //process order    
+                    using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+                    {
+                        long? selectedListId = 0;
+                        //Get Parent Order 
+                        Order parentOrder = context.OrderReadById(recurringItem.ParentOrderId).FirstOrDefault();
+                        //Get Additional charges from parent -- so we could re-use them
+                        decimal handlingCharge = GetAdditionalChargeByName(parentOrder.OrderId, DOAdditionalChargeType.HandlingCharge.ToString());
+                        decimal shippingCharge = GetAdditionalChargeByName(parentOrder.OrderId, DOAdditionalChargeType.ShippingCharge.ToString());
+                        decimal adminFee = GetAdditionalChargeByName(parentOrder.OrderId, DOAdditionalChargeType.ExtraCharge.ToString());
+                        //Get fefault locale for email template
+                        Locale loc = ShopsLogic.GetDefaultLocale(recurringItem.ShopId);
+
+                        context.SelectedListCreate(recurringItem.CustomerId, null, recurringItem.ShopId, DateTime.Now, ref selectedListId);
+
+                        if (selectedListId > 0)
+                        {
+                            long? selectedItemId = 0;
+                            context.SelectedItemCreate(selectedListId, recurringItem.ProductId, recurringItem.Quantity, ref selectedItemId);
+
+                            if (selectedItemId > 0) 
+                            {
+                                //get shipping contact to calculate taxes
+                                Acs.Dto.Contacts.Contact contact = ContactsLogic.GetContact(recurringItem.ShippingContactId);
+                                
+                                if (contact != null) 
+                                {
+                                    Shipment parentShipment = GetShipment(recurringItem.ShipmentId);
+                                    long? shipmentId = 0;
+
+                                    //calculate total aomunt
+                                    //calculate tax amount
+                                    OrderTax tax = GetOrderTax(contact, recurringItem.Price, shippingCharge);
+                                    //get parent order detail discounts
+                                    List<Acs.Dto.Orders.OrderDiscount> dicounts = GetOrderDiscounts(recurringItem.ParentOrderId, recurringItem.OrderDetailId);
+                                    decimal totalAmount = recurringItem.Price + handlingCharge + shippingCharge + adminFee + tax.TaxAmount - OrdersLogic.GetTotalDiscount(dicounts);
+
+                                    //Create new Child order
+                                    long orderId = CreateOrder(parentOrder, selectedListId.GetValueOrDefault(), recurringItem, tax);
+
+                                    //Create shipment
+                                    context.ShipmentCreate(recurringItem.ShippingContactId, parentShipment.CarrierId,
+                                        parentShipment.ServiceTypeName, parentShipment.ServiceTypeCode, string.Empty, null, ref shipmentId);
+
+                                    //Create OrderDetail
+                                    CreateOrderDetail(recurringItem, selectedItemId.GetValueOrDefault(), orderId, shipmentId.GetValueOrDefault());
+
+                                    //create order additional charges
+                                    Dictionary<string, AdditionalChargeType> charges = OrdersLogic.GetAdditionalChargeTypes();
+                                    OrdersLogic.CreateOrderAdditionalCharge(handlingCharge, orderId, charges[DOAdditionalChargeType.HandlingCharge.ToString()].AdditionalChargeTypeId);
+                                    OrdersLogic.CreateOrderAdditionalCharge(adminFee, orderId, charges[DOAdditionalChargeType.ExtraCharge.ToString()].AdditionalChargeTypeId);
+                                    OrdersLogic.CreateOrderAdditionalCharge(shippingCharge, orderId, charges[DOAdditionalChargeType.ShippingCharge.ToString()].AdditionalChargeTypeId);
+                                    OrdersLogic.CreateOrderAdditionalCharge(tax.TaxAmount, orderId, charges[DOAdditionalChargeType.Tax.ToString()].AdditionalChargeTypeId);
+
+                                    //create order discounts
+                                    CreateDiscounts(recurringItem.ParentOrderId, orderId, recurringItem.OrderDetailId, selectedItemId.GetValueOrDefault());
+
+                                    ProcessItemPayment(recurringItem.CustomerId, parentOrder.OrderId, totalAmount, orderId, shopId);
+                                    //update next order date
+                                    UpdateRecurringItem(recurringItem);
+
+                                    //send order confirmation 
+                                    OrdersLogic.SendOrderEmail(new Messages.Orders.SendOrderEmailRequest { OrderId = orderId, ShopId = recurringItem.ShopId, Language = loc.Code });
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private static void CreateDiscounts(long parentOrderId, long orderId, long parentOrderDetailId, long orderDetailId)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            var discounts = context.OrderDiscountReadByOrderId(parentOrderId);
+
+            foreach (Acs.Dal.OrderDiscount discount in discounts)
+            {
+                long orderDetId = discount.OrderDetailId.GetValueOrDefault() == parentOrderDetailId 
+                                                            ? orderDetailId : 0;
+
+                OrdersLogic.CreateOrderDiscount(discount.Amount.GetValueOrDefault(), discount.DiscountId, orderDetId, orderId); 
+            }
+        }
+
+        private static List<Acs.Dto.Orders.OrderDiscount> GetOrderDiscounts(long orderId, long orderDetailId)
+        {
+            List<Acs.Dto.Orders.OrderDiscount> result = new List<Acs.Dto.Orders.OrderDiscount>();
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            var discounts = context.OrderDiscountReadByOrderId(orderId);
+
+            foreach (Acs.Dal.OrderDiscount discount in discounts)
+            {
+                //get discounts related to parent order header and order detail
+                if (discount.OrderDetailId.HasValue)
+                {
+                    if (discount.OrderDetailId.GetValueOrDefault() != 0 && discount.OrderDetailId != orderDetailId)
+                        continue;
+                }
+
+                Acs.Dto.Orders.OrderDiscount orderdis = new Acs.Dto.Orders.OrderDiscount
+                {
+                    Amount = discount.Amount.GetValueOrDefault(),
+                    Id = discount.DiscountId,
+                    Name = discount.Discount.DiscountType.Name
+                };
+
+                result.Add(orderdis);
+            }
+
+            return result;
+        }
+
+        private static void UpdateRecurringItem(RecurringOrderItem recurringItem)
+        {
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                RecurringSelectedItem item = context.RecurringSelectedItems
+                                                .Where(ri => ri.RecurringSelectedItemId == recurringItem.RecurringSelectedItemId).FirstOrDefault();
+
+                if (item != null)
+                {
+                    item.NextOrderDate = ShoppingCartsLogic.GetRecurringItemNextOrderDate(recurringItem.DurationModifier, recurringItem.Duration);
+                    context.SubmitChanges();
+                }
+            }
+        }
+
+        private static List<RecurringOrderItem> GetRecurringItemsForOrder(long shopId)
+        {
+            List<RecurringOrderItem> recurringItems = new List<RecurringOrderItem>();
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                var items = context.RecurringSelectedItemReadByOrderDate(shopId);
+
+                foreach (var item in items)
+                {
+                    recurringItems.Add(RecurringOrdersAssembler.ConvertToDtoRecurringOrderItem(item));
+                }
+            }
+
+            return recurringItems;
+        }
+
+        private static Shipment GetShipment(long shipmentId)
+        {
+            Shipment shipment = new Shipment();
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                shipment = context.ShipmentRead(shipmentId).FirstOrDefault();
+            }
+
+            return shipment;
+        }
+
+        private static long CreateOrder(Order parentOrder, long selectedListId, RecurringOrderItem item, OrderTax tax)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            
+            Order order = new Order{CurrencyId = parentOrder.CurrencyId,
+                                    ExternalId = null,
+                                    Notes = string.Empty,
+                                    OrderId = selectedListId,
+                                    OrderStatus = context.OrderStatusReadByName(Acs.BusinessObjects.OrderStatus.Pending.ToString()).SingleRecord(),
+                                    PromotionCode = string.Empty,
+                                    PromotionSavings = 0,
+                                    TaxRate = tax.TaxRate,
+                                    ParentId = parentOrder.OrderId};
+
+            context.SubmitChanges();
+
+            return order.OrderId;
+        }
+
+        private static long CreateOrderDetail(RecurringOrderItem item, long selectedItemId, long orderId, long shipmentId)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+
+            OrderDetail detail = new OrderDetail
+            {
+                OrderId = orderId,
+                ShipmentId = shipmentId,
+                OrderDetailId = selectedItemId,
+                BackOrders = 0,
+                Tax = null,
+                Price = item.Price,
+                OrderStatus = context.OrderStatusReadByName(Acs.BusinessObjects.OrderStatus.Pending.ToString()).SingleRecord()
+            };
+
+            context.SubmitChanges();
+
+            return detail.OrderDetailId;
+        }
+
+        private static decimal GetAdditionalChargeByName(long orderId, string typeName)
+        {
+            decimal amount = 0;
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                OrderAdditionalCharge charge = (from oa in context.OrderAdditionalCharges 
+                                                join at in context.AdditionalChargeTypes on oa.AdditionalChargeTypeId equals at.AdditionalChargeTypeId
+                                                where oa.OrderId == orderId && at.Name.Equals(typeName)
+                                                select oa).FirstOrDefault();
+
+                if (charge != null)
+                    amount = charge.Amount;
+            }
+
+            return amount;
+        }
+
+        private static OrderTax GetOrderTax(Acs.Dto.Contacts.Contact shippingContact, decimal orderAmount, decimal shippingCost)
+        {
+            OrderTax result = new OrderTax();
+            List<string> locationNames = new List<string>();
+
+            if (shippingContact.Address != null)
+            {
+                locationNames.Add(shippingContact.Address.Country);
+                locationNames.Add(shippingContact.Address.State);
+                locationNames.Add(shippingContact.Address.City);
+                locationNames.Add(shippingContact.Address.PostalCode);
+            }
+            decimal totalAmount = 0;
+            double taxRate = 0;
+            decimal taxableAmount = orderAmount;
+            decimal shippingTaxableAmount = taxableAmount + shippingCost;
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                var applicableTaxRates = from t in context.TaxRates
+                                         join l in context.Locations on t.LocationId equals l.LocationId
+                                         where locationNames.Contains(l.Name)
+                                         select t;
+
+                foreach (TaxRate tr in applicableTaxRates)
+                {
+                    if (tr.IsShippingTaxable.GetValueOrDefault())
+                    {
+                        totalAmount += Math.Round(shippingTaxableAmount * (decimal)(double)tr.Rate.Value, MidpointRounding.AwayFromZero)
+                                            / 100;
+                    }
+                    else
+                    {
+                        totalAmount += Math.Round(taxableAmount * (decimal)(double)tr.Rate.Value, MidpointRounding.AwayFromZero)
+                                            / 100;
+                    }
+
+                    taxRate += tr.Rate.GetValueOrDefault();
+                }
+            }
+
+            result.TaxAmount = totalAmount;
+            result.TaxRate = taxRate;
+
+            return result;
+        }
+
+        public static void UpdateRecurringItem(RecurringItem item)
+        {
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                RecurringSelectedItem recurringItem = context.RecurringSelectedItems
+                                                            .Where(ri => ri.RecurringSelectedItemId.Equals(item.RecurringItemId)).FirstOrDefault();
+
+                if (recurringItem != null)
+                {
+                    recurringItem.NextOrderDate = item.NextOrderDate.MakeNullIfMinValue();
+                    recurringItem.Quantity = item.Quantity;
+                    recurringItem.Price = item.Price;
+                    recurringItem.CCId = item.CCId;
+                    context.SubmitChanges();
+                }
+            }
+        }
+
+        public static void CancelRecurringItem(long recurringItemId)
+        {
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                RecurringSelectedItem recurringItem = context.RecurringSelectedItems
+                                                            .Where(ri => ri.RecurringSelectedItemId.Equals(recurringItemId)).FirstOrDefault();
+
+                if (recurringItem != null)
+                {
+                    recurringItem.NextOrderDate = null;
+                    context.SubmitChanges();
+                }
+            }
+        }
+
+        public static GetRecurringItemByIdResponse GetRecurringItemById(GetRecurringItemByIdRequest request)
+        {
+            GetRecurringItemByIdResponse response = new GetRecurringItemByIdResponse();
+            RecurringItem item = new RecurringItem();
+            string languageCode = ShopsLogic.GetDefaultLocaleCode(request.ShopId);
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                RecurringSelectedItem recurringItem = context.RecurringSelectedItems
+                                                            .Where(ri => ri.RecurringSelectedItemId.Equals(request.RecurringItemId)).FirstOrDefault();
+
+                if (recurringItem != null)
+                {
+                    item.Duration = recurringItem.Duration;
+                    item.Quantity = recurringItem.Quantity;
+                    item.DurationModifier = recurringItem.DurationModifier.Name;
+                    item.DurationModifierId = recurringItem.DurationModifierId;
+                    item.NextOrderDate = recurringItem.NextOrderDate.GetValueOrDefault();
+                    item.IsActive = recurringItem.NextOrderDate.GetValueOrDefault() != DateTime.MinValue;
+                    item.Price = recurringItem.Price.GetValueOrDefault();
+                    item.Occurrence = string.Format("{0} {1}", recurringItem.Duration, item.DurationModifier);
+                    item.RecurringCount = recurringItem.RecurringCount;
+                    item.RecurringItemId = recurringItem.RecurringSelectedItemId;
+                    item.ParentXid = recurringItem.ParentXid;
+                    item.SelectedItemId = recurringItem.SelectedItemId;
+                }
+            }
+
+            response.RecurringItem = item;
+
+            return response;
+        }
+
+        public static GetRecurringOrdersByParentResponse GetRecurringOrdersByParent(GetRecurringOrdersByParentRequest request)
+        {
+            GetRecurringOrdersByParentResponse response = new GetRecurringOrdersByParentResponse();
+            List<RecurringOrder> result = new List<RecurringOrder>();
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                var orders = context.Orders.Where(o => o.ParentId == request.ParentId);
+
+                foreach (Order o in orders)
+                {
+                    result.Add(RecurringOrdersAssembler.ConvertToDtoRecurringOrder(o));
+                }
+            }
+
+            response.Orders = result;
+
+            return response;
+        }
+
+        public static void UpdateRecurringItemShippingContact(long customerId, Acs.Dto.Contacts.Contact contact, long shopId, long RecuringItemId)
+        {
+            long contactId = ContactsLogic.CreateContact(contact);
+
+            if (contactId > 0)
+            {
+                using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+                {
+                    RecurringSelectedItem item = context.RecurringSelectedItems
+                                                                .Where(ri => ri.RecurringSelectedItemId.Equals(RecuringItemId)).FirstOrDefault();
+
+                    if (item != null)
+                    {
+                        item.ShippingContactId = contactId;
+                        context.SubmitChanges();
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace Telravex.Acs.Services.eship_272 {
+    using System.Runtime.CompilerServices;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using System.Xml.Schema;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+    using System;
+    
+    
+    /// <summary>
+    /// Binds this wrapper to the hidden completion-args type for a FedEx proof-of-delivery request,
+    /// so tests can inspect its results.
+    /// </summary>
+    [ShadowingAttribute("Telravex.Acs.Services.eship_272.GetFedExDeliveryProofCompletedEventArgs")]
+    public class GetFedExDeliveryProofCompletedEventArgs_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType;
+        
+        static GetFedExDeliveryProofCompletedEventArgs_Accessor() {
+            // The type is found by these name strings at run time. A renamed target fails only
+            // when a test runs.
+            m_privateType = new PrivateType("Telravex.Acs.EntityServices.Logic, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null", "Telravex.Acs.Services.eship_272.GetFedExDeliveryProofCompletedEventArgs");
+        }
+        
+        public GetFedExDeliveryProofCompletedEventArgs_Accessor(PrivateObject obj) : 
+                base(obj) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        /// <summary>
+        /// Wraps an existing args instance. The object passed in must be of the hidden type.
+        /// </summary>
+        public static GetFedExDeliveryProofCompletedEventArgs_Accessor AttachShadow(object obj) {
+            return new GetFedExDeliveryProofCompletedEventArgs_Accessor(new PrivateObject(obj, m_privateType));
+        }
+        
+        /// <summary>
+        /// The field is read and written by its name string, which must match the hidden field
+        /// exactly.
+        /// </summary>
+        [ShadowingAttribute("results")]
+        public object[] results {
+            get {
+                object results_var = m_privateObject.GetField("results");
+                if ((results_var == null)) {
+                    results_var = ((object[])(results_var));
+                }
+                return ((object[])(results_var));
+            }
+            set {
+                m_privateObject.SetField("results", value);
+            }
+        }
+        
+        [ShadowingAttribute("Result")]
+        public System.Xml.XmlNode Result {
+            [ShadowingAttribute("get_Result@0")]
+            get {
+                // Empty arrays select the parameterless getter. The return value is cast to
+                // XmlNode.
+                System.Type[] types = new Type[0];
+                object[] values = new object[0];
+                return ((System.Xml.XmlNode)(m_privateObject.Invoke("get_Result", types, values)));
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace Telravex.Acs.Integration.MsGP
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
+    public partial class PurchaseSerialDetail : BusinessObject
+    {
+        
+        private PurchaseSerialDetailKey keyField;
+        
+        private string serialNumberField;
+        
+        private string binField;
+        
+        private MoneyAmount unitCostField;
+        
+        /// <remarks/>
+        public PurchaseSerialDetailKey Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SerialNumber
+        {
+            get
+            {
+                return this.serialNumberField;
+            }
+            set
+            {
+                this.serialNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Bin
+        {
+            get
+            {
+                return this.binField;
+            }
+            set
+            {
+                this.binField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MoneyAmount UnitCost
+        {
+            get
+            {
+                return this.unitCostField;
+            }
+            set
+            {
+                this.unitCostField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Catalog.Products.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Catalog/Products/GetDigitalDownload")]
+    public class GetDigitalDownloadResponse
+    {
+        [DataMember(Order = 0, IsRequired = true)] public DCDigitalDownload DigitalDownload;
+    }
+}

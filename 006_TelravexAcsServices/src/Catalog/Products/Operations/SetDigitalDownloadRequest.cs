@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Catalog.Products.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Catalog/Products/SetDigitalDownload")]
+    public class SetDigitalDownloadRequest
+    {
+        [DataMember(Order = 0, IsRequired = true)] public DCDigitalDownload DigitalDownload;
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.ServiceModel;
+using Telravex.Acs.Services.Content.Reviews.Operations;
+using Telravex.Logging;
+
+namespace Telravex.Acs.Services.Content.Reviews
+{
+    /// <summary>
+    /// Public review operations. These have no shop filter, unlike the administration search.
+    /// </summary>
+    public class Reviews : IReviews
+    {
+        private const String faultReasonUnhandledException = "Unexpected exception";
+
+        /// <summary>
+        /// Returns the reviews for one product.
+        /// </summary>
+        public GetReviewsByProductIdResponse GetReviewsByProductId(GetReviewsByProductIdRequest request)
+        {
+            try
+            {
+                var dcReviewCollection = new DCReviewCollection();
+                dcReviewCollection.GetByProductId(request.ProductId);
+
+                return new GetReviewsByProductIdResponse
+                {
+                    Reviews = dcReviewCollection.ToList()
+                };
+            }
+            catch (Exception ex)
+            {
+                EventLogger.LogEvent(ex);
+                throw new FaultException<ReviewsFault>(new ReviewsFault(), faultReasonUnhandledException);
+            }
+        }
+
+        /// <summary>
+        /// Stores the review and returns the instance that was passed in, so the caller sees
+        /// whatever Store set on it.
+        /// </summary>
+        public SetReviewResponse SetReview(SetReviewRequest request)
+        {
+            try
+            {
+                request.Review.Store();
+
+                return new SetReviewResponse
+                {
+                    Review = request.Review
+                };
+            }
+            catch (Exception ex)
+            {
+                EventLogger.LogEvent(ex);
+                throw new FaultException<ReviewsFault>(new ReviewsFault(), faultReasonUnhandledException);
+            }
+        }
+
+        /// <summary>
+        /// Only the approval flag reaches the query. PageNumber and RowsPerPage from the request
+        /// are not passed on, and TotalRowCount is never set, so it stays 0.
+        /// </summary>
+        public GetReviewsByApprovalStatusResponse GetReviewsByApprovalStatus(GetReviewsByApprovalStatusRequest request)
+        {
+            try
+            {
+                var dcReviewCollection = new DCReviewCollection();
+                dcReviewCollection.GetReviewsByApprovalStatus(request.ApprovalStatus);
+
+                return new GetReviewsByApprovalStatusResponse
+                {
+                    Reviews = dcReviewCollection.ToList()
+                };
+            }
+            catch (Exception ex)
+            {
+                EventLogger.LogEvent(ex);
+                throw new FaultException<ReviewsFault>(new ReviewsFault(), faultReasonUnhandledException);
+            }
+        }
+    }
+}

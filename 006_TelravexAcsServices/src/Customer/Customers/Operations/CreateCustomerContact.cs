@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+using Telravex.Acs.Services.Customer.Customers.DataTranferObjects;
+
+namespace Telravex.Acs.Services.Customer.Customers.Operations
+{
+    /// <summary>
+    /// Request object for the CreateCustomerContact operation.
+    /// </summary>
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Customer/Customers/CreateCustomerContact")]
+    public class CreateCustomerContactRequest
+    {
+        /// <summary>
+        /// CustomerContact object (BOCustomerContact).
+        /// </summary>
+        [DataMember(IsRequired = true, Order = 0)]
+        public CustomerContact CustomerContact;
+    }
+
+    /// <summary>
+    /// Response object for the CreateCustomerContact operation.
+    /// </summary>
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Customer/Customers/CreateCustomerContact")]
+    public class CreateCustomerContactResponse
+    {
+        /// <summary>
+        /// Contact ID for newly created contact.
+        /// </summary>
+        [DataMember(IsRequired = true, Order = 0)]
+        public long ContactId;
+	}
+}

@@ -1,0 +1,39 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Customer.Subscriptions.Operations {
+	/// <summary>
+	/// Get subscription by name response
+	/// </summary>
+	[DataContract(Namespace="urn:telravex.com/ACS/Services/Entities/Customer/Subscriptions/GetSubscriptionByName")]
+	public class GetSubscriptionByNameResponse {
+		/// <summary>
+		/// This subscription's id
+		/// </summary>
+		[DataMember(IsRequired = true, Order = 0)]
+		public long Id;
+
+		/// <summary>
+		/// The corresponding shop's id
+		/// </summary>
+		[DataMember(IsRequired = true, Order = 1)]
+		public long ShopId;
+
+		/// <summary>
+		/// Subscription name
+		/// </summary>
+		[DataMember(IsRequired = true, Order = 2)]
+		public string Name;
+
+		/// <summary>
+		/// Subscription description
+		/// </summary>
+		[DataMember(IsRequired = true, Order = 3)]
+		public string Description;
+
+		/// <summary>
+		/// Template id
+		/// </summary>
+		[DataMember(IsRequired = true, Order = 4)]
+		public long TemplateId;
+	}
+}

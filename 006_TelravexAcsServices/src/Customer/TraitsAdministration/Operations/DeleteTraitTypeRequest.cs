@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Customer.TraitsAdministration.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Customer/TraitsAdministration/DeleteTraitType")]
+    public class DeleteTraitTypeRequest 
+    {
+        [DataMember(IsRequired = true, Order = 0)]
+        public long TraitId;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Financial.BankAccountTypes.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Financial/BankAccountTypes/GetBankAccountTypesAll")]
+    public class GetBankAccountTypesAllResponse
+    {
+        [DataMember(IsRequired = true, Order = 0)]
+        public List<DCBankAccountType> BankAccountTypes;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Financial.OrderDiscounts.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Financial/OrderDiscounts/SetOrderDiscount")]
+    public class SetOrderDiscountResponse 
+    {
+        [DataMember(IsRequired = true, Order = 0)]
+        public DCOrderDiscount OrderDiscount;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Financial.OrderDiscounts.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Financial/OrderDiscounts/SetOrderDiscounts")]
+    public class SetOrderDiscountsResponse 
+    {
+    }
+}

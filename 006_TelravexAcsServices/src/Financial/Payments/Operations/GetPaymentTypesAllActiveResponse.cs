@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Telravex.Acs.Services.Financial.Payments.Operations
+{
+    [DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/Financial/Payments/GetPaymentTypesAllActive")]
+    public class GetPaymentTypesAllActiveResponse
+    {
+        [DataMember(IsRequired = true, Order = 0)]
+        public List<DCPaymentType> PaymentTypes;
+    }
+}
