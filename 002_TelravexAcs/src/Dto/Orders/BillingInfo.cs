@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Telravex.Acs.Dto.Contacts;
 using Telravex.Acs.Dto.OrderProcessing;
 using System.Diagnostics.CodeAnalysis;
-using Telravex.Acs.Core.Helpers;
 
 namespace Telravex.Acs.Dto.Orders
 {

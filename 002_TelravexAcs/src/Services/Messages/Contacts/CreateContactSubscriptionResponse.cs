@@ -1,4 +1,3 @@
-using Telravex.Acs.Core.Messaging;
 using System.Runtime.Serialization;
 using Telravex.Acs.Dto.Contacts;
 using Telravex.Acs.Dto.Customers;

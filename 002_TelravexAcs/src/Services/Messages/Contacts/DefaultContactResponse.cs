@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Telravex.Acs.Dto.Contacts;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.Contacts
 {

@@ -1,4 +1,3 @@
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.Contacts
 {

@@ -1,4 +1,3 @@
-using Telravex.Acs.Core.Messaging;
 using Telravex.Acs.Dto.Contacts;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

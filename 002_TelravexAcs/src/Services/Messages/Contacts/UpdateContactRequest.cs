@@ -1,7 +1,6 @@
 using Telravex.Acs.Dto.Contacts;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.Contacts
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.CustomerGroups
 {

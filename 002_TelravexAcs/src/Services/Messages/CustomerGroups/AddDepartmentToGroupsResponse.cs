@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.CustomerGroups
 {

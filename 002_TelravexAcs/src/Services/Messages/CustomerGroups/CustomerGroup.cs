@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.CustomerGroups
 {

@@ -1,4 +1,3 @@
-using Telravex.Acs.Core.Messaging;
 using System.Runtime.Serialization;
 
 namespace Telravex.Acs.Services.Messages.CustomerGroups

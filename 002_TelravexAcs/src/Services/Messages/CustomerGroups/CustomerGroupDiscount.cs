@@ -1,4 +1,3 @@
-using Telravex.Acs.Core.Messaging;
 using Telravex.Acs.Dto.Discounts;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Telravex.Acs.Core.Messaging;
 
 #region Validator
 

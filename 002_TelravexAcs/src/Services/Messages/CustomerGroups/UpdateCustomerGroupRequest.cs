@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Telravex.Acs.Core.Messaging;
 
 namespace Telravex.Acs.Services.Messages.CustomerGroups
 {

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using Telravex.Acs.Dto.ShoppingCarts;
 using Telravex.Acs.Dto.Promotions;
-using Telravex.Acs.Dto.Common;
 
 namespace Telravex.Acs.Services.Messages.Promotions
 {

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Telravex.Acs.Dto.Catalog;
 
 namespace Telravex.Acs.Services.Messages.Promotions
 {

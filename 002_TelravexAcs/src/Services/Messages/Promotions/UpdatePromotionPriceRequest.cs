@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Telravex.Acs.Dto.Promotions;
-using Telravex.Acs.Dto.Common;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 
