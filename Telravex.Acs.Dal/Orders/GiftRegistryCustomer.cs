@@ -1,0 +1,46 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    /// <summary>A customer who owns a gift registry.</summary>
+    [Table(Name = "dbo.GiftRegistryCustomers")]
+    public partial class GiftRegistryCustomer
+    {
+        private EntityRef<GiftRegistry> _GiftRegistry;
+
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
+        public long GiftRegistryCustomerId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long GiftRegistryId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long CustomerId { get; set; }
+
+        [Association(Name = "GiftRegistry_GiftRegistryCustomer", Storage = "_GiftRegistry", ThisKey = "GiftRegistryId", OtherKey = "GiftRegistryId", IsForeignKey = true)]
+        public GiftRegistry GiftRegistry
+        {
+            get { return _GiftRegistry.Entity; }
+            set
+            {
+                GiftRegistry previous = _GiftRegistry.Entity;
+                if (previous != value || !_GiftRegistry.HasLoadedOrAssignedValue)
+                {
+                    if (previous != null)
+                    {
+                        _GiftRegistry.Entity = null;
+                        previous.GiftRegistryCustomers.Remove(this);
+                    }
+                    _GiftRegistry.Entity = value;
+                    if (value != null)
+                    {
+                        value.GiftRegistryCustomers.Add(this);
+                        GiftRegistryId = value.GiftRegistryId;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    /// <summary>A person a gift registry is for.</summary>
+    [Table(Name = "dbo.GiftRegistryRegistrants")]
+    public partial class GiftRegistryRegistrant
+    {
+        private EntityRef<GiftRegistry> _GiftRegistry;
+
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
+        public long GiftRegistryRegistrantId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long GiftRegistryId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string FirstName { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string LastName { get; set; }
+
+        [Association(Name = "GiftRegistry_GiftRegistryRegistrant", Storage = "_GiftRegistry", ThisKey = "GiftRegistryId", OtherKey = "GiftRegistryId", IsForeignKey = true)]
+        public GiftRegistry GiftRegistry
+        {
+            get { return _GiftRegistry.Entity; }
+            set
+            {
+                GiftRegistry previous = _GiftRegistry.Entity;
+                if (previous != value || !_GiftRegistry.HasLoadedOrAssignedValue)
+                {
+                    if (previous != null)
+                    {
+                        _GiftRegistry.Entity = null;
+                        previous.GiftRegistryRegistrants.Remove(this);
+                    }
+                    _GiftRegistry.Entity = value;
+                    if (value != null)
+                    {
+                        value.GiftRegistryRegistrants.Add(this);
+                        GiftRegistryId = value.GiftRegistryId;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    /// <summary>An order; its Id is the Id of its selected list.</summary>
+    [Table(Name = "dbo.Orders")]
+    public partial class Order
+    {
+        private EntityRef<SelectedList> _SelectedList;
+        private EntityRef<OrderStatus> _OrderStatus;
+        private EntitySet<OrderDetail> _OrderDetails;
+        private EntitySet<OrderAdditionalCharge> _OrderAdditionalCharges;
+        private EntityRef<Currency> _Currency;
+        private EntitySet<Payment> _Payments = new EntitySet<Payment>();
+
+        public Order()
+        {
+            _OrderDetails = new EntitySet<OrderDetail>(attach_OrderDetails, detach_OrderDetails);
+            _OrderAdditionalCharges = new EntitySet<OrderAdditionalCharge>(attach_OrderAdditionalCharges, detach_OrderAdditionalCharges);
+        }
+
+        [Column(IsPrimaryKey = true, UpdateCheck = UpdateCheck.Never)]
+        public long OrderId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long? CurrencyId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long? OrderStatusId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long? ParentId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string ExternalId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string Notes { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string PromotionCode { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public decimal? PromotionSavings { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public double? TaxRate { get; set; }
+
+        [Association(Name = "SelectedList_Order", Storage = "_SelectedList", ThisKey = "OrderId", OtherKey = "SelectedListId", IsForeignKey = true)]
+        public SelectedList SelectedList
+        {
+            get { return _SelectedList.Entity; }
+            set
+            {
+                SelectedList previous = _SelectedList.Entity;
+                if (previous != value || !_SelectedList.HasLoadedOrAssignedValue)
+                {
+                    if (previous != null)
+                    {
+                        _SelectedList.Entity = null;
+                        previous.Order = null;
+                    }
+                    _SelectedList.Entity = value;
+                    if (value != null)
+                    {
+                        value.Order = this;
+                        OrderId = value.SelectedListId;
+                    }
+                }
+            }
+        }
+
+        [Association(Name = "OrderStatus_Order", Storage = "_OrderStatus", ThisKey = "OrderStatusId", OtherKey = "OrderStatusId", IsForeignKey = true)]
+        public OrderStatus OrderStatus
+        {
+            get { return _OrderStatus.Entity; }
+            set
+            {
+                OrderStatus previous = _OrderStatus.Entity;
+                if (previous != value || !_OrderStatus.HasLoadedOrAssignedValue)
+                {
+                    if (previous != null)
+                    {
+                        _OrderStatus.Entity = null;
+                        previous.Orders.Remove(this);
+                    }
+                    _OrderStatus.Entity = value;
+                    if (value != null)
+                    {
+                        value.Orders.Add(this);
+                        OrderStatusId = value.OrderStatusId;
+                    }
+                }
+            }
+        }
+
+        [Association(Name = "Order_OrderDetail", Storage = "_OrderDetails", ThisKey = "OrderId", OtherKey = "OrderId")]
+        public EntitySet<OrderDetail> OrderDetails
+        {
+            get { return _OrderDetails; }
+            set { _OrderDetails.Assign(value); }
+        }
+
+        [Association(Name = "Order_OrderAdditionalCharge", Storage = "_OrderAdditionalCharges", ThisKey = "OrderId", OtherKey = "OrderId")]
+        public EntitySet<OrderAdditionalCharge> OrderAdditionalCharges
+        {
+            get { return _OrderAdditionalCharges; }
+            set { _OrderAdditionalCharges.Assign(value); }
+        }
+
+        [Association(Storage = "_Currency", ThisKey = "CurrencyId", OtherKey = "CurrencyId", IsForeignKey = true)]
+        public Currency Currency
+        {
+            get { return _Currency.Entity; }
+            set { _Currency.Entity = value; if (value != null) CurrencyId = value.CurrencyId; }
+        }
+
+        [Association(Storage = "_Payments", ThisKey = "OrderId", OtherKey = "OrderId")]
+        public EntitySet<Payment> Payments
+        {
+            get { return _Payments; }
+            set { _Payments.Assign(value); }
+        }
+
+        private void attach_OrderDetails(OrderDetail entity)
+        {
+            entity.Order = this;
+        }
+
+        private void detach_OrderDetails(OrderDetail entity)
+        {
+            entity.Order = null;
+        }
+
+        private void attach_OrderAdditionalCharges(OrderAdditionalCharge entity)
+        {
+            entity.Order = this;
+        }
+
+        private void detach_OrderAdditionalCharges(OrderAdditionalCharge entity)
+        {
+            entity.Order = null;
+        }
+    }
+}
