@@ -1,0 +1,128 @@
+// Stands in for SQL Server's connection (System.Data.SqlClient.SqlConnection): a SQLite connection
+// (Mono.Data.Sqlite) that reports a SQL Server 2008 version, so that LINQ to SQL speaks its 2008 dialect.
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Transactions;
+using Mono.Data.Sqlite;
+
+namespace Telravex.Stubs.SqlServer
+{
+    /// <summary>A connection to the SQLite file named by the connection string's <c>Data Source</c>.</summary>
+    public sealed class SqlServerConnection : DbConnection
+    {
+        /// <summary>The version LINQ to SQL reads to choose its SQL Server 2008 dialect.</summary>
+        public const string SqlServer2008Version = "10.00.1600";
+
+        private readonly SqliteConnection inner = new SqliteConnection();
+        private string connectionString = string.Empty;
+
+        static SqlServerConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(TSqlAddFunction));
+        }
+
+        public SqlServerConnection()
+        {
+            inner.StateChange += (sender, e) => OnStateChange(e);
+        }
+
+        public SqlServerConnection(string connectionString)
+            : this()
+        {
+            ConnectionString = connectionString;
+        }
+
+        internal SqliteConnection Inner
+        {
+            get { return inner; }
+        }
+
+        public override string ConnectionString
+        {
+            get { return connectionString; }
+            set
+            {
+                connectionString = value ?? string.Empty;
+                // Never enlisted in a System.Transactions scope: a second connection of the same scope
+                // would otherwise wait on the first one's write lock ("database is locked").
+                inner.ConnectionString = connectionString.Length == 0 ? connectionString : connectionString + ";Enlist=N";
+            }
+        }
+
+        public override string Database
+        {
+            get { return inner.Database; }
+        }
+
+        public override string DataSource
+        {
+            get { return inner.DataSource; }
+        }
+
+        public override string ServerVersion
+        {
+            get { return SqlServer2008Version; }
+        }
+
+        public override ConnectionState State
+        {
+            get { return inner.State; }
+        }
+
+        protected override DbProviderFactory DbProviderFactory
+        {
+            get { return SqlServerFactory.Instance; }
+        }
+
+        public override void Open()
+        {
+            try
+            {
+                inner.Open();
+            }
+            catch (SqliteException e)
+            {
+                throw SqlErrors.Translate(e, null);
+            }
+        }
+
+        public override void Close()
+        {
+            inner.Close();
+        }
+
+        public override void ChangeDatabase(string databaseName)
+        {
+            inner.ChangeDatabase(databaseName);
+        }
+
+        /// <summary>Scopes are not joined: each statement commits on its own (see <see cref="ConnectionString"/>).</summary>
+        public override void EnlistTransaction(Transaction transaction)
+        {
+        }
+
+        protected override DbTransaction BeginDbTransaction(System.Data.IsolationLevel isolationLevel)
+        {
+            // SQLite knows only deferred (read committed) and immediate (serializable) transactions.
+            System.Data.IsolationLevel level = isolationLevel == System.Data.IsolationLevel.Serializable
+                ? System.Data.IsolationLevel.Serializable
+                : System.Data.IsolationLevel.ReadCommitted;
+            return new SqlServerTransaction(this, inner.BeginTransaction(level));
+        }
+
+        protected override DbCommand CreateDbCommand()
+        {
+            return new SqlServerCommand { Connection = this };
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                inner.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
