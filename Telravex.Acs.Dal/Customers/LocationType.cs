@@ -1,0 +1,22 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    [Table(Name = "dbo.LocationTypes")]
+    public partial class LocationType
+    {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
+        public long LocationTypeId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string Name { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string Description { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public int SortOrder { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    [Table(Name = "dbo.Traits")]
+    public partial class Trait
+    {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
+        public long TraitId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long ShopId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string Name { get; set; }
+    }
+}
