@@ -1,0 +1,28 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Telravex.Acs.Dal
+{
+    [Table(Name = "dbo.ProductTypeFieldLookupValues")]
+    public partial class ProductTypeFieldLookupValue
+    {
+        private EntityRef<ProductTypeField> _ProductTypeField;
+
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
+        public long Id { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public long ProductTypeFieldId { get; set; }
+
+        [Column(UpdateCheck = UpdateCheck.Never)]
+        public string Value { get; set; }
+
+        [Association(Storage = "_ProductTypeField", ThisKey = "ProductTypeFieldId", OtherKey = "Id", IsForeignKey = true)]
+        public ProductTypeField ProductTypeField
+        {
+            get { return _ProductTypeField.Entity; }
+            set { _ProductTypeField.Entity = value; if (value != null) ProductTypeFieldId = value.Id; }
+        }
+    }
+}
