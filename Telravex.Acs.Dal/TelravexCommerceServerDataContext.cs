@@ -1,3 +1,4 @@
+using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
@@ -11,10 +12,28 @@ namespace Telravex.Acs.Dal
     {
         private static readonly MappingSource mappingSource = new AttributeMappingSource();
 
+        private readonly DbConnection connection;
+
         /// <summary>Connects through the configured connection string <c>TelravexCommerceServer</c>.</summary>
         public TelravexCommerceServerDataContext()
-            : base(DbHelpers.CreateConnection(DbHelpers.DatabaseConnectionString), mappingSource)
+            : this(DbHelpers.CreateConnection(DbHelpers.DatabaseConnectionString))
         {
+        }
+
+        private TelravexCommerceServerDataContext(DbConnection connection)
+            : base(connection, mappingSource)
+        {
+            this.connection = connection;
+        }
+
+        /// <summary>LINQ to SQL leaves a connection it was handed open to its maker: the context made it, so it disposes it.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing)
+            {
+                connection.Dispose();
+            }
         }
     }
 
@@ -23,9 +42,26 @@ namespace Telravex.Acs.Dal
     {
         private static readonly MappingSource mappingSource = new AttributeMappingSource();
 
+        private readonly DbConnection connection;
+
         public ProductTypingDataContext(string connection)
-            : base(DbHelpers.CreateConnection(connection), mappingSource)
+            : this(DbHelpers.CreateConnection(connection))
         {
+        }
+
+        private ProductTypingDataContext(DbConnection connection)
+            : base(connection, mappingSource)
+        {
+            this.connection = connection;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing)
+            {
+                connection.Dispose();
+            }
         }
     }
 

@@ -9,6 +9,7 @@ namespace Telravex.Acs.Host
     {
         public static void Main(string[] args)
         {
+            Telravex.Acs.Dal.DatabaseCreator.EnsureCreated();
             Uri baseAddress = args.Length > 0 ? new Uri(args[0]) : ServiceHosting.ConfiguredBaseAddress;
             using (ServiceHosting hosting = new ServiceHosting(baseAddress))
             {

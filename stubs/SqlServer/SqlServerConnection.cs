@@ -46,7 +46,12 @@ namespace Telravex.Stubs.SqlServer
                 connectionString = value ?? string.Empty;
                 // Never enlisted in a System.Transactions scope: a second connection of the same scope
                 // would otherwise wait on the first one's write lock ("database is locked").
-                inner.ConnectionString = connectionString.Length == 0 ? connectionString : connectionString + ";Enlist=N";
+                DbConnectionStringBuilder sqlite = new DbConnectionStringBuilder { ConnectionString = connectionString };
+                if (connectionString.Length > 0)
+                {
+                    sqlite["Enlist"] = "N";
+                }
+                inner.ConnectionString = sqlite.ConnectionString;
             }
         }
 
