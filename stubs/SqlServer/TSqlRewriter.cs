@@ -281,6 +281,66 @@ namespace Telravex.Stubs.SqlServer
             }
             RewritePlus(nodes, textParameters);
             RewriteTop(nodes);
+            RewriteOuterApply(nodes);
+        }
+
+        /// <summary>
+        /// OUTER APPLY (SELECT TOP (1) e1 AS [c1], ... FROM ...) AS [tN], which SQLite lacks: every [tN].[ci] of
+        /// the enclosing query becomes the scalar subquery (SELECT ei FROM ... LIMIT 1), and the APPLY goes.
+        /// </summary>
+        private static void RewriteOuterApply(List<Node> nodes)
+        {
+            for (int i = 0; i < nodes.Count; i++)
+            {
+                if (!nodes[i].IsWord("OUTER")) continue;
+                int applyAt = Next(nodes, i);
+                if (applyAt < 0 || !nodes[applyAt].IsWord("APPLY")) continue;
+                int groupAt = Next(nodes, applyAt);
+                if (groupAt < 0 || !nodes[groupAt].IsGroup) continue;
+                int asAt = Next(nodes, groupAt);
+                if (asAt < 0 || !nodes[asAt].IsWord("AS")) continue;
+                int aliasAt = Next(nodes, asAt);
+                if (aliasAt < 0 || nodes[aliasAt].Kind != Kind.Identifier) continue;
+                List<Node> query = nodes[groupAt].Children;
+                if (!Render(query).TrimEnd().EndsWith("LIMIT (1)", StringComparison.OrdinalIgnoreCase)) continue;
+                int selectAt = query.FindIndex(n => n.Kind != Kind.Space);
+                int fromAt = query.FindIndex(n => n.IsWord("FROM"));
+                if (selectAt < 0 || !query[selectAt].IsWord("SELECT") || fromAt < 0) continue;
+
+                string rest = Render(query.Skip(fromAt));
+                Dictionary<string, string> columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                foreach (List<Node> item in Arguments(new Node { Children = query.GetRange(selectAt + 1, fromAt - selectAt - 1) }))
+                {
+                    int itemAs = item.FindLastIndex(n => n.IsWord("AS"));
+                    List<Node> expression = itemAs < 0 ? item : item.Take(itemAs).ToList();
+                    Node name = itemAs < 0 ? item.LastOrDefault(n => n.Kind == Kind.Identifier) : item.Skip(itemAs + 1).FirstOrDefault(n => n.Kind == Kind.Identifier);
+                    if (name == null) continue;
+                    columns[name.Text] = "(SELECT " + Render(expression).Trim() + " " + rest.Trim() + ")";
+                }
+                string alias = nodes[aliasAt].Text;
+                nodes.RemoveRange(i, aliasAt + 1 - i);
+                ReplaceColumnReferences(nodes, alias, columns);
+                i--;
+            }
+        }
+
+        private static void ReplaceColumnReferences(List<Node> nodes, string alias, Dictionary<string, string> columns)
+        {
+            for (int i = 0; i < nodes.Count; i++)
+            {
+                if (nodes[i].IsGroup)
+                {
+                    ReplaceColumnReferences(nodes[i].Children, alias, columns);
+                    continue;
+                }
+                string scalar;
+                if (nodes[i].Kind == Kind.Identifier && string.Equals(nodes[i].Text, alias, StringComparison.OrdinalIgnoreCase)
+                    && i + 2 < nodes.Count && nodes[i + 1].IsSymbol(".") && columns.TryGetValue(nodes[i + 2].Text, out scalar))
+                {
+                    nodes[i] = Raw(scalar);
+                    nodes.RemoveRange(i + 1, 2);
+                }
+            }
         }
 
         /// <summary>
