@@ -142,20 +142,19 @@ namespace Telravex.Acs.Dal
 
         public int AdditionalChargeCreate(AdditionalCharge additionalCharge)
         {
-            return PaymentsShippingInsert(AdditionalCharges, additionalCharge);
+            return PaymentsShippingInsert(additionalCharge);
         }
 
         public int AdditionalChargeUpdate(AdditionalCharge additionalCharge)
         {
-            return PaymentsShippingUpdate(AdditionalCharges, additionalCharge,
+            return PaymentsShippingUpdate(additionalCharge,
                 c => c.AdditionalChargeId == additionalCharge.AdditionalChargeId);
         }
 
         /// <summary>Deletes the charge's row in the given currency.</summary>
         public int AdditionalChargeDelete(long additionalChargeId, long currencyId)
         {
-            return PaymentsShippingDelete(AdditionalCharges,
-                c => c.AdditionalChargeId == additionalChargeId && c.CurrencyId == currencyId);
+            return PaymentsShippingDelete<AdditionalCharge>(c => c.AdditionalChargeId == additionalChargeId && c.CurrencyId == currencyId);
         }
 
         public ISingleResult<AdditionalCharge> AdditionalChargeReadAll(long shopId)
@@ -206,18 +205,18 @@ namespace Telravex.Acs.Dal
 
         public int AdditionalChargeTypeCreate(AdditionalChargeType additionalChargeType)
         {
-            return PaymentsShippingInsert(AdditionalChargeTypes, additionalChargeType);
+            return PaymentsShippingInsert(additionalChargeType);
         }
 
         public int AdditionalChargeTypeUpdate(AdditionalChargeType additionalChargeType)
         {
-            return PaymentsShippingUpdate(AdditionalChargeTypes, additionalChargeType,
+            return PaymentsShippingUpdate(additionalChargeType,
                 t => t.AdditionalChargeTypeId == additionalChargeType.AdditionalChargeTypeId);
         }
 
         public int AdditionalChargeTypeDelete(long additionalChargeTypeId)
         {
-            return PaymentsShippingDelete(AdditionalChargeTypes, t => t.AdditionalChargeTypeId == additionalChargeTypeId);
+            return PaymentsShippingDelete<AdditionalChargeType>(t => t.AdditionalChargeTypeId == additionalChargeTypeId);
         }
 
         public ISingleResult<AdditionalChargeType> AdditionalChargeTypeReadAll()
@@ -242,17 +241,17 @@ namespace Telravex.Acs.Dal
 
         public int BankAccountCreate(BankAccount bankAccount)
         {
-            return PaymentsShippingInsert(BankAccounts, bankAccount);
+            return PaymentsShippingInsert(bankAccount);
         }
 
         public int BankAccountUpdate(BankAccount bankAccount)
         {
-            return PaymentsShippingUpdate(BankAccounts, bankAccount, b => b.BankAccountId == bankAccount.BankAccountId);
+            return PaymentsShippingUpdate(bankAccount, b => b.BankAccountId == bankAccount.BankAccountId);
         }
 
         public int BankAccountDelete(long bankAccountId)
         {
-            return PaymentsShippingDelete(BankAccounts, b => b.BankAccountId == bankAccountId);
+            return PaymentsShippingDelete<BankAccount>(b => b.BankAccountId == bankAccountId);
         }
 
         public ISingleResult<BankAccount> BankAccountReadById(long bankAccountId)
@@ -273,12 +272,12 @@ namespace Telravex.Acs.Dal
 
         public int BankAccountTypeCreate(BankAccountType bankAccountType)
         {
-            return PaymentsShippingInsert(BankAccountTypes, bankAccountType);
+            return PaymentsShippingInsert(bankAccountType);
         }
 
         public int BankAccountTypeDelete(long accountTypeId)
         {
-            return PaymentsShippingDelete(BankAccountTypes, t => t.AccountTypeId == accountTypeId);
+            return PaymentsShippingDelete<BankAccountType>(t => t.AccountTypeId == accountTypeId);
         }
 
         public ISingleResult<BankAccountType> BankAccountTypeReadAll()
@@ -298,12 +297,12 @@ namespace Telravex.Acs.Dal
 
         public int BankPaymentCreate(BankPayment bankPayment)
         {
-            return PaymentsShippingInsert(BankPayments, bankPayment);
+            return PaymentsShippingInsert(bankPayment);
         }
 
         public int BankPaymentUpdate(BankPayment bankPayment)
         {
-            return PaymentsShippingUpdate(BankPayments, bankPayment, b => b.PaymentId == bankPayment.PaymentId);
+            return PaymentsShippingUpdate(bankPayment, b => b.PaymentId == bankPayment.PaymentId);
         }
 
         public ISingleResult<BankPayment> BankPaymentReadByPaymentId(long paymentId)
@@ -338,18 +337,18 @@ namespace Telravex.Acs.Dal
 
         public int CarrierAccountCreate(CarrierAccount carrierAccount)
         {
-            return PaymentsShippingInsert(CarrierAccounts, carrierAccount);
+            return PaymentsShippingInsert(carrierAccount);
         }
 
         public int CarrierAccountUpdate(CarrierAccount carrierAccount)
         {
-            return PaymentsShippingUpdate(CarrierAccounts, carrierAccount,
+            return PaymentsShippingUpdate(carrierAccount,
                 a => a.CarrierAccountId == carrierAccount.CarrierAccountId);
         }
 
         public int CarrierAccountDelete(long carrierAccountId)
         {
-            return PaymentsShippingDelete(CarrierAccounts, a => a.CarrierAccountId == carrierAccountId);
+            return PaymentsShippingDelete<CarrierAccount>(a => a.CarrierAccountId == carrierAccountId);
         }
 
         public ISingleResult<CarrierAccount> CarrierAccountReadById(long carrierAccountId)
@@ -375,17 +374,17 @@ namespace Telravex.Acs.Dal
 
         public int CreditCardCreate(CreditCard creditCard)
         {
-            return PaymentsShippingInsert(CreditCards, creditCard);
+            return PaymentsShippingInsert(creditCard);
         }
 
         public int CreditCardUpdate(CreditCard creditCard)
         {
-            return PaymentsShippingUpdate(CreditCards, creditCard, c => c.CreditCardId == creditCard.CreditCardId);
+            return PaymentsShippingUpdate(creditCard, c => c.CreditCardId == creditCard.CreditCardId);
         }
 
         public int CreditCardDelete(long creditCardId)
         {
-            return PaymentsShippingDelete(CreditCards, c => c.CreditCardId == creditCardId);
+            return PaymentsShippingDelete<CreditCard>(c => c.CreditCardId == creditCardId);
         }
 
         public ISingleResult<CreditCard> CreditCardReadAll()
@@ -400,18 +399,18 @@ namespace Telravex.Acs.Dal
 
         public int CreditCardPaymentCreate(CreditCardPayment creditCardPayment)
         {
-            return PaymentsShippingInsert(CreditCardPayments, creditCardPayment);
+            return PaymentsShippingInsert(creditCardPayment);
         }
 
         public int CreditCardPaymentUpdate(CreditCardPayment creditCardPayment)
         {
-            return PaymentsShippingUpdate(CreditCardPayments, creditCardPayment,
+            return PaymentsShippingUpdate(creditCardPayment,
                 c => c.PaymentId == creditCardPayment.PaymentId);
         }
 
         public int CreditCardPaymentDelete(long paymentId)
         {
-            return PaymentsShippingDelete(CreditCardPayments, c => c.PaymentId == paymentId);
+            return PaymentsShippingDelete<CreditCardPayment>(c => c.PaymentId == paymentId);
         }
 
         public ISingleResult<CreditCardPayment> CreditCardPaymentReadAll()
@@ -442,18 +441,18 @@ namespace Telravex.Acs.Dal
 
         public int CreditCardTypeCreate(CreditCardType creditCardType)
         {
-            return PaymentsShippingInsert(CreditCardTypes, creditCardType);
+            return PaymentsShippingInsert(creditCardType);
         }
 
         public int CreditCardTypeUpdate(CreditCardType creditCardType)
         {
-            return PaymentsShippingUpdate(CreditCardTypes, creditCardType,
+            return PaymentsShippingUpdate(creditCardType,
                 t => t.CreditCardTypeId == creditCardType.CreditCardTypeId);
         }
 
         public int CreditCardTypeDelete(long creditCardTypeId)
         {
-            return PaymentsShippingDelete(CreditCardTypes, t => t.CreditCardTypeId == creditCardTypeId);
+            return PaymentsShippingDelete<CreditCardType>(t => t.CreditCardTypeId == creditCardTypeId);
         }
 
         public ISingleResult<CreditCardType> CreditCardTypeReadAll(long shopId)
@@ -585,17 +584,17 @@ namespace Telravex.Acs.Dal
 
         public int GatewayStatusCreate(GatewayStatus gatewayStatus)
         {
-            return PaymentsShippingInsert(GatewayStatus, gatewayStatus);
+            return PaymentsShippingInsert(gatewayStatus);
         }
 
         public int GatewayStatusUpdate(GatewayStatus gatewayStatus)
         {
-            return PaymentsShippingUpdate(GatewayStatus, gatewayStatus, s => s.GatewayStatusId == gatewayStatus.GatewayStatusId);
+            return PaymentsShippingUpdate(gatewayStatus, s => s.GatewayStatusId == gatewayStatus.GatewayStatusId);
         }
 
         public int GatewayStatusDelete(long gatewayStatusId)
         {
-            return PaymentsShippingDelete(GatewayStatus, s => s.GatewayStatusId == gatewayStatusId);
+            return PaymentsShippingDelete<GatewayStatus>(s => s.GatewayStatusId == gatewayStatusId);
         }
 
         public ISingleResult<GatewayStatus> GatewayStatusReadAll()
@@ -614,17 +613,17 @@ namespace Telravex.Acs.Dal
 
         public int GenericPaymentCreate(GenericPayment genericPayment)
         {
-            return PaymentsShippingInsert(GenericPayments, genericPayment);
+            return PaymentsShippingInsert(genericPayment);
         }
 
         public int GenericPaymentUpdate(GenericPayment genericPayment)
         {
-            return PaymentsShippingUpdate(GenericPayments, genericPayment, g => g.PaymentId == genericPayment.PaymentId);
+            return PaymentsShippingUpdate(genericPayment, g => g.PaymentId == genericPayment.PaymentId);
         }
 
         public int GenericPaymentDelete(long paymentId)
         {
-            return PaymentsShippingDelete(GenericPayments, g => g.PaymentId == paymentId);
+            return PaymentsShippingDelete<GenericPayment>(g => g.PaymentId == paymentId);
         }
 
         public ISingleResult<GenericPayment> GenericPaymentReadById(long paymentId)
@@ -644,18 +643,18 @@ namespace Telravex.Acs.Dal
 
         public int GenericPaymentTypeCreate(GenericPaymentType genericPaymentType)
         {
-            return PaymentsShippingInsert(GenericPaymentTypes, genericPaymentType);
+            return PaymentsShippingInsert(genericPaymentType);
         }
 
         public int GenericPaymentTypeUpdate(GenericPaymentType genericPaymentType)
         {
-            return PaymentsShippingUpdate(GenericPaymentTypes, genericPaymentType,
+            return PaymentsShippingUpdate(genericPaymentType,
                 t => t.GenericPaymentTypeId == genericPaymentType.GenericPaymentTypeId);
         }
 
         public int GenericPaymentTypeDelete(long genericPaymentTypeId)
         {
-            return PaymentsShippingDelete(GenericPaymentTypes, t => t.GenericPaymentTypeId == genericPaymentTypeId);
+            return PaymentsShippingDelete<GenericPaymentType>(t => t.GenericPaymentTypeId == genericPaymentTypeId);
         }
 
         public ISingleResult<GenericPaymentType> GenericPaymentTypeReadAll()
@@ -680,7 +679,7 @@ namespace Telravex.Acs.Dal
 
         public int GiftCertificateCreate(GiftCertificate giftCertificate)
         {
-            return PaymentsShippingInsert(GiftCertificates, giftCertificate);
+            return PaymentsShippingInsert(giftCertificate);
         }
 
         public int GiftCertificateCreate(long currencyId, string pin, decimal amount, DateTime? expiryDate, long shopId, ref long? newId)
@@ -701,7 +700,7 @@ namespace Telravex.Acs.Dal
 
         public int GiftCertificateDelete(long giftCertificateId)
         {
-            return PaymentsShippingDelete(GiftCertificates, g => g.GiftCertificateId == giftCertificateId);
+            return PaymentsShippingDelete<GiftCertificate>(g => g.GiftCertificateId == giftCertificateId);
         }
 
         public ISingleResult<GiftCertificate> GiftCertificateReadAll(long shopId)
@@ -774,18 +773,18 @@ namespace Telravex.Acs.Dal
 
         public int GiftCertificatePaymentCreate(GiftCertificatePayment giftCertificatePayment)
         {
-            return PaymentsShippingInsert(GiftCertificatePayments, giftCertificatePayment);
+            return PaymentsShippingInsert(giftCertificatePayment);
         }
 
         public int GiftCertificatePaymentUpdate(GiftCertificatePayment giftCertificatePayment)
         {
-            return PaymentsShippingUpdate(GiftCertificatePayments, giftCertificatePayment,
+            return PaymentsShippingUpdate(giftCertificatePayment,
                 g => g.PaymentId == giftCertificatePayment.PaymentId);
         }
 
         public int GiftCertificatePaymentDelete(long paymentId)
         {
-            return PaymentsShippingDelete(GiftCertificatePayments, g => g.PaymentId == paymentId);
+            return PaymentsShippingDelete<GiftCertificatePayment>(g => g.PaymentId == paymentId);
         }
 
         public ISingleResult<GiftCertificatePayment> GiftCertificatePaymentReadById(long paymentId)
@@ -849,17 +848,17 @@ namespace Telravex.Acs.Dal
 
         public int PaymentCreate(Payment payment)
         {
-            return PaymentsShippingInsert(Payments, payment);
+            return PaymentsShippingInsert(payment);
         }
 
         public int PaymentUpdate(Payment payment)
         {
-            return PaymentsShippingUpdate(Payments, payment, p => p.PaymentId == payment.PaymentId);
+            return PaymentsShippingUpdate(payment, p => p.PaymentId == payment.PaymentId);
         }
 
         public int PaymentDelete(long paymentId)
         {
-            return PaymentsShippingDelete(Payments, p => p.PaymentId == paymentId);
+            return PaymentsShippingDelete<Payment>(p => p.PaymentId == paymentId);
         }
 
         public ISingleResult<Payment> PaymentReadById(long paymentId)
@@ -897,18 +896,18 @@ namespace Telravex.Acs.Dal
 
         public int PaymentGatewayCreate(PaymentGateway paymentGateway)
         {
-            return PaymentsShippingInsert(PaymentGateways, paymentGateway);
+            return PaymentsShippingInsert(paymentGateway);
         }
 
         public int PaymentGatewayUpdate(PaymentGateway paymentGateway)
         {
-            return PaymentsShippingUpdate(PaymentGateways, paymentGateway,
+            return PaymentsShippingUpdate(paymentGateway,
                 g => g.PaymentGatewayId == paymentGateway.PaymentGatewayId);
         }
 
         public int PaymentGatewayDelete(long paymentGatewayId)
         {
-            return PaymentsShippingDelete(PaymentGateways, g => g.PaymentGatewayId == paymentGatewayId);
+            return PaymentsShippingDelete<PaymentGateway>(g => g.PaymentGatewayId == paymentGatewayId);
         }
 
         public ISingleResult<PaymentGateway> PaymentGatewayReadById(long paymentGatewayId)
@@ -945,17 +944,17 @@ namespace Telravex.Acs.Dal
 
         public int PaymentStatusCreate(PaymentStatus paymentStatus)
         {
-            return PaymentsShippingInsert(PaymentStatus, paymentStatus);
+            return PaymentsShippingInsert(paymentStatus);
         }
 
         public int PaymentStatusUpdate(PaymentStatus paymentStatus)
         {
-            return PaymentsShippingUpdate(PaymentStatus, paymentStatus, s => s.PaymentStatusId == paymentStatus.PaymentStatusId);
+            return PaymentsShippingUpdate(paymentStatus, s => s.PaymentStatusId == paymentStatus.PaymentStatusId);
         }
 
         public int PaymentStatusDelete(long paymentStatusId)
         {
-            return PaymentsShippingDelete(PaymentStatus, s => s.PaymentStatusId == paymentStatusId);
+            return PaymentsShippingDelete<PaymentStatus>(s => s.PaymentStatusId == paymentStatusId);
         }
 
         public ISingleResult<PaymentStatus> PaymentStatusReadAll()
@@ -970,17 +969,17 @@ namespace Telravex.Acs.Dal
 
         public int PaymentTypeCreate(PaymentType paymentType)
         {
-            return PaymentsShippingInsert(PaymentTypes, paymentType);
+            return PaymentsShippingInsert(paymentType);
         }
 
         public int PaymentTypeUpdate(PaymentType paymentType)
         {
-            return PaymentsShippingUpdate(PaymentTypes, paymentType, t => t.PaymentTypeId == paymentType.PaymentTypeId);
+            return PaymentsShippingUpdate(paymentType, t => t.PaymentTypeId == paymentType.PaymentTypeId);
         }
 
         public int PaymentTypeDelete(long paymentTypeId)
         {
-            return PaymentsShippingDelete(PaymentTypes, t => t.PaymentTypeId == paymentTypeId);
+            return PaymentsShippingDelete<PaymentType>(t => t.PaymentTypeId == paymentTypeId);
         }
 
         public ISingleResult<PaymentType> PaymentTypeReadAll()
@@ -1010,7 +1009,7 @@ namespace Telravex.Acs.Dal
 
         public int ShipmentCreate(Shipment shipment)
         {
-            return PaymentsShippingInsert(Shipments, shipment);
+            return PaymentsShippingInsert(shipment);
         }
 
         public int ShipmentCreate(long contactId, long? carrierId, string serviceTypeName, string serviceTypeCode,
@@ -1033,12 +1032,12 @@ namespace Telravex.Acs.Dal
 
         public int ShipmentUpdate(Shipment shipment)
         {
-            return PaymentsShippingUpdate(Shipments, shipment, s => s.ShipmentId == shipment.ShipmentId);
+            return PaymentsShippingUpdate(shipment, s => s.ShipmentId == shipment.ShipmentId);
         }
 
         public int ShipmentDelete(long shipmentId)
         {
-            return PaymentsShippingDelete(Shipments, s => s.ShipmentId == shipmentId);
+            return PaymentsShippingDelete<Shipment>(s => s.ShipmentId == shipmentId);
         }
 
         public ISingleResult<Shipment> ShipmentRead(long shipmentId)
@@ -1086,40 +1085,53 @@ namespace Telravex.Acs.Dal
 
         /// <summary>
         /// Inserts a copy of the row (the business objects may hold rows of other contexts) and writes
-        /// the generated key back into the given row.
+        /// the generated key back into the given row. The entity-taking wrappers work in a context of
+        /// their own, so that they never submit other changes pending in the caller's context.
         /// </summary>
-        private int PaymentsShippingInsert<T>(Table<T> table, T entity) where T : class, new()
+        private static int PaymentsShippingInsert<T>(T entity) where T : class, new()
         {
-            T row = new T();
-            PaymentsShippingCopyColumns(entity, row, true);
-            table.InsertOnSubmit(row);
-            SubmitChanges();
-            PaymentsShippingCopyColumns(row, entity, true);
-            return 1;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                T row = new T();
+                PaymentsShippingCopyColumns(entity, row, true);
+                db.GetTable<T>().InsertOnSubmit(row);
+                db.SubmitChanges();
+                PaymentsShippingCopyColumns(row, entity, true);
+                return 1;
+            }
         }
 
-        /// <summary>Loads the row by its key in this context and copies the given row's columns onto it.</summary>
-        private int PaymentsShippingUpdate<T>(Table<T> table, T entity, Expression<Func<T, bool>> byKey) where T : class
+        /// <summary>
+        /// Loads the row by its key in a context of its own and copies the given row's columns onto it
+        /// (a context that has loaded a row's parent, e.g. a charge's AdditionalChargeType, would put
+        /// that parent's key back into a changed foreign key on submit).
+        /// </summary>
+        private static int PaymentsShippingUpdate<T>(T entity, Expression<Func<T, bool>> byKey) where T : class
         {
-            T row = table.Where(byKey).FirstOrDefault();
-            if (row == null)
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
-                return 0;
-            }
-            if (!ReferenceEquals(row, entity))
-            {
+                T row = db.GetTable<T>().Where(byKey).FirstOrDefault();
+                if (row == null)
+                {
+                    return 0;
+                }
                 PaymentsShippingCopyColumns(entity, row, false);
+                db.SubmitChanges();
+                return 1;
             }
-            SubmitChanges();
-            return 1;
         }
 
-        private int PaymentsShippingDelete<T>(Table<T> table, Expression<Func<T, bool>> filter) where T : class
+        /// <summary>Deletes the matching rows in a context of its own; the number deleted.</summary>
+        private static int PaymentsShippingDelete<T>(Expression<Func<T, bool>> filter) where T : class
         {
-            List<T> rows = table.Where(filter).ToList();
-            table.DeleteAllOnSubmit(rows);
-            SubmitChanges();
-            return rows.Count;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Table<T> table = db.GetTable<T>();
+                List<T> rows = table.Where(filter).ToList();
+                table.DeleteAllOnSubmit(rows);
+                db.SubmitChanges();
+                return rows.Count;
+            }
         }
 
         /// <summary>One page of an ordered query: pages count from 1, rowsPerPage 0 or less means all rows.</summary>
