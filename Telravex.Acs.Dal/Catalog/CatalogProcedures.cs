@@ -70,16 +70,21 @@ namespace Telravex.Acs.Dal
             return Convert.ToInt32(id);
         }
 
-        /// <summary>Loads the row with the entity's key in this context and copies the mapped columns onto it.</summary>
+        /// <summary>
+        /// Loads the row with the entity's key in a context of its own (so that an association loaded here cannot undo a
+        /// changed key) and copies the mapped columns onto it.
+        /// </summary>
         private int CatalogUpdate<T>(T entity) where T : class
         {
-            T row = CatalogFind<T>(CatalogKey<T>().GetValue(entity, null));
-            if (row == null)
-                return 0;
-            if (!ReferenceEquals(row, entity))
-                CatalogCopyColumns(entity, row, false);
-            SubmitChanges();
-            return 1;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                T row = db.CatalogFind<T>(CatalogKey<T>().GetValue(entity, null));
+                if (row == null)
+                    return 0;
+                db.CatalogCopyColumns(entity, row, false);
+                db.SubmitChanges();
+                return 1;
+            }
         }
 
         private int CatalogDelete<T>(IQueryable<T> rows) where T : class
