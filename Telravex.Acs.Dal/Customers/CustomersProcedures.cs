@@ -847,7 +847,9 @@ namespace Telravex.Acs.Dal
             long? parentId = location.ParentId;
             string name = location.Name;
             Location existing = CustomersWrite(db => db.Locations
-                .Where(l => l.TypeId == typeId && l.ParentId == parentId && l.Name == name).FirstOrDefault());
+                .Where(l => l.TypeId == typeId && l.Name == name)
+                .Where(parentId.HasValue ? (Expression<Func<Location, bool>>)(l => l.ParentId == parentId) : l => l.ParentId == null)
+                .FirstOrDefault());
             if (existing != null)
             {
                 location.LocationId = existing.LocationId;
