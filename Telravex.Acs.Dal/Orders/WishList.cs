@@ -19,7 +19,7 @@ namespace Telravex.Acs.Dal
         public long WishListId { get; set; }
 
         [Column(UpdateCheck = UpdateCheck.Never)]
-        public long? CustomerId { get; set; }
+        public long CustomerId { get; set; }
 
         [Column(UpdateCheck = UpdateCheck.Never)]
         public long? AffiliateId { get; set; }

@@ -39,7 +39,7 @@ CREATE TABLE ShoppingCarts (
 
 CREATE TABLE WishLists (
     WishListId INTEGER PRIMARY KEY,
-    CustomerId INTEGER,
+    CustomerId INTEGER NOT NULL,
     AffiliateId INTEGER,
     Name TEXT COLLATE NOCASE,
     Status TEXT COLLATE NOCASE,
