@@ -1741,7 +1741,7 @@ namespace Telravex.Acs.Dal
             return new SingleResult<Manufacturer>(Manufacturers.Where(m => m.Name == name));
         }
 
-        public ISingleResult<Manufacturer> ManufacturerReadBySearchString(long shopId, int pageNumber, int rowsPerPage, string search, ref int? totalRowCount)
+        public ISingleResult<Manufacturer> ManufacturerReadBySearchString(long shopId, int? pageNumber, int? rowsPerPage, string search, ref int? totalRowCount)
         {
             IQueryable<Manufacturer> found = Manufacturers;
             if (!string.IsNullOrEmpty(search))
