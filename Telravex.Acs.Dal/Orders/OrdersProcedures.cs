@@ -88,7 +88,7 @@ namespace Telravex.Acs.Dal
 
         private static IQueryable<T> OrdersPage<T>(IQueryable<T> rows, int pageNumber, int rowsPerPage)
         {
-            return rowsPerPage > 0 ? rows.Skip(Math.Max(pageNumber, 0) * rowsPerPage).Take(rowsPerPage) : rows;
+            return rowsPerPage > 0 ? rows.Skip((Math.Max(pageNumber, 1) - 1) * rowsPerPage).Take(rowsPerPage) : rows;
         }
 
         /// <summary>Deletes the items of a list with their variations and recurring copies.</summary>
