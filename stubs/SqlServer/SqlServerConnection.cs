@@ -109,11 +109,9 @@ namespace Telravex.Stubs.SqlServer
 
         protected override DbTransaction BeginDbTransaction(System.Data.IsolationLevel isolationLevel)
         {
-            // SQLite knows only deferred (read committed) and immediate (serializable) transactions.
-            System.Data.IsolationLevel level = isolationLevel == System.Data.IsolationLevel.Serializable
-                ? System.Data.IsolationLevel.Serializable
-                : System.Data.IsolationLevel.ReadCommitted;
-            return new SqlServerTransaction(this, inner.BeginTransaction(level));
+            // SQLite knows deferred (ReadCommitted) and immediate (Serializable) transactions. Immediate takes the
+            // write lock at once: two deferred writers that both read first would wait on each other until timeout.
+            return new SqlServerTransaction(this, inner.BeginTransaction(System.Data.IsolationLevel.Serializable));
         }
 
         protected override DbCommand CreateDbCommand()
