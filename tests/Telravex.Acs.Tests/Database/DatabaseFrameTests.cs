@@ -1,7 +1,4 @@
 using System;
-using System.Data.Common;
-using System.Data.Linq;
-using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
@@ -11,67 +8,45 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Database
 {
-    /// <summary>A row of a table only these tests make, to prove the frame before the Dal areas' entities.</summary>
-    [Table(Name = "dbo.FrameProbes")]
-    public class FrameProbe
-    {
-        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
-        public long FrameProbeId { get; set; }
-
-        [Column(UpdateCheck = UpdateCheck.Never)]
-        public string Code { get; set; }
-
-        [Column(UpdateCheck = UpdateCheck.Never)]
-        public decimal Amount { get; set; }
-
-        [Column(UpdateCheck = UpdateCheck.Never)]
-        public DateTime Created { get; set; }
-    }
-
     [Collection("Database")]
     public class DatabaseFrameTests
     {
-        public DatabaseFrameTests()
-        {
-            using (DbConnection connection = DbHelpers.CreateConnection(DbHelpers.DatabaseConnectionString))
-            {
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = "CREATE TABLE IF NOT EXISTS FrameProbes (FrameProbeId INTEGER PRIMARY KEY, Code TEXT COLLATE NOCASE NOT NULL UNIQUE, Amount DECIMAL, Created DATETIME)";
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static FrameProbe Insert(string code)
+        private static Currency Insert(string code)
         {
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
-                FrameProbe probe = new FrameProbe { Code = code, Amount = 12.34m, Created = new DateTime(2024, 3, 5, 10, 20, 30) };
-                db.GetTable<FrameProbe>().InsertOnSubmit(probe);
+                Currency currency = new Currency { Code = code, IsHidden = true };
+                db.Currencies.InsertOnSubmit(currency);
                 db.SubmitChanges();
-                return probe;
+                return currency;
             }
+        }
+
+        private static string NewCode()
+        {
+            return "X" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
         }
 
         [Fact]
-        public void RowWrittenThroughTheDefaultContextIsReadBackByItsNewId()
+        public void RowWrittenThroughTheDefaultContextIsReadBackByItsNewIdAndCode()
         {
-            FrameProbe written = Insert("EUR-" + Guid.NewGuid().ToString("N"));
-            Assert.True(written.FrameProbeId > 0);
+            Currency written = Insert(NewCode());
+            Assert.True(written.CurrencyId > 4);
 
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
-                FrameProbe read = db.GetTable<FrameProbe>().Where(p => p.Code == written.Code.ToLowerInvariant()).OrderBy(p => p.Code).First();
-                Assert.Equal(written.FrameProbeId, read.FrameProbeId);
-                Assert.Equal(12.34m, read.Amount);
-                Assert.Equal(written.Created, read.Created);
+                Currency byId = db.Currency_ReadById(written.CurrencyId).Single();
+                Assert.Equal(written.Code, byId.Code);
+                Assert.True(byId.IsHidden);
+                Currency byCode = db.Currency_ReadByCode(written.Code.ToLowerInvariant(), 1).Single();
+                Assert.Equal(written.CurrencyId, byCode.CurrencyId);
             }
         }
 
         [Fact]
         public void DuplicateUniqueValueSurfacesAsSqlException2627()
         {
-            string code = "DUP-" + Guid.NewGuid().ToString("N");
+            string code = NewCode();
             Insert(code);
 
             SqlException error = Assert.Throws<SqlException>(() => Insert(code));
@@ -81,8 +56,8 @@ namespace Telravex.Acs.Tests.Database
         [Fact]
         public void TwoContextsWriteInOneTransactionScope()
         {
-            string first = "TS1-" + Guid.NewGuid().ToString("N");
-            string second = "TS2-" + Guid.NewGuid().ToString("N");
+            string first = NewCode();
+            string second = NewCode();
             using (TransactionScope scope = new TransactionScope())
             {
                 Insert(first);
@@ -92,7 +67,7 @@ namespace Telravex.Acs.Tests.Database
 
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
-                Assert.Equal(2, db.GetTable<FrameProbe>().Count(p => p.Code == first || p.Code == second));
+                Assert.Equal(2, db.Currencies.Count(c => c.Code == first || c.Code == second));
             }
         }
 
