@@ -1,4 +1,5 @@
 using System.Data.Linq;
+using System.Linq;
 
 namespace Telravex.Acs.BusinessObjects {
     public class BOAffiliateCollection : BOBaseList<IBOAffiliate>, IBOAffiliateCollection {
@@ -23,6 +24,17 @@ namespace Telravex.Acs.BusinessObjects {
         public void GetByCode(string code) {
             ISingleResult<Telravex.Acs.Dal.Affiliate> affiliates = this.Database.AffiliateReadByCode(code);
             this.PopulateCollection(affiliates);
+        }
+
+        public void GetAll() {
+            this.PopulateCollection(new Telravex.Acs.Dal.SingleResult<Telravex.Acs.Dal.Affiliate>(this.Database.Affiliates));
+        }
+
+        /// <summary>
+        /// Affiliates whose name contains the given text.
+        /// </summary>
+        public void GetBySearch(string name) {
+            this.PopulateCollection(new Telravex.Acs.Dal.SingleResult<Telravex.Acs.Dal.Affiliate>(this.Database.Affiliates.Where(a => a.Name.Contains(name))));
         }
 
         #endregion

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Security;
 using Telravex.Acs.Dal;
-using Telravex.Acs.Dam;
 using Telravex.Exceptions;
 using Telravex.Extensions;
 using Telravex.Logging;

@@ -1,3 +1,4 @@
+using System.Linq;
 using Telravex.Acs.Dal;
 using Telravex.Exceptions;
 
@@ -9,6 +10,20 @@ namespace Telravex.Acs.BusinessObjects
     public class BOCustomerDiscount : BODiscount, IBOCustomerDiscount
     {
         private const string _customerDiscountTypeName = "CustomerDiscount";
+        private IBOCustomer _customer;
+
+        public IBOCustomer Customer
+        {
+            get
+            {
+                RestoreCustomer();
+                return _customer;
+            }
+            set
+            {
+                _customer = value;
+            }
+        }
 
         public BOCustomerDiscount()
         {
@@ -28,6 +43,19 @@ namespace Telravex.Acs.BusinessObjects
             : base(discount)
         {
             IsRestored = true;
+        }
+
+        /// <summary>
+        /// Finds the customer through the CustomerDiscounts link row of this discount.
+        /// </summary>
+        public void RestoreCustomer()
+        {
+            if (_customer == null && Id > 0)
+            {
+                CustomerDiscount link = Database.CustomerDiscounts.FirstOrDefault(cd => cd.DiscountId == Id);
+                if (link != null)
+                    _customer = new BOCustomer(link.CustomerId);
+            }
         }
 
         internal override DiscountType GetDiscountType()

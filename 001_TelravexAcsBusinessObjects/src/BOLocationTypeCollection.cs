@@ -16,9 +16,9 @@ namespace Telravex.Acs.BusinessObjects
 
         #region private
 
-        private void PopulateCollection(ISingleResult<LocationType> locationTypes)
+        private void PopulateCollection(ISingleResult<Dal.LocationType> locationTypes)
         {
-            foreach (LocationType locationType in locationTypes)
+            foreach (Dal.LocationType locationType in locationTypes)
             {
                 var boLocationType = new BOLocationType(locationType);
                 Add(boLocationType);
@@ -31,7 +31,7 @@ namespace Telravex.Acs.BusinessObjects
 
         public void GetAll()
         {
-            ISingleResult<LocationType> locationTypes = Database.LocationTypeReadAll();
+            ISingleResult<Dal.LocationType> locationTypes = Database.LocationTypeReadAll();
 
             PopulateCollection(locationTypes);
         }
@@ -41,7 +41,7 @@ namespace Telravex.Acs.BusinessObjects
         /// </summary>
         public void GetByName(string name)
         {
-            ISingleResult<LocationType> locationTypes = Database.LocationTypeReadByName(name);
+            ISingleResult<Dal.LocationType> locationTypes = Database.LocationTypeReadByName(name);
 
             PopulateCollection(locationTypes);
         }

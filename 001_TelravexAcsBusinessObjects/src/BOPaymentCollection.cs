@@ -21,7 +21,7 @@ namespace Telravex.Acs.BusinessObjects
 						Add(new BOCreditCardPayment(paymentRecord));
 						break;
 
-					case DOPaymentType.Bank:
+					case DOPaymentType.BankPayment:
 						Add(new BOBankPayment(paymentRecord));
 						break;
 
@@ -29,7 +29,7 @@ namespace Telravex.Acs.BusinessObjects
 						Add(new BOGiftCertificatePayment(paymentRecord));
 						break;
 
-					case DOPaymentType.Generic:
+					case DOPaymentType.GenericPayment:
 						Add(new BOGenericPayment(paymentRecord));
 						break;
 				}

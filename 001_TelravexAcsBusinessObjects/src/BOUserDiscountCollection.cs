@@ -1,8 +1,6 @@
 using System;
 using System.Data.Linq;
 using Telravex.Acs.Dal;
-using BODiscountAutoCoupon=Telravex.Acs.BusinessObjects.BODiscountAutoCoupon;
-using BODiscountReward=Telravex.Acs.BusinessObjects.BODiscountReward;
 using Telravex.Extensions;
 
 namespace Telravex.Acs.BusinessObjects

@@ -12,7 +12,8 @@ namespace Telravex.Acs.BusinessObjects
         New = 2,
         Processing = 3,
         Pending = 4,
-        Rejected = 5
+        Rejected = 5,
+        NotSet = 6
     }
 
     /// <summary>
@@ -35,7 +36,9 @@ namespace Telravex.Acs.BusinessObjects
         Unknown = 0,
         Cell = 1,
         Fax = 2,
-        Phone = 3
+        Phone = 3,
+        Mobile = 4,
+        Work = 5
     }
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace Telravex.Acs.BusinessObjects
     /// One line of a selected list, such as a cart, with its quantity, the variations chosen and
     /// its computed prices.
     /// </summary>
-    public interface IBOSelectedItem : IBOMultipleLanguageBase
+    public interface IBOSelectedItem : IBOMultipleLanguageBase, IBOBase
     {
         Int32 Quantity
         {

@@ -4,12 +4,6 @@ using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
 {
-    public interface IBOProductImage : IBOImage
-    {
-        IBOProduct Product { get; set; }
-        bool IsDefault { get; set; }
-    }
-
     /// <summary>
     /// Product image that keeps its own row in addition to the base image record, joined by
     /// ImageId.
@@ -163,10 +157,6 @@ namespace Telravex.Acs.BusinessObjects
             Database.ProductImageUpdate(_productImage);
         }
         #endregion
-    }
-
-    public interface IBOProductImageCollection : IBODefaultableCollection<IBOProductImage>, IBOImageCollection
-    {
     }
 
     public class BOProductImageCollection : BODefaultableCollection<IBOProductImage>, IBOProductImageCollection

@@ -5,29 +5,6 @@ using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
 {
-    public interface IBOProductSpecification : IBOBase
-    {
-        /// <summary>
-        /// ID of the product
-        /// </summary>
-        long ProductId { get; }
-        
-        /// <summary>
-        /// id of the specification 
-        /// </summary>
-        long SpecificationId { get; }
-
-        /// <summary>
-        /// Name of the specification
-        /// </summary>
-        string SpecificationName { get; }
-
-        /// <summary>
-        /// value used with the specification
-        /// </summary>
-        string Value { get; }
-    }
-
     /// <summary>
     /// Read-only product specification that pairs the product's value with the specification's name
     /// and ID.
@@ -158,11 +135,6 @@ namespace Telravex.Acs.BusinessObjects
             Database.ProductSpecificationDelete(Id);
         }
         #endregion
-    }
-
-    public interface IBOProductSpecificationDictionary : IBOBaseDictionary<string, IBOProductSpecification>
-    {
-        void Add(IBOProductSpecification productSpecification);
     }
 
     public class BOProductSpecificationDictionary : BOBaseDictionary<string, IBOProductSpecification>, IBOProductSpecificationDictionary

@@ -5,15 +5,6 @@ using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
 {
-    public interface IBOPurchaseDiscount : IBODiscount
-    {
-        long ShopId { get; set; }
-        decimal MinimumPurchase { get; set; }
-        decimal MaximumPurchase { get; set; }
-
-        decimal CalculateDiscount(decimal total);
-    }
-
     /// <summary>
     /// Discount that applies within a purchase range for one shop, stored in its own row next to
     /// the base discount row.

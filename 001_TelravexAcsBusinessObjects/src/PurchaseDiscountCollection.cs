@@ -4,10 +4,6 @@ using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
 {
-    public interface IBOPurchaseDiscountCollection : IBOBaseList<IBOPurchaseDiscount>
-    {
-    }
-
     /// <summary>
     /// Collection of purchase discounts for one shop, each built from its row along with its base
     /// discount.

@@ -8,20 +8,6 @@ namespace Telravex.Acs.BusinessObjects
 {
     #region Review
 
-    public interface IBOReview : IBOBase
-    {
-        IBOProduct Product { get; set; }
-        IBOContact Contact { get; set; }
-        int Rating { get; set; }
-        string Comments { get; set; }
-        string ReviewHeadline { get; set; }
-        string Location { get; set; }
-        bool IsApproved { get; set; }
-        bool RecommendToFriends { get; set; }
-        DateTime CreatedDate { get; set; }
-        DateTime UpdatedDate { get; set; }
-    }
-
     /// <summary>
     /// Customer review of a product, with the product and contact loaded lazily from the stored
     /// IDs.
