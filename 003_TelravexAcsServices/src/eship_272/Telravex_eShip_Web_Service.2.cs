@@ -7,10 +7,6 @@ namespace Telravex.Acs.Services.eship_272 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Telravex_eShip_Web_ServiceSoap", Namespace="http://www.eshipinfo.example/eshipinfo.htm")]
     public partial class Telravex_eShip_Web_Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

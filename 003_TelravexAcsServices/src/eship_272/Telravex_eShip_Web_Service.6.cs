@@ -6,10 +6,6 @@ namespace Telravex.Acs.Services.eship_272 {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Telravex_eShip_Web_ServiceSoap", Namespace="http://www.telravex.com/eshipinfo.htm")]
     public partial class Telravex_eShip_Web_Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telravex.com/eshipinfo.htm/GetUSPSPostageLabel", RequestNamespace="http://www.telravex.com/eshipinfo.htm", ResponseNamespace="http://www.telravex.com/eshipinfo.htm", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -414,9 +410,9 @@ namespace Telravex.Acs.Services.eship_272 {
         }
         
         private void OnGetUSPSServiceInfoOperationCompleted(object arg) {
-            if ((this.GetUSPSServiceInfoCompleted != null)) {
+            if ((this.aiw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUSPSServiceInfoCompleted(this, new GetUSPSServiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aiw(this, new GetUSPSServiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +466,9 @@ namespace Telravex.Acs.Services.eship_272 {
         }
         
         private void OnGetUSPSPickupDetailsOperationCompleted(object arg) {
-            if ((this.GetUSPSPickupDetailsCompleted != null)) {
+            if ((this.aix != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUSPSPickupDetailsCompleted(this, new GetUSPSPickupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aix(this, new GetUSPSPickupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +522,9 @@ namespace Telravex.Acs.Services.eship_272 {
         }
         
         private void OnGetUPSTimeInTransitOperationCompleted(object arg) {
-            if ((this.GetUPSTimeInTransitCompleted != null)) {
+            if ((this.aiy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUPSTimeInTransitCompleted(this, new GetUPSTimeInTransitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aiy(this, new GetUPSTimeInTransitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +560,9 @@ namespace Telravex.Acs.Services.eship_272 {
         }
         
         private void OnGetUPSAddressValidationOperationCompleted(object arg) {
-            if ((this.GetUPSAddressValidationCompleted != null)) {
+            if ((this.aiz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUPSAddressValidationCompleted(this, new GetUPSAddressValidationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aiz(this, new GetUPSAddressValidationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
