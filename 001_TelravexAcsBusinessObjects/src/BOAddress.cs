@@ -17,7 +17,7 @@ namespace Telravex.Acs.BusinessObjects {
 
         public string Street1 {
             get {
-                return _address.Street;
+                return this.splitStreets()[0];
             }
             set {
                 this.IsDirty = true;
@@ -25,7 +25,6 @@ namespace Telravex.Acs.BusinessObjects {
                 // delimiter; the existing second part is kept.
                 string[] streets = this.splitStreets();
                 // Example: with Street "Main Apt4", setting Street1 to "Oak" gives "Oak Apt4".
-                // Street1 returns the whole stored string, not only the first part.
                 this._address.Street = value + STREET_DELIMITER[0] + streets[1];
             }
         }

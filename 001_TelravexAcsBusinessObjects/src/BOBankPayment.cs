@@ -197,7 +197,7 @@ namespace Telravex.Acs.BusinessObjects
 
         protected override void SetType()
         {
-            return;
+            SetType("BankPayment");
         }
         #endregion
     }

@@ -170,11 +170,12 @@ namespace Telravex.Acs.BusinessObjects
         }
 
         /// <summary>
-        /// Left empty, so no type name is set for generic payments, unlike gift-certificate
-        /// payments.
+        /// Marks the base payment with the "GenericPayment" type name, as gift-certificate
+        /// payments do with theirs.
         /// </summary>
         protected override void SetType()
         {
+            SetType("GenericPayment");
         }
 
         #endregion

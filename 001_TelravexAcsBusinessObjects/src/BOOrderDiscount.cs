@@ -173,10 +173,9 @@ namespace Telravex.Acs.BusinessObjects
 
         public void RestoreOrderDetail()
         {
-            // The check uses the detail object's own Id. _orderDiscount.OrderDetailId is never
-            // consulted, so a discount loaded from the database does not restore its detail here.
-            if (!_orderDetail.IsRestored && 0 < _orderDetail.Id)
+            if (!_orderDetail.IsRestored && 0 < _orderDiscount.OrderDetailId)
             {
+                _orderDetail.Id = _orderDiscount.OrderDetailId.Value;
                 _orderDetail.Restore();
             }
         }

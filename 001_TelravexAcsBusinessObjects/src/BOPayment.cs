@@ -177,7 +177,7 @@ namespace Telravex.Acs.BusinessObjects
             lock(_lock)
             {
                 // Throws KeyNotFoundException when no payment type has this name.
-                _paymentType1 = _paymentTypes[typeName];
+                _paymentType = new BOPaymentType(_paymentTypes[typeName]);
             }
         }
 

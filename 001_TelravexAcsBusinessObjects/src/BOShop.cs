@@ -491,6 +491,7 @@ namespace Telravex.Acs.BusinessObjects
             if (_shopConfigurations == null)
             {
                 _shopConfigurations = new BOShopConfigurationDictionary();
+                _shopConfigurations.GetByShopId(Id);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data.Linq;
+using System.Linq;
 using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
@@ -45,7 +46,7 @@ namespace Telravex.Acs.BusinessObjects
 
         public void GetByShopId(Int64 id)
         {
-            
+            PopulateCollection(new SingleResult<ShopConfiguration>(Database.ShopConfigurations.Where(c => c.ShopId == id)));
         }
 
         public void GetByTypeId(Int64 id)

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.BusinessObjects
@@ -32,7 +33,10 @@ namespace Telravex.Acs.BusinessObjects
         {
             var bag = new PropertyBag();
 
+            bag.Id = bagId;
             bag.Items = new Dictionary<string, string>();
+            foreach (var item in new TelravexCommerceServerDataContext().PropertyItems.Where(i => i.PropertyBagId == bagId))
+                bag.Items[item.Name] = item.Value;
 
             return bag;
         }

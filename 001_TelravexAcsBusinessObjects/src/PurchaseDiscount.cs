@@ -148,8 +148,9 @@ namespace Telravex.Acs.BusinessObjects
         /// </summary>
         public decimal CalculateDiscount(decimal total)
         {
-            // MaximumPurchase is the value passed on here, and MinimumPurchase is not used.
-            return PriceCalculator.CalculateDiscount(total, Percentage, MaximumPurchase, StartDate, EndDate);
+            // The discount's Amount is the limit passed on here, as for the other discounts; the
+            // purchase band only selects the discount.
+            return PriceCalculator.CalculateDiscount(total, Percentage, Amount, StartDate, EndDate);
         }
     }
 }
