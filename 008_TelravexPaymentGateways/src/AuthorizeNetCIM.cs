@@ -2,6 +2,7 @@ using System;
 using Telravex.Acs.Dto.Orders;
 using Telravex.Acs.Dto.OrderProcessing;
 using Telravex.PaymentGateways.AuthorizeNetCIMService;
+using PaymentType = Telravex.PaymentGateways.AuthorizeNetCIMService.PaymentType;
 
 namespace Telravex.PaymentGateways
 {

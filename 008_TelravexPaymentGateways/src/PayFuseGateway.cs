@@ -143,7 +143,7 @@ namespace Telravex.PaymentGateways
         /// </summary>
         public bool Authorize(PayFusePayment payment, long orderId)
         {
-            payment.TransactionType = TransactionType.Authorize;
+            payment.TransactionType = TransactionType.Auth;
             payment.OrderId = orderId;
             payment.TransactionId = Guid.NewGuid().ToString();
             _transactionKey = payment.TransactionId;
@@ -154,7 +154,7 @@ namespace Telravex.PaymentGateways
 
         public bool PreAuthorize(PayFusePayment payment, long orderId)
         {
-            payment.TransactionType = TransactionType.PreAuthorize;
+            payment.TransactionType = TransactionType.PreAuth;
             payment.OrderId = orderId;
             payment.TransactionId = Guid.NewGuid().ToString();
             _transactionKey = payment.TransactionId;
@@ -169,7 +169,7 @@ namespace Telravex.PaymentGateways
         /// </summary>
         public bool PostAuthorize(PayFusePayment payment, long orderId)
         {
-            payment.TransactionType = TransactionType.PostAuthorize;
+            payment.TransactionType = TransactionType.PostAuth;
             payment.OrderId = orderId;
             _transactionKey = payment.TransactionId;
             PayFuseRequest payFuseRequest = new PayFuseRequest(payment, this);
@@ -200,7 +200,7 @@ namespace Telravex.PaymentGateways
 
         public bool RePreAuthorize(PayFusePayment payment, long orderId)
         {
-            payment.TransactionType = TransactionType.ReAuthorize;
+            payment.TransactionType = TransactionType.RePreAuth;
             payment.OrderId = orderId;
             _transactionKey = payment.TransactionId;
             PayFuseRequest payFuseRequest = new PayFuseRequest(payment, this);
@@ -214,7 +214,7 @@ namespace Telravex.PaymentGateways
         /// </summary>
         public bool ReAuthorize(PayFusePayment payment, long orderId)
         {
-            payment.TransactionType = TransactionType.ReAuthorizeOrigPurged;
+            payment.TransactionType = TransactionType.ReAuth;
             payment.OrderId = orderId;
             PayFuseRequest payFuseRequest = new PayFuseRequest(payment, this);
             PayFuseClient payFuseClient = new PayFuseClient();
@@ -263,7 +263,7 @@ namespace Telravex.PaymentGateways
         private PayFuseRequest CreateCreditAuthorizatonRequest(CreditCardPayment creditPayment, long orderId)
         {
             PayFusePayment payment = new PayFusePayment();
-            payment.TransactionType = TransactionType.Authorize;
+            payment.TransactionType = TransactionType.Auth;
             payment.AccountNumber = creditPayment.AccountNumber;
             payment.CvvNumber = creditPayment.Csc;
             payment.Amount = creditPayment.Amount;
@@ -307,7 +307,7 @@ namespace Telravex.PaymentGateways
         private PayFuseRequest CreateBankAuthorizatonRequest(BankPayment bankPayment, long orderId)
         {
             PayFusePayment payment = new PayFusePayment();
-            payment.TransactionType = TransactionType.ACHAuthorize;
+            payment.TransactionType = TransactionType.ACH;
             payment.AccountName = bankPayment.AccountName;
             payment.AccountNumber = bankPayment.AccountNumber;
             payment.AccountType = bankPayment.AccountType;

@@ -38,10 +38,10 @@ namespace Telravex.PaymentGateways
                 // Only one template is chosen, by transaction type. A type with no branch leaves
                 // bytes null, and the MemoryStream constructor then throws, wrapped as an
                 // initialisation error.
-                if (payment.TransactionType == TransactionType.PreAuthorize)
+                if (payment.TransactionType == TransactionType.PreAuth)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetPreAuthTemplate(_shopId));
 
-                if (TransactionType.PostAuthorize == payment.TransactionType)
+                if (TransactionType.PostAuth == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetPostAuthTemplate(_shopId));
 
                 if (TransactionType.Settle == payment.TransactionType)
@@ -50,19 +50,19 @@ namespace Telravex.PaymentGateways
                 if (TransactionType.Void == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetVoidTemplate(_shopId));
 
-                if (TransactionType.ReAuthorize == payment.TransactionType)
+                if (TransactionType.RePreAuth == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetRePreAuthTemplate(_shopId));
 
-                if (TransactionType.ReAuthorizeOrigPurged == payment.TransactionType)
+                if (TransactionType.ReAuth == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetReAuthorizationTemplate(_shopId));
 
-                if (TransactionType.Authorize == payment.TransactionType)
+                if (TransactionType.Auth == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetAuthorizationTemplate(_shopId));
 
                 if (TransactionType.Credit == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetCreditTransactionTemplate(_shopId));
 
-                if (TransactionType.ACHAuthorize == payment.TransactionType)
+                if (TransactionType.ACH == payment.TransactionType)
                     bytes = Encoding.ASCII.GetBytes(PayFuseTemplates.GetACHTemplate(_shopId));
 
                 MemoryStream memoryStream = new MemoryStream(bytes);
@@ -76,12 +76,12 @@ namespace Telravex.PaymentGateways
                 if (gateway._isTest)
                 {
                     RequestURL = gateway.TestUrl;
-                    Mode = Mode.Test;
+                    Mode = Mode.Y;
                 }
                 else
                 {
                     RequestURL = gateway.LiveUrl;
-                    Mode = Mode.Live;
+                    Mode = Mode.P;
                 }
 
             }
@@ -197,7 +197,7 @@ namespace Telravex.PaymentGateways
             xmlNode = _preAuthXML.SelectSingleNode("//Transaction//TaxExempt");
             if (xmlNode != null)
             {
-                if (_payment.TaxCode == TaxCode.AvivaExempt)
+                if (_payment.TaxCode == TaxCode.TaxExempt)
                 {
                     xmlNode.Attributes["Currency"].Value = currencyCode;
                     xmlNode.InnerText = _payment.TaxCode.ToString();
@@ -206,7 +206,7 @@ namespace Telravex.PaymentGateways
                     xmlNode.InnerText = "0";
             }
 
-            if (_payment.TransactionType != Acs.Dto.OrderProcessing.TransactionType.ACHAuthorize)
+            if (_payment.TransactionType != Acs.Dto.OrderProcessing.TransactionType.ACH)
             {
                 xmlNode = _preAuthXML.SelectSingleNode("//OrderFormDoc//Id");
                 // The order id only acts as a guard; the value written is the TransactionId.

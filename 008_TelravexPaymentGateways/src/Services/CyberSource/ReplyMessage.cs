@@ -648,4 +648,355 @@ namespace Telravex.PaymentGateways.Services.CyberSource
             }
         }
     }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCode("svcutil", "3.0.4506.648")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:schemas-cybersource-com:transaction-data-1.43")]
+    public class ReplyMessage
+    {
+        
+        private string merchantReferenceCodeField;
+        
+        private string requestIDField;
+        
+        private string decisionField;
+        
+        private string reasonCodeField;
+        
+        private string requestTokenField;
+        
+        private CCAuthReply ccAuthReplyField;
+        
+        private ECDebitReply ecDebitReplyField;
+        
+        private VoidReply voidReplyField;
+
+        [XmlElement(Order=0)]
+        public string merchantReferenceCode
+        {
+            get
+            {
+                return this.merchantReferenceCodeField;
+            }
+            set
+            {
+                this.merchantReferenceCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string requestID
+        {
+            get
+            {
+                return this.requestIDField;
+            }
+            set
+            {
+                this.requestIDField = value;
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public string decision
+        {
+            get
+            {
+                return this.decisionField;
+            }
+            set
+            {
+                this.decisionField = value;
+            }
+        }
+        
+        [XmlElement(DataType="integer", Order=3)]
+        public string reasonCode
+        {
+            get
+            {
+                return this.reasonCodeField;
+            }
+            set
+            {
+                this.reasonCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=4)]
+        public string requestToken
+        {
+            get
+            {
+                return this.requestTokenField;
+            }
+            set
+            {
+                this.requestTokenField = value;
+            }
+        }
+        
+        [XmlElement(Order=5)]
+        public CCAuthReply ccAuthReply
+        {
+            get
+            {
+                return this.ccAuthReplyField;
+            }
+            set
+            {
+                this.ccAuthReplyField = value;
+            }
+        }
+        
+        [XmlElement(Order=6)]
+        public ECDebitReply ecDebitReply
+        {
+            get
+            {
+                return this.ecDebitReplyField;
+            }
+            set
+            {
+                this.ecDebitReplyField = value;
+            }
+        }
+        
+        [XmlElement(Order=7)]
+        public VoidReply voidReply
+        {
+            get
+            {
+                return this.voidReplyField;
+            }
+            set
+            {
+                this.voidReplyField = value;
+            }
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCode("svcutil", "3.0.4506.648")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:schemas-cybersource-com:transaction-data-1.43")]
+    public class CCAuthReply
+    {
+        
+        private string reasonCodeField;
+        
+        private string amountField;
+        
+        private string authorizationCodeField;
+        
+        private string avsCodeField;
+        
+        private string cvCodeField;
+
+        [XmlElement(DataType="integer", Order=0)]
+        public string reasonCode
+        {
+            get
+            {
+                return this.reasonCodeField;
+            }
+            set
+            {
+                this.reasonCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public string authorizationCode
+        {
+            get
+            {
+                return this.authorizationCodeField;
+            }
+            set
+            {
+                this.authorizationCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=3)]
+        public string avsCode
+        {
+            get
+            {
+                return this.avsCodeField;
+            }
+            set
+            {
+                this.avsCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=4)]
+        public string cvCode
+        {
+            get
+            {
+                return this.cvCodeField;
+            }
+            set
+            {
+                this.cvCodeField = value;
+            }
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCode("svcutil", "3.0.4506.648")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:schemas-cybersource-com:transaction-data-1.43")]
+    public class ECDebitReply
+    {
+        
+        private string reasonCodeField;
+        
+        private string amountField;
+        
+        private string requestDateTimeField;
+        
+        private string reconciliationIDField;
+
+        [XmlElement(DataType="integer", Order=0)]
+        public string reasonCode
+        {
+            get
+            {
+                return this.reasonCodeField;
+            }
+            set
+            {
+                this.reasonCodeField = value;
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public string requestDateTime
+        {
+            get
+            {
+                return this.requestDateTimeField;
+            }
+            set
+            {
+                this.requestDateTimeField = value;
+            }
+        }
+        
+        [XmlElement(Order=3)]
+        public string reconciliationID
+        {
+            get
+            {
+                return this.reconciliationIDField;
+            }
+            set
+            {
+                this.reconciliationIDField = value;
+            }
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCode("svcutil", "3.0.4506.648")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:schemas-cybersource-com:transaction-data-1.43")]
+    public class RuleResultItem
+    {
+        
+        private string nameField;
+        
+        private string decisionField;
+        
+        private string evaluationField;
+        
+        private string ruleIDField;
+
+        [XmlElement(Order=0)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string decision
+        {
+            get
+            {
+                return this.decisionField;
+            }
+            set
+            {
+                this.decisionField = value;
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public string evaluation
+        {
+            get
+            {
+                return this.evaluationField;
+            }
+            set
+            {
+                this.evaluationField = value;
+            }
+        }
+        
+        [XmlElement(DataType="integer", Order=3)]
+        public string ruleID
+        {
+            get
+            {
+                return this.ruleIDField;
+            }
+            set
+            {
+                this.ruleIDField = value;
+            }
+        }
+    }
 }
