@@ -548,10 +548,10 @@ namespace Telravex.Acs.BusinessObjects
 
             if (_email != null)
             {
-                // A new Email row is inserted on each update when the contact already has an
-                // email. The new EmailId is written through a separate data context, outside this
-                // object's Database context.
-                if (_contact.EmailId > 0 && string.IsNullOrEmpty(_email.EmailAddress) == false)
+                // A new Email row is inserted on each update that carries an email address. The
+                // new EmailId is written through a separate data context, outside this object's
+                // Database context.
+                if (string.IsNullOrEmpty(_email.EmailAddress) == false)
                 {
                     Database.EmailCreate(_email);
 
@@ -563,6 +563,7 @@ namespace Telravex.Acs.BusinessObjects
                     // Commits only the EmailId change. The main update follows through
                     // ContactUpdate.
                     db.SubmitChanges();
+                    _contact.EmailId = result.EmailId;
                 }
             }
 
