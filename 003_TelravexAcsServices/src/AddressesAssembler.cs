@@ -2,6 +2,7 @@ using System.Linq;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.Addresses;
 using Address = Telravex.Acs.Dto.Addresses.Address;
+using LocationType = Telravex.Acs.BusinessObjects.LocationType;
 
 namespace Telravex.Acs.Services
 {

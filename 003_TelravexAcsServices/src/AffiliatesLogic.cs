@@ -5,13 +5,8 @@ using System.Linq;
 
 using Telravex.Exceptions;
 using Telravex.Acs.Dal;
-using Telravex.Acs.Dto.Catalogs;
 using Telravex.Acs.Dto.Phones;
-using Telravex.Acs.Dto.CommerceServerModels;
-using Telravex.Acs.Services.Messages.Categories;
 using Telravex.Acs.Services.Messages.Affiliates;
-using Telravex.Acs.Services.Messages.Catalogs;
-using Telravex.Acs.Services.Messages.Shipments;
 using PhoneType = Telravex.Acs.Dto.Phones.PhoneType;
 
 namespace Telravex.Acs.Services

@@ -48,7 +48,7 @@ namespace Telravex.Acs.Services
 
                     // Undefined means the contact gets no type row. The billing flag is used only
                     // for Billing, and every other type takes the shipping flag.
-                    if (contact.ContactType != ContactType.Undefined && !string.IsNullOrEmpty(contact.ContactType.ToString()))
+                    if (contact.ContactType != ContactType.None && !string.IsNullOrEmpty(contact.ContactType.ToString()))
                     {
                         bool isDefault = (contact.ContactType.Equals(ContactType.Billing)) ? contact.IsBillingDefault : contact.IsShippingDefault;
                         // AddContactType opens its own data context inside the ambient
@@ -212,7 +212,7 @@ namespace Telravex.Acs.Services
                 // sees the new address.
                 dalContact.Email.EmailAddress = request.Contact.Email;
 
-                if (request.Contact.ContactType != ContactType.Undefined && !string.IsNullOrEmpty(request.Contact.ContactType.ToString()))
+                if (request.Contact.ContactType != ContactType.None && !string.IsNullOrEmpty(request.Contact.ContactType.ToString()))
                 {
                     bool isDefault = (request.Contact.ContactType.Equals(ContactType.Billing)) ? request.Contact.IsBillingDefault : request.Contact.IsShippingDefault;
                     AddContactType(request.Contact.Id, request.Contact.ContactType.ToString(), isDefault);

@@ -50,7 +50,7 @@ namespace Telravex.Acs.Services
             }
 
             else
-                throw new FaultException<CustomerGroupsFault>(new CustomerGroupsFault(), CustomerGroupsFault.FaultDetail.DuplicateName.ToString());
+                throw new FaultException<CustomerGroupsFault>(new CustomerGroupsFault(), CustomerGroupsFault.FaultDetail.DuplicateCustomerGroup.ToString());
             
         }
 
@@ -87,7 +87,7 @@ namespace Telravex.Acs.Services
 
             }
             else
-                throw new FaultException<CustomerGroupsFault>(new CustomerGroupsFault(), CustomerGroupsFault.FaultDetail.DuplicateName.ToString());
+                throw new FaultException<CustomerGroupsFault>(new CustomerGroupsFault(), CustomerGroupsFault.FaultDetail.DuplicateCustomerGroup.ToString());
            
         }
 
@@ -376,7 +376,7 @@ namespace Telravex.Acs.Services
         private static void AddCustomerToGroup(long customerId, long customerGroupId)
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
-            var customerGroupCustomer = new CustomerGroupCustomer
+            var customerGroupCustomer = new Dal.CustomerGroupCustomer
             {
                 CustomerId = customerId,
                 CustomerGroupId = customerGroupId
@@ -449,7 +449,7 @@ namespace Telravex.Acs.Services
         private static void AddDepartmentToGroup(long departmentId, long customerGroupId)
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
-            var customerGroupDepartment = new CustomerGroupDepartment
+            var customerGroupDepartment = new Dal.CustomerGroupDepartment
             {
                 DepartmentId = departmentId,
                 CustomerGroupId = customerGroupId
@@ -522,7 +522,7 @@ namespace Telravex.Acs.Services
         private static void AddProductToGroup(long productId, long customerGroupId)
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
-            var customerGroupProduct = new CustomerGroupProduct
+            var customerGroupProduct = new Dal.CustomerGroupProduct
             {
                 ProductId = productId,
                 CustomerGroupId = customerGroupId

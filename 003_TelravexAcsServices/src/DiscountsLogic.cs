@@ -192,7 +192,7 @@ namespace Telravex.Acs.Services
                     // no change.
                     if (discountInUse == true && (pd.ShippingDiscountPercentage.GetValueOrDefault() != discount.ShippingPercentage))
                     {
-                        throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.UnableToUpdateDiscount));
+                        throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.DiscountInUse));
                     }
                     var gr = db.Discounts.Where(d3 => d3.DiscountId.Equals(discount.Id)).FirstOrDefault();
                     if (gr != null)
@@ -201,7 +201,7 @@ namespace Telravex.Acs.Services
                                                       || (gr.Percentage != discount.Percentage)
                                                       || (gr.StartDate != discount.StartDate.MakeNullIfMinValue())))
                         {
-                            throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.UnableToUpdateDiscount));
+                            throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.DiscountInUse));
                         }
 
                         pd.ShippingDiscountPercentage = discount.ShippingPercentage;

@@ -3,10 +3,8 @@ using Telravex.Acs.Dto.GiftCertificates;
 using Telravex.Acs.Services.Messages.Shops;
 using Telravex.Acs.Dto.Addresses;
 using Telravex.Logging;
-using Telravex.Web.Services.Messages.Imports;
 using Telravex.Extensions;
 using Telravex.Acs.Services.Messages.GiftCertificates;
-using Telravex.Acs.Dto.GiftCertificate;
 using System.Data.Linq;
 
 namespace Telravex.Acs.Services

@@ -5,7 +5,6 @@ using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.GiftRegistries;
 using Telravex.Acs.Services.Messages.GiftRegistries;
 using System.Transactions;
-using Telravex.Acs.BusinessObjects.GiftRegistries;
 using Telravex.Acs.Services.Messages.ShoppingCarts;
 using Telravex.Exceptions;
 

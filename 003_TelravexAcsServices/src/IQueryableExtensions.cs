@@ -27,7 +27,7 @@ namespace Telravex.Acs.Services
         public static IOrderedQueryable<TSource> OrderBy<TSource,TKey> (this IQueryable<TSource> list, Expression<Func<TSource,TKey>> keySelector, OrderDirection direction ) 
         {
             // Passes true for ascending; any other direction value sorts descending.
-            return list.OrderBy(keySelector, direction == OrderDirection.Ascending );
+            return list.OrderBy(keySelector, direction == OrderDirection.ASC );
         }
     
     }

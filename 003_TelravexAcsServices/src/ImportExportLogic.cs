@@ -8,7 +8,6 @@ using Telravex.Acs.Dto.Addresses;
 using System.IO;
 using System.Data;
 using Telravex.Logging;
-using Telravex.Web.Services.Messages.Imports;
 using Telravex.Extensions;
 using Telravex.Acs.Services.Messages.Products;
 using Telravex.Acs.Dto.Products;
@@ -77,7 +76,7 @@ namespace Telravex.Acs.Services
                         {
                             for (int i = 1; i < allrows.Count; i++)
                             {
-                                Product newProduct = new Product();
+                                Dto.Products.Product newProduct = new Dto.Products.Product();
                                 string departmentname = allrows[i][parser.FieldPositions["Department"]].ToString();
                                 string manufacturer = allrows[i][parser.FieldPositions["Manufacturer"]].ToString();
                                 string warehouse = allrows[i][parser.FieldPositions["Warehouse"]].ToString();
@@ -129,8 +128,8 @@ namespace Telravex.Acs.Services
                                     var newProd = ProductsLogic.Create(new CreateProductRequest { Product = newProduct });
                                     if (newProd != null && newProd.ProductId>0)
                                     {
-                                        var prices = new List<ProductPrice>();
-                                        var price = new ProductPrice();
+                                        var prices = new List<Dto.Products.ProductPrice>();
+                                        var price = new Dto.Products.ProductPrice();
                                         price.Bulk = newProduct.BulkPrice;
                                         price.Cost = newProduct.Cost;
                                         price.CurrencyCode = currency.Code;
@@ -142,7 +141,7 @@ namespace Telravex.Acs.Services
                                         ProductPricesLogic.Update(new Telravex.Acs.Services.Messages.ProductPrices.UpdateProductPriceRequest { Prices = prices, ProductId = newProd.ProductId });
                                         if (wh != null)
                                         {
-                                            Inventory inventory = new Inventory();
+                                            Dto.Products.Inventory inventory = new Dto.Products.Inventory();
                                             inventory.AlertQuantity = productAlertQuantity;
                                             inventory.WarehouseId = wh.WarehouseId;
                                             inventory.Quantity = productQuantity;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Telravex.Acs.Dal;
-using Telravex.Acs.DomainObjects.ObjectCaches;
 using Telravex.Exceptions;
 
 namespace Telravex.Acs.Services

@@ -5,7 +5,6 @@ namespace Telravex.Acs.Services
     using System.ServiceModel;
     using System.Linq;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.DomainObjects.Manufacturers;
     using Telravex.Acs.Dto.Addresses;
     using Telravex.Extensions;
     using Telravex.Acs.Services.Messages.Manufacturers;

@@ -2,11 +2,8 @@ using System.Web.Services.Protocols;
 using Telravex.Acs.Dal;
 using System.Data.Linq;
 using Telravex.Acs.Dto.RecurringOrders;
-using Telravex.Enums.CommerceServer;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Acs.Services.ChannelFactoryServices;
 using System.ServiceModel;
-using Telravex.Enums.Tirion;
 
 namespace Telravex.Acs.Services
 {

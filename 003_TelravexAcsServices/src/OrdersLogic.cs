@@ -10,7 +10,6 @@ using Telravex.Acs.Services.ChannelFactoryServices;
 using Telravex.Acs.Services.Messages.Orders;
 using Telravex.Communications;
 using Telravex.Exceptions;
-using Telravex.Acs.Services.Translation;
 
 namespace Telravex.Acs.Services
 {

@@ -1,6 +1,5 @@
 using Telravex.Acs.Services.Messages.PaymentGateways;
 using Telravex.Acs.Dal;
-using Telravex.Acs.BusinessObjects.Pagings;
 
 namespace Telravex.Acs.Services
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Telravex.Acs.Services.Messages.Payments;
-using Telravex.Acs.BusinessObjects.Pagings;
 using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.Services

@@ -116,7 +116,7 @@ namespace Telravex.Acs.Services
             }
             else
             {
-                throw new FaultException<PriceTiersFault>(new PriceTiersFault(), PriceTiersFault.FaultDetail.NameAlreadyUsed.ToString());
+                throw new FaultException<PriceTiersFault>(new PriceTiersFault(), PriceTiersFault.FaultDetail.DuplicatePriceTier.ToString());
             }
         }
 
@@ -148,7 +148,7 @@ namespace Telravex.Acs.Services
             }
             else
             {
-                throw new FaultException<PriceTiersFault>(new PriceTiersFault(), PriceTiersFault.FaultDetail.NameAlreadyUsed.ToString());
+                throw new FaultException<PriceTiersFault>(new PriceTiersFault(), PriceTiersFault.FaultDetail.DuplicatePriceTier.ToString());
             }
         }
     }

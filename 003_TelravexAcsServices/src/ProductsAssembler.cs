@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.Services.Dto;
-using Telravex.Acs.Services.Mapping;
-using Telravex.Acs.Services.Requests;
 using Obretra.Logic;
 using Telravex.Acs.Dal;
-using System.Data.Objects;
 using Telravex.Acs.Dto.Products;
 using Telravex.Acs.Dto.Departments;
 
@@ -45,7 +41,7 @@ namespace Telravex.Acs.Services
             return productSynopsisList;
         }
         
-        internal static Dictionary<string, string> ConvertToDictionary( this PropertyBag propertyBag )
+        internal static Dictionary<string, string> ConvertToDictionary( this Dal.PropertyBag propertyBag )
         {
             var dictionary = new Dictionary<string, string>();
             if ( propertyBag != null )
@@ -195,9 +191,9 @@ namespace Telravex.Acs.Services
             entity.Url = request.Url;
         }
 
-        public static ProductAdditionalTranslation ConvertToDalProductAdditionalTranslation(this Dto.Products.Product request, long languageId)
+        public static Dal.ProductAdditionalTranslation ConvertToDalProductAdditionalTranslation(this Dto.Products.Product request, long languageId)
         {
-            var productTranslation = new ProductAdditionalTranslation
+            var productTranslation = new Dal.ProductAdditionalTranslation
             {
                 Name = request.Name,
                 Summary = request.Summary,
@@ -224,7 +220,7 @@ namespace Telravex.Acs.Services
             return prodUpdate;
         }
 
-        public static void Update(this ProductAdditionalTranslation entity, Dto.Products.Product request)
+        public static void Update(this Dal.ProductAdditionalTranslation entity, Dto.Products.Product request)
         {
             entity.Name = request.Name;
             entity.Summary = request.Summary;

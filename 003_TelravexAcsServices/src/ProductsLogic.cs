@@ -413,7 +413,7 @@ namespace Telravex.Acs.Services
                 Acs.Dal.DigitalDownload downloadFile = dataContext.DigitalDownloadReadByProductId(productId).FirstOrDefault();
                 product.HasDigitalDownloads = null != downloadFile;
 
-                ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(currencyCode,customerId,product.Id, shopId);
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(currencyCode,customerId,product.Id, shopId);
                 long? customerGroupId = dalProductPrice.CustomerGroupId;
                 // True only for a positive customer group id. A null or 0 group means the general
                 // price applies.
@@ -508,7 +508,7 @@ namespace Telravex.Acs.Services
                 Acs.Dal.DigitalDownload downloadFile = dataContext.DigitalDownloadReadByProductId(productId).FirstOrDefault();
                 product.HasDigitalDownloads = null != downloadFile;
 
-                ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(currencyCode, customerId, product.Id, shopId);
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(currencyCode, customerId, product.Id, shopId);
                 long? customerGroupId = dalProductPrice.CustomerGroupId;
                 product.IsCustomerPriceApplied = customerGroupId.GetValueOrDefault() > 0 && customerGroupId.HasValue;
                 product.SellingPrice = dalProductPrice.Selling.GetValueOrDefault();
@@ -769,7 +769,7 @@ namespace Telravex.Acs.Services
             {
                 // Prices are resolved for each product separately, so each product costs one price
                 // lookup.
-                ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency, request.CustomerId, product.Id, request.ShopId);
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency, request.CustomerId, product.Id, request.ShopId);
                 product.SellingPrice = dalProductPrice.Selling.GetValueOrDefault();
                 product.ListPrice = dalProductPrice.List.GetValueOrDefault();
                 product.RecurringPrice = dalProductPrice.Recurring.GetValueOrDefault();
@@ -784,7 +784,7 @@ namespace Telravex.Acs.Services
                 {
                     case ProductSortColumns.Name:
                         return p1.Name.CompareTo(p2.Name);
-                    case ProductSortColumns.Price:
+                    case ProductSortColumns.SellingPrice:
                         return p1.SellingPrice.CompareTo(p2.SellingPrice);
                     default:
                         return p1.Name.CompareTo(p2.Name);
@@ -793,7 +793,7 @@ namespace Telravex.Acs.Services
 
             // The ascending sort is reversed for descending order. For example, prices 5, 9, 12
             // become 12, 9, 5.
-            if (request.ProductOrdering.OrderDirection == Acs.Dto.OrderDirection.Descendingly)
+            if (request.ProductOrdering.OrderDirection == Acs.Dto.OrderDirection.DESC)
                   products.Reverse();
 
             return new ProductsResponse
@@ -929,7 +929,7 @@ namespace Telravex.Acs.Services
                         return compareFrom.Name.CompareTo(compareTo.Name);
                     }); 
                     break;
-                case ProductSortColumns.Price:
+                case ProductSortColumns.SellingPrice:
                     products.Sort(delegate(ProductSynopsis compareFrom, ProductSynopsis compareTo)
                     {
                         return compareFrom.SellingPrice.CompareTo(compareTo.SellingPrice);
@@ -945,7 +945,7 @@ namespace Telravex.Acs.Services
             // Selling, list and recurring prices are assigned after the sort above.
             foreach (ProductSynopsis product in products)
             {
-                ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency,
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency,
                                         request.CustomerId, product.Id, request.ShopId);
                 product.SellingPrice = dalProductPrice.Selling.GetValueOrDefault();
                 product.ListPrice = dalProductPrice.List.GetValueOrDefault();
@@ -990,7 +990,7 @@ namespace Telravex.Acs.Services
                 p.Name = result.Name;
 
                 p.DepartmentName = DepartmentsLogic.GetByProductId(p.Id, request.LanguageLocalization);
-                ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency,
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(request.Currency,
                   request.CustomerId, p.Id, request.ShopId);
                 p.SellingPrice = dalProductPrice.Selling.GetValueOrDefault();
                 p.ListPrice = dalProductPrice.List.GetValueOrDefault();

@@ -1,17 +1,14 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Data.Objects;
 using System.Linq;
 using System.Transactions;
-using Telravex.Acs.BusinessObjects.Obretra.PromoBO;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services.Messages.Promotions;
 using Telravex.Communications;
 using Telravex.Exceptions;
 using Obretra.Dal.CouponManagement;
 using Obretra.Logic;
-using Telravex.Web.Configuration.AppConfigs;
 using System.Web.Security;
 using Telravex.Logging;
 using System.Data.Linq.SqlClient;
@@ -304,7 +301,7 @@ namespace Telravex.Acs.Services
                     appliedPromotion.Name = result.DiscountType;
                     appliedPromotion.ShippingDiscountPercentage = result.ShippingPercentage ?? 0;
                     appliedPromotion.Id = result.PromotionId;
-                    appliedPromotion.PromotionType = PromotionType.PromoCode;
+                    appliedPromotion.PromotionType = PromotionType.Promotion;
                     appliedPromotion.IsSpecial = Extensions.AsBool(result.Isspecial);
                     if (result.DiscountType == "PLANUPGRADE")
                     {
@@ -313,7 +310,7 @@ namespace Telravex.Acs.Services
                         appliedPromotion.Name = result.DiscountType;
                         appliedPromotion.ShippingDiscountPercentage = Extensions.AsDouble(months);
                         appliedPromotion.Id = result.PromotionId;
-                        appliedPromotion.PromotionType = PromotionType.PromoCode;
+                        appliedPromotion.PromotionType = PromotionType.Promotion;
                         appliedPromotion.IsSpecial = Extensions.AsBool(result.Isspecial);
                     }
                     //Setting the per item discount over-rides
@@ -626,7 +623,7 @@ namespace Telravex.Acs.Services
                     appliedPromotion.Name = result.Code;
                     appliedPromotion.ShippingDiscountPercentage = result.Percentage ?? 0;                    
                     appliedPromotion.Id = result.PromotionId;
-                    appliedPromotion.PromotionType = PromotionType.PromoCode;
+                    appliedPromotion.PromotionType = PromotionType.Promotion;
                     appliedPromotion.IsSpecial = Extensions.AsBool(result.Isspecial);
                     if (result.DiscountType == "PLANUPGRADE")
                     {
@@ -635,7 +632,7 @@ namespace Telravex.Acs.Services
                         appliedPromotion.Name = result.DiscountType;
                         appliedPromotion.ShippingDiscountPercentage = Extensions.AsDouble(months);
                         appliedPromotion.Id = result.PromotionId;
-                        appliedPromotion.PromotionType = PromotionType.PromoCode;
+                        appliedPromotion.PromotionType = PromotionType.Promotion;
                         appliedPromotion.IsSpecial = Extensions.AsBool(result.Isspecial);
                     }
                     //Setting the per item discount over-rides

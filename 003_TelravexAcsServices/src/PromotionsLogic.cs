@@ -39,8 +39,8 @@ namespace Telravex.Acs.Services
 
                 if (existingPromotion != null)
                 {
-                    DuplicatePromotionExistsError tError = new DuplicatePromotionExistsError();
-                    throw new System.ServiceModel.FaultException<DuplicatePromotionExistsError>(tError, tError.Reason);                    
+                    PromotionsFault tError = new PromotionsFault(PromotionsFault.FaultDetail.DuplicatePromotionCode);
+                    throw new System.ServiceModel.FaultException<PromotionsFault>(tError, tError.Detail.ToString());                    
                 }
             }
             catch (RecordNotFoundException)
@@ -95,8 +95,8 @@ namespace Telravex.Acs.Services
             // promotion can keep its own code.
             if (specialPromotion != null && specialPromotion.PromotionId != request.PromotionId)
             {
-                DuplicatePromotionExistsError tError = new DuplicatePromotionExistsError();
-                throw new System.ServiceModel.FaultException<DuplicatePromotionExistsError>(tError, tError.Reason);
+                PromotionsFault tError = new PromotionsFault(PromotionsFault.FaultDetail.DuplicatePromotionCode);
+                throw new System.ServiceModel.FaultException<PromotionsFault>(tError, tError.Detail.ToString());
             }
 
             promo = PromotionsAssembler.DalPromotion(request);
@@ -357,7 +357,7 @@ namespace Telravex.Acs.Services
             TelravexCommerceServerDataContext ds = new TelravexCommerceServerDataContext();
 
             // A user discount matched by code and order amount takes precedence. When several rows
-            // match, only the first is used, and it is always reported as a Bulk promotion.
+            // match, only the first is used, and it is always reported as a UserDiscount promotion.
             var promotion = ds.UserDiscountReadByOrderAmount(request.PromotionCode, request.OrderAmount, request.Currency).FirstOrDefault();
 
             // The response and its Promotion are always created. The else branch then replaces
@@ -373,7 +373,7 @@ namespace Telravex.Acs.Services
                 response.Promotion.Id = promotion.DiscountId;
                 response.Promotion.Name = promotion.Name;
                 response.Promotion.Code = promotion.Code;
-                response.Promotion.PromotionType = Messages.Promotions.PromotionType.Bulk;
+                response.Promotion.PromotionType = Messages.Promotions.PromotionType.UserDiscount;
             }
             else
             {
@@ -406,7 +406,7 @@ namespace Telravex.Acs.Services
                 response.Promotion.Id = promotion.DiscountId;
                 response.Promotion.Name = promotion.Name;
                 response.Promotion.Code = promotion.Code;
-                response.Promotion.PromotionType = Messages.Promotions.PromotionType.Bulk;
+                response.Promotion.PromotionType = Messages.Promotions.PromotionType.UserDiscount;
             }
             else
             {

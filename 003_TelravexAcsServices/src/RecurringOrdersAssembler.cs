@@ -46,7 +46,7 @@ namespace Telravex.Acs.Services
                 OrderAmount = Acs.Services.OrdersLogic.GetOrderTotal(dalEntity.OrderId),
                 Currency = dalEntity.Currency.Code
             };
-            Contact customer = ContactsLogic.GetDefaultContact(order.CustomerId);
+            Dto.Contacts.Contact customer = ContactsLogic.GetDefaultContact(order.CustomerId);
             // The name stays unset when there is no default contact or its id is not positive.
             if (customer != null && customer.Id > 0)
                 order.CustomerName = string.Format("{0} {1}", customer.FirstName, customer.LastName);

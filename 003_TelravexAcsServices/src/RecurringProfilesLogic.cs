@@ -177,7 +177,7 @@ namespace Telravex.Acs.Services
                 // and the period clash, the fault reported is the name fault.
                 if (DoesDurationExist(request))
                 {
-                    throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.AttributeDurationExistsAlready.ToString());
+                    throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.DuplicateRecurringProfileWithDuration.ToString());
                 }
 
                 var recurringProfileCreated = RecurringProfilesAssembler.ConvertToDalRecurringProfile(request);
@@ -186,7 +186,7 @@ namespace Telravex.Acs.Services
             }
             else
             {
-                throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.AttributeNameExistsAlready.ToString());
+                throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.DuplicateRecurringProfile.ToString());
             }
         }
 
@@ -220,7 +220,7 @@ namespace Telravex.Acs.Services
             {
                 if (DoesDurationExist(request))
                 {
-                    throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.AttributeDurationExistsAlready.ToString());
+                    throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.DuplicateRecurringProfileWithDuration.ToString());
                 }
 
                 // Only these fields are copied from the request. ShopId and every other column on
@@ -238,7 +238,7 @@ namespace Telravex.Acs.Services
             }
             else
             {
-                throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.AttributeNameExistsAlready.ToString());
+                throw new FaultException<RecurringProfilesFault>(new RecurringProfilesFault(), RecurringProfilesFault.FaultDetail.DuplicateRecurringProfile.ToString());
             }
         }
 

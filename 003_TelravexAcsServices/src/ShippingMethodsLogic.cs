@@ -134,7 +134,7 @@ namespace Telravex.Acs.Services
             GetActiveShippingMethodsByShopAndCurrencyRequest reqShippingMethods = new GetActiveShippingMethodsByShopAndCurrencyRequest();
             reqShippingMethods.ShopId = request.ShopId;
             reqShippingMethods.Currency = request.Currency;
-            reqShippingMethods.SortSelection = ShippingMethodSortSelection.PriceLowtoHigh;
+            reqShippingMethods.SortSelection = ShippingMethodSortSelection.Price;
 
             // The shop's own methods come first and are already asked for low-to-high, but the
             // final order is set by the sort after the carrier rates are added.

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Telravex.Acs.Services
 {
     internal static class ShopsAssembler
@@ -44,7 +46,7 @@ namespace Telravex.Acs.Services
             Telravex.Acs.Dal.ShopPhone shopPhone = null;
             // Only non-empty numbers become rows, so a shop without a fax or mobile gets no
             // placeholder phone row of that type.
-            shopPhone = CreateShopPhone(Telravex.Acs.Dto.Phones.PhoneType.Telephone, shop.Phone);
+            shopPhone = CreateShopPhone(Telravex.Acs.Dto.Phones.PhoneType.Phone, shop.Phone);
             if (shopPhone != null)
             {
                 result.ShopPhones.Add(shopPhone);
@@ -155,6 +157,47 @@ namespace Telravex.Acs.Services
                 };
             }
             return result;
+        }
+
+        /// <summary>
+        /// Projects shops into DTOs in the database: the texts come from the translation of the
+        /// given locale (null when the shop has none), the phones from the shop's phone of each
+        /// type.
+        /// </summary>
+        internal static System.Linq.IQueryable<Telravex.Acs.Dto.Shops.Shop> SelectShopDto(this System.Linq.IQueryable<Telravex.Acs.Dal.Shop> shops, Telravex.Acs.Dal.Locale locale, Telravex.Acs.Dal.TelravexCommerceServerDataContext db)
+        {
+            string phone = Telravex.Acs.Dto.Phones.PhoneType.Phone.ToString();
+            string mobile = Telravex.Acs.Dto.Phones.PhoneType.Mobile.ToString();
+            string fax = Telravex.Acs.Dto.Phones.PhoneType.Fax.ToString();
+            return from s in shops
+                   let t = s.ShopTranslations.Where(st => st.LocaleId == locale.LocaleId).FirstOrDefault()
+                   select new Telravex.Acs.Dto.Shops.Shop
+                   {
+                       Id = s.ShopId,
+                       CurrentLocaleCode = locale.Code,
+                       Contact = s.Contact.ConvertToDtoContact(),
+                       Name = s.Name,
+                       DisplayName = t.DisplayName,
+                       Phone = s.ShopPhones.Where(p => db.PhoneTypes.Any(pt => pt.PhoneTypeId == p.TypeId && pt.Name == phone)).Select(p => p.Phone).FirstOrDefault(),
+                       Mobile = s.ShopPhones.Where(p => db.PhoneTypes.Any(pt => pt.PhoneTypeId == p.TypeId && pt.Name == mobile)).Select(p => p.Phone).FirstOrDefault(),
+                       Fax = s.ShopPhones.Where(p => db.PhoneTypes.Any(pt => pt.PhoneTypeId == p.TypeId && pt.Name == fax)).Select(p => p.Phone).FirstOrDefault(),
+                       DefaultLocaleCode = db.Locales.Where(l => l.LocaleId == s.DefaultLocaleId).Select(l => l.Code).FirstOrDefault(),
+                       NativeCurrencyCode = db.Currencies.Where(c => c.CurrencyId == s.NativeCurrencyId).Select(c => c.Code).FirstOrDefault(),
+                       Url = s.Url,
+                       SslActive = s.SslActive,
+                       SslUrl = s.SslUrl,
+                       SmtpAddress = s.SmtpAddress,
+                       UseSmtpAuthorization = s.UseSmtpAuthorization,
+                       SmtpUserName = s.SmtpUserName,
+                       SmtpPassword = s.SmtpPassword,
+                       Copyright = t.Copyright,
+                       SeoTitle = t.SeoTitle,
+                       SeoKeywords = t.SeoKeywords,
+                       SeoDescription = t.SeoDescription,
+                       Logo = s.Logo,
+                       ActiveTemplate = s.ActiveTemplate,
+                       Active = s.Active
+                   };
         }
     }
 }

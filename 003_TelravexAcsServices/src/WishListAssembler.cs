@@ -4,30 +4,12 @@ using System.Linq;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.WishList;
 using Telravex.Exceptions;
-using Telravex.Acs.Dto.PaymentInformation;
-using Telravex.Acs.Dto.ShippingInformation;
-using Telravex.Acs.Dal.AlternateAddresses;
 using Telravex.Acs.Dto.Orders;
-using Telravex.Data;
-using Telravex.Acs.Dto.PurchaseOrder;
-using Telravex.Acs.Dto.ShippingCost;
-using Telravex.Acs.Dto.Catalog;
 using Telravex.Acs.Dto.Promotions;
-using Telravex.Acs.Dto.PromotionEngine;
-using PromotionXmlBuilder = Telravex.Acs.Dto.PromotionEngine.PromotionXmlBuilder;
-using Obretra.Dal;
-using Telravex.Acs.Dto.Payment;
-using Obretra.Dal.DomainObjects;
-using Telravex.Data.Collections;
 
-using Telravex.Acs.Dto.CreditCards;
 using Telravex.Acs.Dto.Customers;
-using Telravex.Acs.Dto.Extras;
 using Telravex.Communications;
 using Telravex.PaymentGateways;
-using GatewayCustomer = Telravex.PaymentGateways.Customer;
-using GatewayHeaders = Telravex.PaymentGateways.Headers;
-using GatewayAddress = Telravex.PaymentGateways.Address;
 
 namespace Telravex.Acs.Services
 {

@@ -16,5 +16,8 @@ namespace Telravex.Acs.Dto.Contacts
 
 		[EnumMember]
 		None,
+
+		[EnumMember]
+		Default,
     }
 }

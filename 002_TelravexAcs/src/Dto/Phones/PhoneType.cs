@@ -10,6 +10,7 @@ namespace Telravex.Acs.Dto.Phones
 	{
 		Phone,
 		Fax,
-		Cell
+		Cell,
+		Mobile
 	}
 }

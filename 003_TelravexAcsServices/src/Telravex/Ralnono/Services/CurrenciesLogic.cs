@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using Telravex.Ralnono.Dal;
-using Telravex.Ralnono.Dto.Currencies;
-using Currency = Telravex.Ralnono.Dto.Currencies.Currency;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Dto.Currencies;
+using Currency = Telravex.Acs.Dto.Currencies.Currency;
 
-namespace Telravex.Ralnono.Services
+namespace Telravex.Acs.Services
 {
 
     /// <summary>
@@ -105,6 +105,26 @@ namespace Telravex.Ralnono.Services
                                                                             (c, sc) => new { c, sc })
                                                                          .Where(h => h.sc.ShopId == shopId)
                                                                          .Select(h => h.c));
+            return currencies.ToList();
+        }
+
+        /// <summary>
+        /// Lists the currencies of the shop that sells the product, hidden ones included.
+        /// </summary>
+        public static List<Dal.Currency> GetAvailableCurrencies(long productId)
+        {
+            TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
+            var currencies = db.Currencies
+                                .Join(db.ShopCurrencies,
+                                    c => c.CurrencyId,
+                                    sc => sc.CurrencyId,
+                                    (c, sc) => new { c, sc })
+                                .Join(db.Products,
+                                    h => h.sc.ShopId,
+                                    p => p.ShopId,
+                                    (h, p) => new { h.c, p })
+                                .Where(h => h.p.ProductId == productId)
+                                .Select(h => h.c);
             return currencies.ToList();
         }
     }

@@ -1,7 +1,7 @@
-using Telravex.Ralnono.BusinessObjects;
-using Telravex.Ralnono.Dto.Promotions;
+using Telravex.Acs.BusinessObjects;
+using Telravex.Acs.Dto.Promotions;
 
-namespace Telravex.Ralnono.Services
+namespace Telravex.Acs.Services
 {
     /// <summary>
     /// Builds promotion DTOs from department business objects.

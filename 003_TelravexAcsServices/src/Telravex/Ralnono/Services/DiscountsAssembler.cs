@@ -1,6 +1,6 @@
-using Telravex.Ralnono.Dto.Discounts;
+using Telravex.Acs.Dto.Discounts;
 
-namespace Telravex.Ralnono.Services
+namespace Telravex.Acs.Services
 {
     internal static class DiscountsAssembler
     {

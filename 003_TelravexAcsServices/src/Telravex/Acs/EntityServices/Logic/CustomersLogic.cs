@@ -378,7 +378,7 @@ namespace Telravex.Acs.EntityServices.Logic
                 {
                     if (isInUse)
                     {
-                        throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.NotUpdated));
+                        throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.DiscountInUse));
                     }
 
                     Telravex.Acs.Dal.Discount dalDiscount = cDataContext.Discounts.Where(d => d.DiscountId.Equals(discount.Id)).FirstOrDefault();
@@ -393,7 +393,7 @@ namespace Telravex.Acs.EntityServices.Logic
                             || (dalDiscount.StartDate != Extensions.MakeNullIfMinValue(discount.StartDate))
                             ))
                         {
-                            throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.NotUpdated));
+                            throw new FaultException<DiscountsFault>(new DiscountsFault(DiscountsFault.FaultDetail.DiscountInUse));
                         }
 
                         dalDiscount.EndDate = Extensions.MakeNullIfMinValue(discount.EndDate);
