@@ -1,3 +1,7 @@
+using telravex.com.ACS.Services.Entities.Financial.OrderDiscounts;
+using telravex.com.ACS.Services.Entities.Financial.OrderStatusesAdministration;
+using telravex.com.ACS.Services.Entities.Financial.PurchaseDiscountsAdministration;
+
 /// <remarks/>
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

@@ -2,7 +2,7 @@ namespace Telravex.Acs.Services.Proxies
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class PageContentsClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.PageContents>, Telravex.Acs.Services.Proxies.PageContents {
+    public class PageContentsClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Content.PageContents.PageContents>, telravex.com.ACS.Services.Entities.Content.PageContents.PageContents {
         
         public PageContentsClient() {
         }
@@ -38,7 +38,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class PageContentsAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.PageContentsAdministration>, Telravex.Acs.Services.Proxies.PageContentsAdministration {
+    public class PageContentsAdministrationClient : System.ServiceModel.ClientBase<global::PageContentsAdministration>, global::PageContentsAdministration {
         
         public PageContentsAdministrationClient() {
         }
@@ -82,7 +82,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class PagePanesAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.PagePanesAdministration>, Telravex.Acs.Services.Proxies.PagePanesAdministration {
+    public class PagePanesAdministrationClient : System.ServiceModel.ClientBase<global::PagePanesAdministration>, global::PagePanesAdministration {
         
         public PagePanesAdministrationClient() {
         }
@@ -114,7 +114,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ReviewsClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.Reviews>, Telravex.Acs.Services.Proxies.Reviews {
+    public class ReviewsClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Content.Reviews.Reviews>, telravex.com.ACS.Services.Entities.Content.Reviews.Reviews {
         
         public ReviewsClient() {
         }
@@ -150,7 +150,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ReviewsAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.ReviewsAdministration>, Telravex.Acs.Services.Proxies.ReviewsAdministration {
+    public class ReviewsAdministrationClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Content.ReviewsAdministration.ReviewsAdministration>, telravex.com.ACS.Services.Entities.Content.ReviewsAdministration.ReviewsAdministration {
         
         public ReviewsAdministrationClient() {
         }
@@ -178,7 +178,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class TaxRatesAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.TaxRatesAdministration>, Telravex.Acs.Services.Proxies.TaxRatesAdministration {
+    public class TaxRatesAdministrationClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Content.TaxRatesAdministration.TaxRatesAdministration>, telravex.com.ACS.Services.Entities.Content.TaxRatesAdministration.TaxRatesAdministration {
         
         public TaxRatesAdministrationClient() {
         }

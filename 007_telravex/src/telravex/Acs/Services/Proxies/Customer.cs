@@ -2,7 +2,7 @@ namespace Telravex.Acs.Services.Proxies
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ContactsClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.Contacts>, Telravex.Acs.Services.Proxies.Contacts {
+    public class ContactsClient : System.ServiceModel.ClientBase<global::Contacts>, global::Contacts {
         
         public ContactsClient() {
         }
@@ -50,7 +50,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ContactsAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.ContactsAdministration>, Telravex.Acs.Services.Proxies.ContactsAdministration {
+    public class ContactsAdministrationClient : System.ServiceModel.ClientBase<global::ContactsAdministration>, global::ContactsAdministration {
         
         public ContactsAdministrationClient() {
         }
@@ -82,7 +82,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class CustomersClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.Customers>, Telravex.Acs.Services.Proxies.Customers {
+    public class CustomersClient : System.ServiceModel.ClientBase<global::Customers>, global::Customers {
         
         public CustomersClient() {
         }
@@ -182,7 +182,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class CustomersAdministrationClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.CustomersAdministration>, Telravex.Acs.Services.Proxies.CustomersAdministration {
+    public class CustomersAdministrationClient : System.ServiceModel.ClientBase<global::CustomersAdministration>, global::CustomersAdministration {
         
         public CustomersAdministrationClient() {
         }
@@ -210,7 +210,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class SecretQuestionsClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.SecretQuestions>, Telravex.Acs.Services.Proxies.SecretQuestions {
+    public class SecretQuestionsClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Customer.SecretQuestions.SecretQuestions>, telravex.com.ACS.Services.Entities.Customer.SecretQuestions.SecretQuestions {
         
         public SecretQuestionsClient() {
         }
@@ -246,7 +246,7 @@ namespace Telravex.Acs.Services.Proxies
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class SubscriptionsClient : System.ServiceModel.ClientBase<Telravex.Acs.Services.Proxies.Subscriptions>, Telravex.Acs.Services.Proxies.Subscriptions {
+    public class SubscriptionsClient : System.ServiceModel.ClientBase<telravex.com.ACS.Services.Entities.Customer.Subscriptions.Subscriptions>, telravex.com.ACS.Services.Entities.Customer.Subscriptions.Subscriptions {
         
         public SubscriptionsClient() {
         }

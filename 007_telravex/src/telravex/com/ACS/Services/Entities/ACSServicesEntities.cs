@@ -1,4 +1,5 @@
 using Telravex.Communications;
+using telravex.com.ACS.Services.Proxies.Catalog;
 
 
 namespace telravex.com.ACS.Services.Entities

@@ -15,7 +15,7 @@ namespace telravex.com.ACS.Services.Proxies.Catalog
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class ProductVariationsAdministrationClient : System.ServiceModel.ClientBase<ProductVariationsAdministration>, ProductVariationsAdministration
+  public class ProductVariationsAdministrationClient : System.ServiceModel.ClientBase<Entities.Catalog.ProductVariationsAdministration.ProductVariationsAdministration>, Entities.Catalog.ProductVariationsAdministration.ProductVariationsAdministration
   {
     public ProductVariationsAdministrationClient()
     {

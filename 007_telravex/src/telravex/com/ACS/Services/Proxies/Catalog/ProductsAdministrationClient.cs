@@ -6,7 +6,7 @@ namespace telravex.com.ACS.Services.Proxies.Catalog
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class ProductsAdministrationClient : System.ServiceModel.ClientBase<ProductsAdministration>, ProductsAdministration
+  public class ProductsAdministrationClient : System.ServiceModel.ClientBase<Entities.Catalog.ProductsAdministration.ProductsAdministration>, Entities.Catalog.ProductsAdministration.ProductsAdministration
   {
     public ProductsAdministrationClient()
     {

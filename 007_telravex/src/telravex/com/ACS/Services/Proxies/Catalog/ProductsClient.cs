@@ -7,7 +7,7 @@ namespace telravex.com.ACS.Services.Proxies.Catalog
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class ProductsClient : System.ServiceModel.ClientBase<Products>, Products
+  public class ProductsClient : System.ServiceModel.ClientBase<Entities.Catalog.Products.Products>, Entities.Catalog.Products.Products
   {
     public ProductsClient()
     {

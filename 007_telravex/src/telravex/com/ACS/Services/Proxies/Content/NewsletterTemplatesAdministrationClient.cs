@@ -10,7 +10,7 @@ namespace telravex.com.ACS.Services.Proxies.Content
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class NewsletterTemplatesAdministrationClient : System.ServiceModel.ClientBase<NewsletterTemplatesAdministration>, NewsletterTemplatesAdministration
+  public class NewsletterTemplatesAdministrationClient : System.ServiceModel.ClientBase<Entities.Content.NewsletterTemplatesAdministration.NewsletterTemplatesAdministration>, Entities.Content.NewsletterTemplatesAdministration.NewsletterTemplatesAdministration
   {
     public NewsletterTemplatesAdministrationClient()
     {

@@ -6,7 +6,7 @@ namespace telravex.com.ACS.Services.Proxies.Content
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class PageAnchorsAdministrationClient : System.ServiceModel.ClientBase<PageAnchorsAdministration>, PageAnchorsAdministration
+  public class PageAnchorsAdministrationClient : System.ServiceModel.ClientBase<Entities.Content.PageAnchorsAdministration.PageAnchorsAdministration>, Entities.Content.PageAnchorsAdministration.PageAnchorsAdministration
   {
     public PageAnchorsAdministrationClient()
     {

@@ -7,7 +7,7 @@ namespace telravex.com.ACS.Services.Proxies.Content
 
   [System.Diagnostics.DebuggerStepThrough()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-  public class PageAnchorsClient : System.ServiceModel.ClientBase<PageAnchors>, PageAnchors
+  public class PageAnchorsClient : System.ServiceModel.ClientBase<Entities.Content.PageAnchors.PageAnchors>, Entities.Content.PageAnchors.PageAnchors
   {
     public PageAnchorsClient()
     {

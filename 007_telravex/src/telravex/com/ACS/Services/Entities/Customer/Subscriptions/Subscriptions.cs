@@ -2,7 +2,7 @@
     using System;
     using System.Data.SqlTypes;
     using System.ServiceModel;
-    using telravex.Communications;
+    using Telravex.Communications;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:telravex.com/ACS/Services/Entities/Customer/Subscriptions", ConfigurationName="Subscriptions")]

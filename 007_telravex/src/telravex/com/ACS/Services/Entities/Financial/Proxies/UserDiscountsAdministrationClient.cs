@@ -11,7 +11,7 @@ namespace telravex.com.ACS.Services.Entities.Financial.Proxies
     /// UserDiscountsAdministrationClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class UserDiscountsAdministrationClient : System.ServiceModel.ClientBase<UserDiscountsAdministration>, UserDiscountsAdministration
+    public class UserDiscountsAdministrationClient : System.ServiceModel.ClientBase<global::UserDiscountsAdministration>, global::UserDiscountsAdministration
     {
         #region Constructors
 

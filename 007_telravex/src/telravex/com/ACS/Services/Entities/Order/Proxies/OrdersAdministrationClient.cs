@@ -9,7 +9,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// OrdersAdministrationClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class OrdersAdministrationClient : System.ServiceModel.ClientBase<OrdersAdministration>, OrdersAdministration
+    public class OrdersAdministrationClient : System.ServiceModel.ClientBase<OrdersAdministration.OrdersAdministration>, OrdersAdministration.OrdersAdministration
     {
         #region Constructors
 

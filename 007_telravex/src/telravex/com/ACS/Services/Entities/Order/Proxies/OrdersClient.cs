@@ -13,7 +13,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// OrdersClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class OrdersClient : System.ServiceModel.ClientBase<Orders>, Orders
+    public class OrdersClient : System.ServiceModel.ClientBase<Orders.Orders>, Orders.Orders
     {
         #region Constructors
 

@@ -8,7 +8,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// ShoppingCartsAdministrationClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ShoppingCartsAdministrationClient : System.ServiceModel.ClientBase<ShoppingCartsAdministration>, ShoppingCartsAdministration
+    public class ShoppingCartsAdministrationClient : System.ServiceModel.ClientBase<ShoppingCartsAdministration.ShoppingCartsAdministration>, ShoppingCartsAdministration.ShoppingCartsAdministration
     {
         #region Constructors
 

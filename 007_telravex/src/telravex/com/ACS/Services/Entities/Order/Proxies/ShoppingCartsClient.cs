@@ -19,7 +19,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// ShoppingCartsClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ShoppingCartsClient : System.ServiceModel.ClientBase<ShoppingCarts>, ShoppingCarts
+    public class ShoppingCartsClient : System.ServiceModel.ClientBase<ShoppingCarts.ShoppingCarts>, ShoppingCarts.ShoppingCarts
     {
         #region Constructors
 

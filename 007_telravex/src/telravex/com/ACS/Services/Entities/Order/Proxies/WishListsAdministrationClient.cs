@@ -11,7 +11,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class WishListsAdministrationClient : System.ServiceModel.ClientBase<WishListsAdministration>, WishListsAdministration
+    public class WishListsAdministrationClient : System.ServiceModel.ClientBase<global::WishListsAdministration>, global::WishListsAdministration
     {
         #region Constructors
 

@@ -20,7 +20,7 @@ namespace telravex.com.ACS.Services.Entities.Order.Proxies
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class WishListsClient : System.ServiceModel.ClientBase<WishLists>, WishLists
+    public class WishListsClient : System.ServiceModel.ClientBase<global::WishLists>, global::WishLists
     {
         #region Constructors
 

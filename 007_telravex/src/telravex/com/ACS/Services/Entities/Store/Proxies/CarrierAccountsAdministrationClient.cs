@@ -10,7 +10,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// Defines the service contract for the CarrierAccountsAdministrationClient class
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class CarrierAccountsAdministrationClient : System.ServiceModel.ClientBase<CarrierAccountsAdministration>, CarrierAccountsAdministration
+    public class CarrierAccountsAdministrationClient : System.ServiceModel.ClientBase<global::CarrierAccountsAdministration>, global::CarrierAccountsAdministration
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CarrierAccountsAdministrationClient"/> class.

@@ -9,7 +9,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// Defines the service contract for the CustomShippingMethodsAdministrationClient class
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class CustomShippingMethodsAdministrationClient : System.ServiceModel.ClientBase<CustomShippingMethodsAdministration>, CustomShippingMethodsAdministration
+    public class CustomShippingMethodsAdministrationClient : System.ServiceModel.ClientBase<global::CustomShippingMethodsAdministration>, global::CustomShippingMethodsAdministration
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CustomShippingMethodsAdministrationClient"/> class.

@@ -10,7 +10,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// Defines the service contract for the LanguagesAdministrationClient class
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class LanguagesAdministrationClient : System.ServiceModel.ClientBase<LanguagesAdministration>, LanguagesAdministration
+    public class LanguagesAdministrationClient : System.ServiceModel.ClientBase<global::LanguagesAdministration>, global::LanguagesAdministration
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LanguagesAdministrationClient"/> class.

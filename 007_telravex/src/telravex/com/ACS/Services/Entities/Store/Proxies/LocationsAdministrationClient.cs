@@ -10,7 +10,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// Defines the service contract for the LocationsAdministrationClient class
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class LocationsAdministrationClient : System.ServiceModel.ClientBase<LocationsAdministration>, LocationsAdministration
+    public class LocationsAdministrationClient : System.ServiceModel.ClientBase<global::LocationsAdministration>, global::LocationsAdministration
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LocationsAdministrationClient"/> class.

@@ -9,7 +9,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// LocationsClient
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class LocationsClient : System.ServiceModel.ClientBase<Locations>, Locations
+    public class LocationsClient : System.ServiceModel.ClientBase<global::Locations>, global::Locations
     {
 
         #region Constructors

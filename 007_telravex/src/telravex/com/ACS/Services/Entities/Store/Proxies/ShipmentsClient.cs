@@ -8,7 +8,7 @@ namespace telravex.com.ACS.Services.Entities.Store.Proxies
     /// Defines the service contract for the ShipmentsClient class
     /// </summary>
     [DebuggerStepThrough, System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class ShipmentsClient : System.ServiceModel.ClientBase<Shipments>, Shipments
+    public class ShipmentsClient : System.ServiceModel.ClientBase<Shipments.Shipments>, Shipments.Shipments
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ShipmentsClient"/> class.

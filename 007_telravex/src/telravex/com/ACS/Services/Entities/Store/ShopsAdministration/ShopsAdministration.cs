@@ -3,7 +3,7 @@
     using System.Data.SqlTypes;
     using System.Xml.Serialization;
     using System.ServiceModel;
-    using telravex.Communications;
+    using Telravex.Communications;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:telravex.com/ACS/Services/Entities/Store/ShopsAdministration", ConfigurationName="ShopsAdministration")]
