@@ -639,9 +639,10 @@ namespace Telravex.Acs.Dal
             return CustomersWithUser(Customers.Where(c => c.CustomerId == customerId));
         }
 
-        public ISingleResult<Customer> CustomerReadByShopIdAndUserLogin(long shopId, string userLogin)
+        /// <summary>A customer by user login, in the shop, or in any shop when no shop is given.</summary>
+        public ISingleResult<Customer> CustomerReadByShopIdAndUserLogin(long? shopId, string userLogin)
         {
-            return CustomersWithUser(Customers.Where(c => c.ShopId == shopId && c.UserLogin == userLogin));
+            return CustomersWithUser(Customers.Where(c => (shopId == null || c.ShopId == shopId) && c.UserLogin == userLogin));
         }
 
         public ISingleResult<Customer> CustomerReadByUserId(Guid userId)

@@ -5,6 +5,7 @@ INSERT INTO PhoneTypes (PhoneTypeId, Name) VALUES (1, 'Cell');
 INSERT INTO PhoneTypes (PhoneTypeId, Name) VALUES (2, 'Fax');
 INSERT INTO PhoneTypes (PhoneTypeId, Name) VALUES (3, 'Phone');
 INSERT INTO PhoneTypes (PhoneTypeId, Name) VALUES (4, 'Mobile');
+INSERT INTO PhoneTypes (PhoneTypeId, Name) VALUES (5, 'Work');
 
 INSERT INTO LocationTypes (LocationTypeId, Name, Description, SortOrder) VALUES (1, 'Country', 'Country', 1);
 INSERT INTO LocationTypes (LocationTypeId, Name, Description, SortOrder) VALUES (2, 'State', 'State', 2);

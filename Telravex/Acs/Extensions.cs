@@ -20,6 +20,11 @@ namespace Telravex.Acs
             return value == 0 ? (long?)null : value;
         }
 
+        public static int? MakeNullIfZero(this int value)
+        {
+            return value == 0 ? (int?)null : value;
+        }
+
         public static long? MakeNullIfZero(this long? value)
         {
             return value.HasValue ? value.Value.MakeNullIfZero() : null;

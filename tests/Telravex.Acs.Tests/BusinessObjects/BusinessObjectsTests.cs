@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Telravex.Acs.BusinessObjects;
+using Xunit;
+
+namespace Telravex.Acs.Tests.BusinessObjects
+{
+    /// <summary>The business-object rules that the customer, shop, discount and payment jobs rest on.</summary>
+    [Collection("Database")]
+    public class BusinessObjectsTests
+    {
+        private static long NewShopId()
+        {
+            return Math.Abs(Guid.NewGuid().GetHashCode()) + 1000L;
+        }
+
+        [Fact]
+        public void ContactIsRestoredWithItsAddressStreetsPhonesAndEmail()
+        {
+            IBOPhoneDictionary phones = new BOPhoneDictionary();
+            phones.Add(new BOPhone(PhoneType.Mobile, string.Empty, "555-0101"));
+            IBOContact contact = new BOContact
+            {
+                Address = new BOAddress { City = "Springfield", Country = "Freedonia", Street1 = "Main", Street2 = "Apt4" },
+                EmailAddress = "ann@example.com",
+                FirstName = "Ann",
+                LastName = "Archer",
+                Phones = phones
+            };
+            contact.Store();
+
+            IBOContact restored = BOContact.GetContact(contact.Id);
+            Assert.Equal("Archer", restored.LastName);
+            Assert.Equal("ann@example.com", restored.EmailAddress);
+            Assert.Equal("Main", restored.Address.Street1);
+            Assert.Equal("Apt4", restored.Address.Street2);
+            Assert.Equal("Springfield", restored.Address.City);
+            Assert.Equal("Freedonia", restored.Address.Country);
+            Assert.Equal("555-0101", restored.Phones.GetNumber(PhoneType.Mobile));
+
+            // Keeping Street1 as it reads rewrites the same street.
+            restored.Address.Street1 = restored.Address.Street1;
+            Assert.Equal("Main Apt4", restored.Address.Street);
+        }
+
+        [Fact]
+        public void CustomerUpdateKeepsItsPropertyBag()
+        {
+            IBOCustomer customer = new BOCustomer { Shop = new BOShop(1), UserLogin = "bag-" + Guid.NewGuid(), UserId = Guid.NewGuid() };
+            customer.PropertyBag.Items["colour"] = "red";
+            customer.Store();
+
+            IBOCustomer loaded = BOCustomer.GetCustomer(customer.Id);
+            Assert.Equal("red", loaded.PropertyBag.Items["colour"]);
+            loaded.UserLogin = loaded.UserLogin + "-renamed";
+            loaded.Store();
+
+            Assert.Equal("red", BOCustomer.GetCustomer(customer.Id).PropertyBag.Items["colour"]);
+        }
+
+        [Fact]
+        public void PurchaseDiscountTakesItsAmountOffATotalWithinItsBand()
+        {
+            long shopId = NewShopId();
+            IBOPurchaseDiscount discount = new BOPurchaseDiscount
+            {
+                ShopId = shopId,
+                Name = "Spend 100 save 20",
+                Amount = 20m,
+                MinimumPurchase = 100m,
+                MaximumPurchase = 1000m,
+                StartDate = DateTime.Now.AddDays(-1),
+                EndDate = DateTime.Now.AddDays(1)
+            };
+            discount.Store();
+
+            IBOPurchaseDiscountCollection found = new BOPurchaseDiscountCollection();
+            found.GetByPurchase(500m, shopId);
+            Assert.Equal(20m, found.Single().CalculateDiscount(500m));
+        }
+
+        [Fact]
+        public void ShopReadsItsConfigurationValues()
+        {
+            Assert.Equal("10", new BOShop(1).Configurations["PrimaryItemsPerPage"].Value);
+
+            IBOShopConfigurationDictionary configurations = new BOShopConfigurationDictionary();
+            configurations.GetByShopId(1);
+            Assert.Equal("noimage.png", configurations.GetConfigValue("NoImageFileName"));
+        }
+
+        [Fact]
+        public void StoredPaymentIsReadBackAsItsPaymentType()
+        {
+            long orderId = NewShopId();
+            IBOGenericPayment payment = new BOGenericPayment { Amount = 12.5m, Code = "PO-1", Order = new BOOrder(orderId) };
+            payment.GenericPaymentType = new BOGenericPaymentType(1);
+            payment.Store();
+
+            IBOPaymentCollection payments = new BOPaymentCollection();
+            payments.GetByOrderId(orderId);
+            IBOGenericPayment restored = Assert.IsAssignableFrom<IBOGenericPayment>(payments.Single());
+            Assert.Equal("GenericPayment", restored.PaymentType.Name);
+            Assert.Equal(12.5m, restored.Amount);
+            Assert.Equal("PO-1", restored.Code);
+        }
+
+        [Fact]
+        public void ContactUpdateKeepsTheNewEmail()
+        {
+            IBOContact contact = new BOContact { FirstName = "Bo", LastName = "Baker", EmailAddress = "old@example.com" };
+            contact.Store();
+
+            IBOContact changed = new BOContact(contact.Id);
+            changed.Restore();
+            changed.EmailAddress = "new@example.com";
+            changed.Store();
+            Assert.Equal("new@example.com", BOContact.GetContact(contact.Id).EmailAddress);
+
+            IBOContact without = new BOContact { FirstName = "Cy", LastName = "Carter" };
+            without.Store();
+            changed = new BOContact(without.Id);
+            changed.Restore();
+            changed.EmailAddress = "cy@example.com";
+            changed.Store();
+            Assert.Equal("cy@example.com", BOContact.GetContact(without.Id).EmailAddress);
+        }
+    }
+}
