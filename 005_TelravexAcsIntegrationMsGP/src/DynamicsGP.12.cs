@@ -57,9 +57,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBusinessObjectSummaryListOperationCompleted(object arg) {
-            if ((this.GetBusinessObjectSummaryListCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBusinessObjectSummaryListCompleted(this, new GetBusinessObjectSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new GetBusinessObjectSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateBusinessObjectUserAssignmentOperationCompleted(object arg) {
-            if ((this.CreateBusinessObjectUserAssignmentCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateBusinessObjectUserAssignmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnDeleteBusinessObjectUserAssignmentOperationCompleted(object arg) {
-            if ((this.DeleteBusinessObjectUserAssignmentCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteBusinessObjectUserAssignmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateBackOfficeRoleAssignmentOperationCompleted(object arg) {
-            if ((this.CreateBackOfficeRoleAssignmentCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateBackOfficeRoleAssignmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBackOfficeRoleAssignmentListOperationCompleted(object arg) {
-            if ((this.GetBackOfficeRoleAssignmentListCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBackOfficeRoleAssignmentListCompleted(this, new GetBackOfficeRoleAssignmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new GetBackOfficeRoleAssignmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBackOfficeRoleListOperationCompleted(object arg) {
-            if ((this.GetBackOfficeRoleListCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBackOfficeRoleListCompleted(this, new GetBackOfficeRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new GetBackOfficeRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBackOfficeRoleByKeyOperationCompleted(object arg) {
-            if ((this.GetBackOfficeRoleByKeyCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBackOfficeRoleByKeyCompleted(this, new GetBackOfficeRoleByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new GetBackOfficeRoleByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBatchByKeyOperationCompleted(object arg) {
-            if ((this.GetBatchByKeyCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBatchByKeyCompleted(this, new GetBatchByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new GetBatchByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetBatchListOperationCompleted(object arg) {
-            if ((this.GetBatchListCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBatchListCompleted(this, new GetBatchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new GetBatchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +304,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetEmployeeByKeyOperationCompleted(object arg) {
-            if ((this.GetEmployeeByKeyCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmployeeByKeyCompleted(this, new GetEmployeeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new GetEmployeeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetEmployeeListOperationCompleted(object arg) {
-            if ((this.GetEmployeeListCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmployeeListCompleted(this, new GetEmployeeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new GetEmployeeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateEmployeeOperationCompleted(object arg) {
-            if ((this.CreateEmployeeCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateEmployeeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesDocumentListOperationCompleted(object arg) {
-            if ((this.GetSalesDocumentListCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesDocumentListCompleted(this, new GetSalesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new GetSalesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesOrderListOperationCompleted(object arg) {
-            if ((this.GetSalesOrderListCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesOrderListCompleted(this, new GetSalesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new GetSalesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -9,30 +9,6 @@ namespace Telravex.Acs.Integration.MsGP {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Dynamics GPSoap", Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PayablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventorySummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GLAccountSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReceivablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectAmount))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDocumentSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SalesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfitCalculation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Profit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditLimit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeAwayFromWork))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBilledBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBudgetBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key1))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Criteria))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Restriction))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValidationItem))]
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -60,9 +36,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesInvoiceListOperationCompleted(object arg) {
-            if ((this.GetSalesInvoiceListCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesInvoiceListCompleted(this, new GetSalesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new GetSalesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +67,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesReturnListOperationCompleted(object arg) {
-            if ((this.GetSalesReturnListCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesReturnListCompleted(this, new GetSalesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new GetSalesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +98,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesBackorderListOperationCompleted(object arg) {
-            if ((this.GetSalesBackorderListCompleted != null)) {
+            if ((this.br != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesBackorderListCompleted(this, new GetSalesBackorderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new GetSalesBackorderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +129,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesFulfillmentOrderListOperationCompleted(object arg) {
-            if ((this.GetSalesFulfillmentOrderListCompleted != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesFulfillmentOrderListCompleted(this, new GetSalesFulfillmentOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new GetSalesFulfillmentOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +160,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesQuoteListOperationCompleted(object arg) {
-            if ((this.GetSalesQuoteListCompleted != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesQuoteListCompleted(this, new GetSalesQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new GetSalesQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +191,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesProcessHoldSetupListOperationCompleted(object arg) {
-            if ((this.GetSalesProcessHoldSetupListCompleted != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesProcessHoldSetupListCompleted(this, new GetSalesProcessHoldSetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new GetSalesProcessHoldSetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +222,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalespersonCommissionsListOperationCompleted(object arg) {
-            if ((this.GetSalespersonCommissionsListCompleted != null)) {
+            if ((this.bv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalespersonCommissionsListCompleted(this, new GetSalespersonCommissionsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new GetSalespersonCommissionsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +254,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateServiceEquipmentOperationCompleted(object arg) {
-            if ((this.CreateServiceEquipmentCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateServiceEquipmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +286,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnUpdateServiceEquipmentOperationCompleted(object arg) {
-            if ((this.UpdateServiceEquipmentCompleted != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServiceEquipmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +317,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceEquipmentByKeyOperationCompleted(object arg) {
-            if ((this.GetServiceEquipmentByKeyCompleted != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceEquipmentByKeyCompleted(this, new GetServiceEquipmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new GetServiceEquipmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +348,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceEquipmentListOperationCompleted(object arg) {
-            if ((this.GetServiceEquipmentListCompleted != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceEquipmentListCompleted(this, new GetServiceEquipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new GetServiceEquipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,9 +380,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateServiceQuoteOperationCompleted(object arg) {
-            if ((this.CreateServiceQuoteCompleted != null)) {
+            if ((this.cb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateServiceQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -436,9 +412,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnUpdateServiceQuoteOperationCompleted(object arg) {
-            if ((this.UpdateServiceQuoteCompleted != null)) {
+            if ((this.cd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServiceQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +443,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceQuoteByKeyOperationCompleted(object arg) {
-            if ((this.GetServiceQuoteByKeyCompleted != null)) {
+            if ((this.ce != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceQuoteByKeyCompleted(this, new GetServiceQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ce(this, new GetServiceQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

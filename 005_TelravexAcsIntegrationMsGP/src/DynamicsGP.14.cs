@@ -52,14 +52,14 @@ namespace Telravex.Acs.Integration.MsGP {
         /// outcome must subscribe before calling.
         /// </summary>
         private void OnGetServiceQuoteListOperationCompleted(object arg) {
-            if ((this.GetServiceQuoteListCompleted != null)) {
+            if ((this.cf != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class.
                 // Results holds the deserialized return parts and is not meaningful when Error is
                 // set or Cancelled is true.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading Result on the typed event arguments rethrows Error, so handlers should
                 // check Error or Cancelled first.
-                this.GetServiceQuoteListCompleted(this, new GetServiceQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cf(this, new GetServiceQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// failure is visible only through Error and is not thrown to anyone.
         /// </summary>
         private void OnCreateServiceCallOperationCompleted(object arg) {
-            if ((this.CreateServiceCallCompleted != null)) {
+            if ((this.cg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateServiceCallCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// unnoticed.
         /// </summary>
         private void OnUpdateServiceCallOperationCompleted(object arg) {
-            if ((this.UpdateServiceCallCompleted != null)) {
+            if ((this.ch != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServiceCallCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// when their Result is read.
         /// </summary>
         private void OnGetServiceCallByKeyOperationCompleted(object arg) {
-            if ((this.GetServiceCallByKeyCompleted != null)) {
+            if ((this.ci != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceCallByKeyCompleted(this, new GetServiceCallByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ci(this, new GetServiceCallByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// discarded.
         /// </summary>
         private void OnGetServiceCallListOperationCompleted(object arg) {
-            if ((this.GetServiceCallListCompleted != null)) {
+            if ((this.cj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceCallListCompleted(this, new GetServiceCallListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cj(this, new GetServiceCallListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// With no subscriber, a fault in the asynchronous create is swallowed.
         /// </summary>
         private void OnCreateReturnMaterialAuthorizationOperationCompleted(object arg) {
-            if ((this.CreateReturnMaterialAuthorizationCompleted != null)) {
+            if ((this.ck != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateReturnMaterialAuthorizationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ck(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// proxies.
         /// </summary>
         private void OnUpdateReturnMaterialAuthorizationOperationCompleted(object arg) {
-            if ((this.UpdateReturnMaterialAuthorizationCompleted != null)) {
+            if ((this.cl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateReturnMaterialAuthorizationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReturnMaterialAuthorizationByKeyOperationCompleted(object arg) {
-            if ((this.GetReturnMaterialAuthorizationByKeyCompleted != null)) {
+            if ((this.cm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReturnMaterialAuthorizationByKeyCompleted(this, new GetReturnMaterialAuthorizationByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cm(this, new GetReturnMaterialAuthorizationByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReturnMaterialAuthorizationListOperationCompleted(object arg) {
-            if ((this.GetReturnMaterialAuthorizationListCompleted != null)) {
+            if ((this.cn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReturnMaterialAuthorizationListCompleted(this, new GetReturnMaterialAuthorizationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cn(this, new GetReturnMaterialAuthorizationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyListOperationCompleted(object arg) {
-            if ((this.GetPolicyListCompleted != null)) {
+            if ((this.co != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPolicyListCompleted(this, new GetPolicyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.co(this, new GetPolicyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyListByRoleKeyOperationCompleted(object arg) {
-            if ((this.GetPolicyListByRoleKeyCompleted != null)) {
+            if ((this.cp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPolicyListByRoleKeyCompleted(this, new GetPolicyListByRoleKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cp(this, new GetPolicyListByRoleKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyRolesOperationCompleted(object arg) {
-            if ((this.GetPolicyRolesCompleted != null)) {
+            if ((this.cq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPolicyRolesCompleted(this, new GetPolicyRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cq(this, new GetPolicyRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyByOperationOperationCompleted(object arg) {
-            if ((this.GetPolicyByOperationCompleted != null)) {
+            if ((this.cr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPolicyByOperationCompleted(this, new GetPolicyByOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cr(this, new GetPolicyByOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// With no subscriber to GetPolicyByKeyCompleted, the result and any error are dropped.
         /// </summary>
         private void OnGetPolicyByKeyOperationCompleted(object arg) {
-            if ((this.GetPolicyByKeyCompleted != null)) {
+            if ((this.cs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPolicyByKeyCompleted(this, new GetPolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cs(this, new GetPolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,30 +7,6 @@ namespace Telravex.Acs.Integration.MsGP {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Dynamics GPSoap", Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PayablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventorySummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GLAccountSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReceivablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectAmount))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDocumentSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SalesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValidationItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfitCalculation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Profit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditLimit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeAwayFromWork))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBilledBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBudgetBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key1))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Criteria))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Restriction))]
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -60,9 +36,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCompletePolicyByKeyOperationCompleted(object arg) {
-            if ((this.GetCompletePolicyByKeyCompleted != null)) {
+            if ((this.ct != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompletePolicyByKeyCompleted(this, new GetCompletePolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ct(this, new GetCompletePolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +68,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreatePolicyOperationCompleted(object arg) {
-            if ((this.CreatePolicyCompleted != null)) {
+            if ((this.cu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +100,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnUpdatePolicyOperationCompleted(object arg) {
-            if ((this.UpdatePolicyCompleted != null)) {
+            if ((this.cv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +132,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnDeletePolicyOperationCompleted(object arg) {
-            if ((this.DeletePolicyCompleted != null)) {
+            if ((this.cw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeletePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +163,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetProjectMiscellaneousLogByKeyOperationCompleted(object arg) {
-            if ((this.GetProjectMiscellaneousLogByKeyCompleted != null)) {
+            if ((this.cx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProjectMiscellaneousLogByKeyCompleted(this, new GetProjectMiscellaneousLogByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cx(this, new GetProjectMiscellaneousLogByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -2,31 +2,7 @@ namespace Telravex.Acs.Integration.MsGP {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValidationItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Criteria))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Restriction))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key1))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBilledBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBudgetBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeAwayFromWork))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditLimit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Profit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfitCalculation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SalesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDocumentSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectAmount))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReceivablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GLAccountSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventorySummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PayablesDocumentSummaryBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Dynamics GPSoap", Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetCurrencyByKeyOperationCompleted(object arg) {
@@ -61,9 +37,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCurrencyListOperationCompleted(object arg) {
-            if ((this.GetCurrencyListCompleted != null)) {
+            if ((this.GetCurrencyListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrencyListCompleted(this, new GetCurrencyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrencyListCompletedEvent(this, new GetCurrencyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +68,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCurrencyAccessByKeyOperationCompleted(object arg) {
-            if ((this.GetCurrencyAccessByKeyCompleted != null)) {
+            if ((this.GetCurrencyAccessByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrencyAccessByKeyCompleted(this, new GetCurrencyAccessByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrencyAccessByKeyCompletedEvent(this, new GetCurrencyAccessByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +99,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCurrencyAccessListOperationCompleted(object arg) {
-            if ((this.GetCurrencyAccessListCompleted != null)) {
+            if ((this.GetCurrencyAccessListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrencyAccessListCompleted(this, new GetCurrencyAccessListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrencyAccessListCompletedEvent(this, new GetCurrencyAccessListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +131,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCurrencyPostingAccountByKeyOperationCompleted(object arg) {
-            if ((this.GetCurrencyPostingAccountByKeyCompleted != null)) {
+            if ((this.GetCurrencyPostingAccountByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrencyPostingAccountByKeyCompleted(this, new GetCurrencyPostingAccountByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrencyPostingAccountByKeyCompletedEvent(this, new GetCurrencyPostingAccountByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +162,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCurrencyPostingAccountListOperationCompleted(object arg) {
-            if ((this.GetCurrencyPostingAccountListCompleted != null)) {
+            if ((this.GetCurrencyPostingAccountListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrencyPostingAccountListCompleted(this, new GetCurrencyPostingAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrencyPostingAccountListCompletedEvent(this, new GetCurrencyPostingAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +193,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLAccountFormatListOperationCompleted(object arg) {
-            if ((this.GetGLAccountFormatListCompleted != null)) {
+            if ((this.GetGLAccountFormatListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGLAccountFormatListCompleted(this, new GetGLAccountFormatListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLAccountFormatListCompletedEvent(this, new GetGLAccountFormatListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +224,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetMulticurrencySetupByKeyOperationCompleted(object arg) {
-            if ((this.GetMulticurrencySetupByKeyCompleted != null)) {
+            if ((this.GetMulticurrencySetupByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMulticurrencySetupByKeyCompleted(this, new GetMulticurrencySetupByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMulticurrencySetupByKeyCompletedEvent(this, new GetMulticurrencySetupByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +255,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetMulticurrencySetupListOperationCompleted(object arg) {
-            if ((this.GetMulticurrencySetupListCompleted != null)) {
+            if ((this.GetMulticurrencySetupListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMulticurrencySetupListCompleted(this, new GetMulticurrencySetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMulticurrencySetupListCompletedEvent(this, new GetMulticurrencySetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +286,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPaymentCardTypeByKeyOperationCompleted(object arg) {
-            if ((this.GetPaymentCardTypeByKeyCompleted != null)) {
+            if ((this.GetPaymentCardTypeByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPaymentCardTypeByKeyCompleted(this, new GetPaymentCardTypeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPaymentCardTypeByKeyCompletedEvent(this, new GetPaymentCardTypeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +317,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPaymentCardTypeListOperationCompleted(object arg) {
-            if ((this.GetPaymentCardTypeListCompleted != null)) {
+            if ((this.GetPaymentCardTypeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPaymentCardTypeListCompleted(this, new GetPaymentCardTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPaymentCardTypeListCompletedEvent(this, new GetPaymentCardTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +348,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPaymentTermsByKeyOperationCompleted(object arg) {
-            if ((this.GetPaymentTermsByKeyCompleted != null)) {
+            if ((this.GetPaymentTermsByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPaymentTermsByKeyCompleted(this, new GetPaymentTermsByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPaymentTermsByKeyCompletedEvent(this, new GetPaymentTermsByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +379,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPaymentTermsListOperationCompleted(object arg) {
-            if ((this.GetPaymentTermsListCompleted != null)) {
+            if ((this.GetPaymentTermsListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPaymentTermsListCompleted(this, new GetPaymentTermsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPaymentTermsListCompletedEvent(this, new GetPaymentTermsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +410,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetShippingMethodByKeyOperationCompleted(object arg) {
-            if ((this.GetShippingMethodByKeyCompleted != null)) {
+            if ((this.GetShippingMethodByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShippingMethodByKeyCompleted(this, new GetShippingMethodByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShippingMethodByKeyCompletedEvent(this, new GetShippingMethodByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +441,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetShippingMethodListOperationCompleted(object arg) {
-            if ((this.GetShippingMethodListCompleted != null)) {
+            if ((this.GetShippingMethodListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetShippingMethodListCompleted(this, new GetShippingMethodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShippingMethodListCompletedEvent(this, new GetShippingMethodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

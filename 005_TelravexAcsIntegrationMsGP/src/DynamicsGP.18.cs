@@ -53,11 +53,11 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnGetSalespersonByKeyOperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any error. A failed call then
             // goes unnoticed unless a handler is attached before the call starts.
-            if ((this.GetSalespersonByKeyCompleted != null)) {
+            if ((this.GetSalespersonByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the result from the event args throws when Error is set or Cancelled is true.
-                this.GetSalespersonByKeyCompleted(this, new GetSalespersonByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalespersonByKeyCompletedEvent(this, new GetSalespersonByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,9 +85,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetSalespersonListOperationCompleted(object arg) {
-            if ((this.GetSalespersonListCompleted != null)) {
+            if ((this.GetSalespersonListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalespersonListCompleted(this, new GetSalespersonListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalespersonListCompletedEvent(this, new GetSalespersonListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,9 +113,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetSalesTerritoryByKeyOperationCompleted(object arg) {
-            if ((this.GetSalesTerritoryByKeyCompleted != null)) {
+            if ((this.GetSalesTerritoryByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesTerritoryByKeyCompleted(this, new GetSalesTerritoryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesTerritoryByKeyCompletedEvent(this, new GetSalesTerritoryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -148,9 +148,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetSalesTerritoryListOperationCompleted(object arg) {
-            if ((this.GetSalesTerritoryListCompleted != null)) {
+            if ((this.GetSalesTerritoryListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesTerritoryListCompleted(this, new GetSalesTerritoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesTerritoryListCompletedEvent(this, new GetSalesTerritoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -182,9 +182,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetLoggedExceptionDataListOperationCompleted(object arg) {
-            if ((this.GetLoggedExceptionDataListCompleted != null)) {
+            if ((this.GetLoggedExceptionDataListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLoggedExceptionDataListCompleted(this, new GetLoggedExceptionDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoggedExceptionDataListCompletedEvent(this, new GetLoggedExceptionDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -212,9 +212,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetLoggedExceptionDataByKeyOperationCompleted(object arg) {
-            if ((this.GetLoggedExceptionDataByKeyCompleted != null)) {
+            if ((this.GetLoggedExceptionDataByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLoggedExceptionDataByKeyCompleted(this, new GetLoggedExceptionDataByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoggedExceptionDataByKeyCompletedEvent(this, new GetLoggedExceptionDataByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -240,9 +240,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetLoggedValidationResultByKeyOperationCompleted(object arg) {
-            if ((this.GetLoggedValidationResultByKeyCompleted != null)) {
+            if ((this.GetLoggedValidationResultByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLoggedValidationResultByKeyCompleted(this, new GetLoggedValidationResultByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoggedValidationResultByKeyCompletedEvent(this, new GetLoggedValidationResultByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -273,11 +273,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnDeleteLoggedExceptionDataByKeyOperationCompleted(object arg) {
-            if ((this.DeleteLoggedExceptionDataByKeyCompleted != null)) {
+            if ((this.DeleteLoggedExceptionDataByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a return value use the plain AsyncCompletedEventArgs, which
                 // has no Result property. Handlers can only inspect Error and Cancelled.
-                this.DeleteLoggedExceptionDataByKeyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteLoggedExceptionDataByKeyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnDeleteAllLoggedExceptionDataOperationCompleted(object arg) {
-            if ((this.DeleteAllLoggedExceptionDataCompleted != null)) {
+            if ((this.DeleteAllLoggedExceptionDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteAllLoggedExceptionDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAllLoggedExceptionDataCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,9 +337,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetBusinessObjectUserAssignmentListOperationCompleted(object arg) {
-            if ((this.GetBusinessObjectUserAssignmentListCompleted != null)) {
+            if ((this.GetBusinessObjectUserAssignmentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBusinessObjectUserAssignmentListCompleted(this, new GetBusinessObjectUserAssignmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBusinessObjectUserAssignmentListCompletedEvent(this, new GetBusinessObjectUserAssignmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -368,9 +368,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetUserAssignableBusinessObjectListOperationCompleted(object arg) {
-            if ((this.GetUserAssignableBusinessObjectListCompleted != null)) {
+            if ((this.ev != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserAssignableBusinessObjectListCompleted(this, new GetUserAssignableBusinessObjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ev(this, new GetUserAssignableBusinessObjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,11 +406,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateCustomerOperationCompleted(object arg) {
-            if ((this.CreateCustomerCompleted != null)) {
+            if ((this.ew != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Failures of an async create appear only in Error on the event args. Without a
                 // handler, a rejected customer is silently lost.
-                this.CreateCustomerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateCustomerAddressOperationCompleted(object arg) {
-            if ((this.CreateCustomerAddressCompleted != null)) {
+            if ((this.ex != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateCustomerAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ex(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -472,9 +472,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateReceivablesInvoiceOperationCompleted(object arg) {
-            if ((this.CreateReceivablesInvoiceCompleted != null)) {
+            if ((this.ey != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateReceivablesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

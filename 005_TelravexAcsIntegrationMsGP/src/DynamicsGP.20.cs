@@ -47,13 +47,13 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnGetCustomerAddressByKeyOperationCompleted(object arg) {
             // With no subscriber the result, including any fault in Error, is dropped without
             // notice.
-            if ((this.GetCustomerAddressByKeyCompleted != null)) {
+            if ((this.fn != null)) {
                 // Only InvokeCompletedEventArgs is ever posted to this callback, so the cast holds
                 // for calls started through this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread; a fault or cancellation reaches the handler
                 // through Error and Cancelled, and reading Result in that case throws.
-                this.GetCustomerAddressByKeyCompleted(this, new GetCustomerAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fn(this, new GetCustomerAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -93,9 +93,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// a UI thread that would freeze it.
         /// </summary>
         private void OnGetReceivablesInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesInvoiceByKeyCompleted != null)) {
+            if ((this.fo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesInvoiceByKeyCompleted(this, new GetReceivablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fo(this, new GetReceivablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -128,9 +128,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesDebitMemoByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesDebitMemoByKeyCompleted != null)) {
+            if ((this.fp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesDebitMemoByKeyCompleted(this, new GetReceivablesDebitMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fp(this, new GetReceivablesDebitMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -161,9 +161,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesServiceRepairByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesServiceRepairByKeyCompleted != null)) {
+            if ((this.fq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesServiceRepairByKeyCompleted(this, new GetReceivablesServiceRepairByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fq(this, new GetReceivablesServiceRepairByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -194,9 +194,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesFinanceChargeByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesFinanceChargeByKeyCompleted != null)) {
+            if ((this.fr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesFinanceChargeByKeyCompleted(this, new GetReceivablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fr(this, new GetReceivablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -227,9 +227,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesWarrantyByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesWarrantyByKeyCompleted != null)) {
+            if ((this.fs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesWarrantyByKeyCompleted(this, new GetReceivablesWarrantyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fs(this, new GetReceivablesWarrantyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -260,9 +260,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesCreditMemoByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesCreditMemoByKeyCompleted != null)) {
+            if ((this.ft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesCreditMemoByKeyCompleted(this, new GetReceivablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ft(this, new GetReceivablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -293,9 +293,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesReturnByKeyOperationCompleted(object arg) {
-            if ((this.GetReceivablesReturnByKeyCompleted != null)) {
+            if ((this.fu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesReturnByKeyCompleted(this, new GetReceivablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fu(this, new GetReceivablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -326,9 +326,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCashReceiptByKeyOperationCompleted(object arg) {
-            if ((this.GetCashReceiptByKeyCompleted != null)) {
+            if ((this.fv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCashReceiptByKeyCompleted(this, new GetCashReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fv(this, new GetCashReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -359,9 +359,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerReceivablesSummaryByKeyOperationCompleted(object arg) {
-            if ((this.GetCustomerReceivablesSummaryByKeyCompleted != null)) {
+            if ((this.fw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerReceivablesSummaryByKeyCompleted(this, new GetCustomerReceivablesSummaryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fw(this, new GetCustomerReceivablesSummaryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -396,9 +396,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerListOperationCompleted(object arg) {
-            if ((this.GetCustomerListCompleted != null)) {
+            if ((this.fx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerListCompleted(this, new GetCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fx(this, new GetCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -429,9 +429,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesDocumentListOperationCompleted(object arg) {
-            if ((this.GetReceivablesDocumentListCompleted != null)) {
+            if ((this.fy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesDocumentListCompleted(this, new GetReceivablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fy(this, new GetReceivablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -462,9 +462,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesInvoiceListOperationCompleted(object arg) {
-            if ((this.GetReceivablesInvoiceListCompleted != null)) {
+            if ((this.fz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesInvoiceListCompleted(this, new GetReceivablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fz(this, new GetReceivablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     

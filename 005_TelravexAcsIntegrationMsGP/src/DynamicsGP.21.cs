@@ -32,13 +32,13 @@ namespace Telravex.Acs.Integration.MsGP {
         /// is dropped. That includes any fault in invokeArgs.Error, which is then never reported.
         /// </summary>
         private void OnGetReceivablesDebitMemoListOperationCompleted(object arg) {
-            if ((this.GetReceivablesDebitMemoListCompleted != null)) {
+            if ((this.ga != null)) {
                 // arg is always the InvokeCompletedEventArgs that InvokeAsync passes back, so this
                 // cast does not fail here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep Results. Reading the typed result after a failed or
                 // cancelled call throws, so handlers should check Error and Cancelled first.
-                this.GetReceivablesDebitMemoListCompleted(this, new GetReceivablesDebitMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ga(this, new GetReceivablesDebitMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// subscriber.
         /// </summary>
         private void OnGetReceivablesServiceRepairListOperationCompleted(object arg) {
-            if ((this.GetReceivablesServiceRepairListCompleted != null)) {
+            if ((this.gb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesServiceRepairListCompleted(this, new GetReceivablesServiceRepairListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gb(this, new GetReceivablesServiceRepairListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesFinanceChargeListOperationCompleted(object arg) {
-            if ((this.GetReceivablesFinanceChargeListCompleted != null)) {
+            if ((this.gc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesFinanceChargeListCompleted(this, new GetReceivablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gc(this, new GetReceivablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesWarrantyListOperationCompleted(object arg) {
-            if ((this.GetReceivablesWarrantyListCompleted != null)) {
+            if ((this.gd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesWarrantyListCompleted(this, new GetReceivablesWarrantyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gd(this, new GetReceivablesWarrantyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesCreditMemoListOperationCompleted(object arg) {
-            if ((this.GetReceivablesCreditMemoListCompleted != null)) {
+            if ((this.ge != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesCreditMemoListCompleted(this, new GetReceivablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ge(this, new GetReceivablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesReturnListOperationCompleted(object arg) {
-            if ((this.GetReceivablesReturnListCompleted != null)) {
+            if ((this.gf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReceivablesReturnListCompleted(this, new GetReceivablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gf(this, new GetReceivablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCashReceiptListOperationCompleted(object arg) {
-            if ((this.GetCashReceiptListCompleted != null)) {
+            if ((this.gg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCashReceiptListCompleted(this, new GetCashReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gg(this, new GetCashReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerReceivablesSummaryListOperationCompleted(object arg) {
-            if ((this.GetCustomerReceivablesSummaryListCompleted != null)) {
+            if ((this.gh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerReceivablesSummaryListCompleted(this, new GetCustomerReceivablesSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gh(this, new GetCustomerReceivablesSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// Cancelled and UserState. Check Error to learn whether the void succeeded.
         /// </summary>
         private void OnVoidReceivablesCreditMemoOperationCompleted(object arg) {
-            if ((this.VoidReceivablesCreditMemoCompleted != null)) {
+            if ((this.gi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidReceivablesCreditMemoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// through the event.
         /// </summary>
         private void OnVoidReceivablesReturnOperationCompleted(object arg) {
-            if ((this.VoidReceivablesReturnCompleted != null)) {
+            if ((this.gj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidReceivablesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// The completion carries no result. Only Error tells success from failure.
         /// </summary>
         private void OnVoidCashReceiptOperationCompleted(object arg) {
-            if ((this.VoidCashReceiptCompleted != null)) {
+            if ((this.gk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidCashReceiptCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// handler is attached.
         /// </summary>
         private void OnCreatePurchaseOrderOperationCompleted(object arg) {
-            if ((this.CreatePurchaseOrderCompleted != null)) {
+            if ((this.gl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePurchaseOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// UserState are available.
         /// </summary>
         private void OnCreatePurchaseReceiptOperationCompleted(object arg) {
-            if ((this.CreatePurchaseReceiptCompleted != null)) {
+            if ((this.gm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePurchaseReceiptCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// Check Error before treating the invoice as created.
         /// </summary>
         private void OnCreatePurchaseInvoiceOperationCompleted(object arg) {
-            if ((this.CreatePurchaseInvoiceCompleted != null)) {
+            if ((this.gn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePurchaseInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -40,11 +40,11 @@ namespace Telravex.Acs.Integration.MsGP {
         /// so a failed delete goes unnoticed.
         /// </summary>
         private void OnDeletePurchaseOrderOperationCompleted(object arg) {
-            if ((this.DeletePurchaseOrderCompleted != null)) {
+            if ((this.go != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operation, so only Error, Cancelled and UserState are passed on. A SOAP
                 // fault arrives here as Error and is not thrown.
-                this.DeletePurchaseOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.go(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnVoidPurchaseOrderOperationCompleted(object arg) {
             // With no subscriber, a void failure is never reported.
-            if ((this.VoidPurchaseOrderCompleted != null)) {
+            if ((this.gp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidPurchaseOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,11 +115,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseOrderByKeyOperationCompleted(object arg) {
-            if ((this.GetPurchaseOrderByKeyCompleted != null)) {
+            if ((this.gq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed to the typed event args, which read index 0 as the
                 // PurchaseOrder. On failure, Error is set and Results is not meaningful.
-                this.GetPurchaseOrderByKeyCompleted(this, new GetPurchaseOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gq(this, new GetPurchaseOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseReceiptByKeyOperationCompleted(object arg) {
-            if ((this.GetPurchaseReceiptByKeyCompleted != null)) {
+            if ((this.gr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurchaseReceiptByKeyCompleted(this, new GetPurchaseReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gr(this, new GetPurchaseReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +183,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.GetPurchaseInvoiceByKeyCompleted != null)) {
+            if ((this.gs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurchaseInvoiceByKeyCompleted(this, new GetPurchaseInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gs(this, new GetPurchaseInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,11 +218,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseOrderListOperationCompleted(object arg) {
-            if ((this.GetPurchaseOrderListCompleted != null)) {
+            if ((this.gt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args read Results[0] as the summary array. The same null-or-empty
                 // caution applies.
-                this.GetPurchaseOrderListCompleted(this, new GetPurchaseOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gt(this, new GetPurchaseOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseReceiptListOperationCompleted(object arg) {
-            if ((this.GetPurchaseReceiptListCompleted != null)) {
+            if ((this.gu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurchaseReceiptListCompleted(this, new GetPurchaseReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gu(this, new GetPurchaseReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseInvoiceListOperationCompleted(object arg) {
-            if ((this.GetPurchaseInvoiceListCompleted != null)) {
+            if ((this.gv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPurchaseInvoiceListCompleted(this, new GetPurchaseInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gv(this, new GetPurchaseInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,11 +321,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesOrderOperationCompleted(object arg) {
-            if ((this.CreateSalesOrderCompleted != null)) {
+            if ((this.gw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No created key comes back, so a handler that needs the new order must look it up
                 // afterwards.
-                this.CreateSalesOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesInvoiceOperationCompleted(object arg) {
-            if ((this.CreateSalesInvoiceCompleted != null)) {
+            if ((this.gx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateSalesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesReturnOperationCompleted(object arg) {
-            if ((this.CreateSalesReturnCompleted != null)) {
+            if ((this.gy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateSalesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -422,9 +422,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesBackorderOperationCompleted(object arg) {
-            if ((this.CreateSalesBackorderCompleted != null)) {
+            if ((this.gz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateSalesBackorderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesFulfillmentOrderOperationCompleted(object arg) {
-            if ((this.CreateSalesFulfillmentOrderCompleted != null)) {
+            if ((this.ha != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateSalesFulfillmentOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ha(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesQuoteOperationCompleted(object arg) {
-            if ((this.CreateSalesQuoteCompleted != null)) {
+            if ((this.hb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateSalesQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -29,14 +29,14 @@ namespace Telravex.Acs.Integration.MsGP {
             // With no subscriber, the outcome is dropped, including any fault or transport error
             // in invokeArgs.Error. Asynchronous calls never throw to the caller, so failures only
             // show up through this event.
-            if ((this.CreateSalesProcessHoldSetupCompleted != null)) {
+            if ((this.hc != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // does not fail for callbacks queued by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so only Error, Cancelled and UserState are
                 // forwarded. Handlers should check Error before treating the call as done, and
                 // should ignore Cancelled calls.
-                this.CreateSalesProcessHoldSetupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnUpdateSalesOrderOperationCompleted(object arg) {
             // Events raised here carry the userState given to the four-argument overload, which
             // lets a handler tell concurrent calls apart.
-            if ((this.UpdateSalesOrderCompleted != null)) {
+            if ((this.hd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// The handler runs in the synchronization context captured when the call was started.
         /// </summary>
         private void OnUpdateSalesInvoiceOperationCompleted(object arg) {
-            if ((this.UpdateSalesInvoiceCompleted != null)) {
+            if ((this.he != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesReturnOperationCompleted(object arg) {
             // Without a subscriber, the result and any error are discarded.
-            if ((this.UpdateSalesReturnCompleted != null)) {
+            if ((this.hf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesBackorderOperationCompleted(object arg) {
             // Errors from the service reach the caller only through this event's Error property.
-            if ((this.UpdateSalesBackorderCompleted != null)) {
+            if ((this.hg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesBackorderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesFulfillmentOrderOperationCompleted(object arg) {
             // With no handler attached, the completion is silently dropped.
-            if ((this.UpdateSalesFulfillmentOrderCompleted != null)) {
+            if ((this.hh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesFulfillmentOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesQuoteOperationCompleted(object arg) {
             // Check Error and Cancelled before relying on the quote being updated.
-            if ((this.UpdateSalesQuoteCompleted != null)) {
+            if ((this.hi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesProcessHoldSetupOperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.UpdateSalesProcessHoldSetupCompleted != null)) {
+            if ((this.hj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSalesProcessHoldSetupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnDeleteSalesOrderOperationCompleted(object arg) {
             // The key is not echoed back. Pass it as userState if the handler needs to know which
             // document was deleted.
-            if ((this.DeleteSalesOrderCompleted != null)) {
+            if ((this.hk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesInvoiceOperationCompleted(object arg) {
             // Service faults appear here as Error rather than being thrown.
-            if ((this.DeleteSalesInvoiceCompleted != null)) {
+            if ((this.hl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesReturnOperationCompleted(object arg) {
             // Without a subscriber, the outcome of the delete is lost.
-            if ((this.DeleteSalesReturnCompleted != null)) {
+            if ((this.hm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesBackorderOperationCompleted(object arg) {
             // The handler runs in the context captured at the start of the call.
-            if ((this.DeleteSalesBackorderCompleted != null)) {
+            if ((this.hn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesBackorderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesFulfillmentOrderOperationCompleted(object arg) {
             // Check Error before assuming the fulfillment order is gone.
-            if ((this.DeleteSalesFulfillmentOrderCompleted != null)) {
+            if ((this.ho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesFulfillmentOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ho(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesQuoteOperationCompleted(object arg) {
             // The completion is dropped when no handler is attached.
-            if ((this.DeleteSalesQuoteCompleted != null)) {
+            if ((this.DeleteSalesQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSalesQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

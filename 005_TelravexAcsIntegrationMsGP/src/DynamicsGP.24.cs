@@ -15,14 +15,14 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnVoidSalesOrderOperationCompleted(object arg) {
             // The event is checked at completion time, not when the call starts. If nobody is
             // subscribed by then, the outcome is dropped, including any error the call raised.
-            if ((this.VoidSalesOrderCompleted != null)) {
+            if ((this.VoidSalesOrderCompletedEvent != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs, so this cast holds
                 // for every completion routed through the callback registered below.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations have no results to carry, so only the error, the cancellation
                 // flag and the caller's userState are passed on. Subscribers must inspect Error
                 // themselves, because a failed call does not throw here.
-                this.VoidSalesOrderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidSalesOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -64,11 +64,11 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnVoidSalesInvoiceOperationCompleted(object arg) {
             // Completion is dropped unless the VoidSalesInvoiceCompleted event has a subscriber
             // when the reply comes back, so attach handlers before starting the call.
-            if ((this.VoidSalesInvoiceCompleted != null)) {
+            if ((this.VoidSalesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void-sales-invoice failure appears only in the Error of these arguments and is
                 // never rethrown to the caller.
-                this.VoidSalesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidSalesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnVoidSalesReturnOperationCompleted(object arg) {
             // With no VoidSalesReturnCompleted subscriber, both success and failure go unreported.
-            if ((this.VoidSalesReturnCompleted != null)) {
+            if ((this.VoidSalesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidSalesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidSalesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnVoidSalesBackorderOperationCompleted(object arg) {
             // An unsubscribed VoidSalesBackorderCompleted event means completion, including
             // errors, is silently lost.
-            if ((this.VoidSalesBackorderCompleted != null)) {
+            if ((this.VoidSalesBackorderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidSalesBackorderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidSalesBackorderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnVoidSalesQuoteOperationCompleted(object arg) {
             // Handlers must be attached before the reply arrives, or this completion goes
             // unnoticed.
-            if ((this.VoidSalesQuoteCompleted != null)) {
+            if ((this.VoidSalesQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoidSalesQuoteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidSalesQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,12 +224,12 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesOrderByKeyOperationCompleted(object arg) {
             // Without a subscriber, the fetched order and any error are discarded.
-            if ((this.GetSalesOrderByKeyCompleted != null)) {
+            if ((this.GetSalesOrderByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this passes invokeArgs.Results on, so the event
                 // arguments can expose the returned SalesOrder. The result is meaningful only when
                 // Error is null and Cancelled is false.
-                this.GetSalesOrderByKeyCompleted(this, new GetSalesOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesOrderByKeyCompletedEvent(this, new GetSalesOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,11 +264,11 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnGetSalesInvoiceByKeyOperationCompleted(object arg) {
             // Completion is reported only if a GetSalesInvoiceByKeyCompleted handler is attached
             // at that moment.
-            if ((this.GetSalesInvoiceByKeyCompleted != null)) {
+            if ((this.GetSalesInvoiceByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array is handed to the event arguments, which expose the invoice to
                 // subscribers.
-                this.GetSalesInvoiceByKeyCompleted(this, new GetSalesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesInvoiceByKeyCompletedEvent(this, new GetSalesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesReturnByKeyOperationCompleted(object arg) {
             // Results and errors from an asynchronous return lookup are lost without a subscriber.
-            if ((this.GetSalesReturnByKeyCompleted != null)) {
+            if ((this.GetSalesReturnByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesReturnByKeyCompleted(this, new GetSalesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesReturnByKeyCompletedEvent(this, new GetSalesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesBackorderByKeyOperationCompleted(object arg) {
             // No subscriber means the backorder lookup outcome is discarded.
-            if ((this.GetSalesBackorderByKeyCompleted != null)) {
+            if ((this.GetSalesBackorderByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesBackorderByKeyCompleted(this, new GetSalesBackorderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesBackorderByKeyCompletedEvent(this, new GetSalesBackorderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesFulfillmentOrderByKeyOperationCompleted(object arg) {
             // The lookup result is reported only to handlers attached by completion time.
-            if ((this.GetSalesFulfillmentOrderByKeyCompleted != null)) {
+            if ((this.GetSalesFulfillmentOrderByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesFulfillmentOrderByKeyCompleted(this, new GetSalesFulfillmentOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesFulfillmentOrderByKeyCompletedEvent(this, new GetSalesFulfillmentOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesQuoteByKeyOperationCompleted(object arg) {
             // The quote lookup outcome is dropped when no handler is attached.
-            if ((this.GetSalesQuoteByKeyCompleted != null)) {
+            if ((this.GetSalesQuoteByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesQuoteByKeyCompleted(this, new GetSalesQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesQuoteByKeyCompletedEvent(this, new GetSalesQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalesProcessHoldSetupByKeyOperationCompleted(object arg) {
             // The hold setup result is reported only to handlers attached at completion.
-            if ((this.GetSalesProcessHoldSetupByKeyCompleted != null)) {
+            if ((this.GetSalesProcessHoldSetupByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesProcessHoldSetupByKeyCompleted(this, new GetSalesProcessHoldSetupByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesProcessHoldSetupByKeyCompletedEvent(this, new GetSalesProcessHoldSetupByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetSalespersonCommissionsByKeyOperationCompleted(object arg) {
             // Without a subscriber, the commissions result and any error are lost.
-            if ((this.GetSalespersonCommissionsByKeyCompleted != null)) {
+            if ((this.GetSalespersonCommissionsByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalespersonCommissionsByKeyCompleted(this, new GetSalespersonCommissionsByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalespersonCommissionsByKeyCompletedEvent(this, new GetSalespersonCommissionsByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreateGLTransactionOperationCompleted(object arg) {
             // A failed asynchronous GL transaction create goes unnoticed unless
             // CreateGLTransactionCompleted has a subscriber.
-            if ((this.CreateGLTransactionCompleted != null)) {
+            if ((this.CreateGLTransactionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error signals failure here, because void operations return no results.
-                this.CreateGLTransactionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateGLTransactionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreateGLFixedAllocationAccountOperationCompleted(object arg) {
             // Completion, including failure, is reported only to handlers attached when the reply
             // arrives.
-            if ((this.CreateGLFixedAllocationAccountCompleted != null)) {
+            if ((this.CreateGLFixedAllocationAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateGLFixedAllocationAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateGLFixedAllocationAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -49,11 +49,11 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreateGLPostingAccountOperationCompleted(object arg) {
             // With no handler attached, the result of the call is dropped, and so is any error or
             // cancellation.
-            if ((this.CreateGLPostingAccountCompleted != null)) {
+            if ((this.CreateGLPostingAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // AsyncCompletedEventArgs carries no Results, since a create operation returns
                 // nothing the caller could read.
-                this.CreateGLPostingAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateGLPostingAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateGLUnitAccountOperationCompleted(object arg) {
             // Without a subscriber, any error from the background call is never seen.
-            if ((this.CreateGLUnitAccountCompleted != null)) {
+            if ((this.CreateGLUnitAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateGLUnitAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateGLUnitAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateGLVariableAllocationAccountOperationCompleted(object arg) {
-            if ((this.CreateGLVariableAllocationAccountCompleted != null)) {
+            if ((this.CreateGLVariableAllocationAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateGLVariableAllocationAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateGLVariableAllocationAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,11 +162,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLTransactionListOperationCompleted(object arg) {
-            if ((this.GetGLTransactionListCompleted != null)) {
+            if ((this.GetGLTransactionListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed to the typed event args, which unwraps the list; it should be
                 // read only when Error is null and Cancelled is false.
-                this.GetGLTransactionListCompleted(this, new GetGLTransactionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLTransactionListCompletedEvent(this, new GetGLTransactionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +199,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLAccountCategoryListOperationCompleted(object arg) {
-            if ((this.GetGLAccountCategoryListCompleted != null)) {
+            if ((this.GetGLAccountCategoryListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGLAccountCategoryListCompleted(this, new GetGLAccountCategoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLAccountCategoryListCompletedEvent(this, new GetGLAccountCategoryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLPostingAccountListOperationCompleted(object arg) {
-            if ((this.GetGLPostingAccountListCompleted != null)) {
+            if ((this.GetGLPostingAccountListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGLPostingAccountListCompleted(this, new GetGLPostingAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLPostingAccountListCompletedEvent(this, new GetGLPostingAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLUnitAccountListOperationCompleted(object arg) {
-            if ((this.GetGLUnitAccountListCompleted != null)) {
+            if ((this.GetGLUnitAccountListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGLUnitAccountListCompleted(this, new GetGLUnitAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLUnitAccountListCompletedEvent(this, new GetGLUnitAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetGLAccountListOperationCompleted(object arg) {
-            if ((this.GetGLAccountListCompleted != null)) {
+            if ((this.GetGLAccountListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGLAccountListCompleted(this, new GetGLAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGLAccountListCompletedEvent(this, new GetGLAccountListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,36 +1,12 @@
 namespace Telravex.Acs.Integration.MsGP {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Dynamics GPSoap", Namespace="http://schemas.microsoft.com/dynamics/gp/2006/01")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValidationItem))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key1))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Key))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Restriction))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Criteria))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GLAccountSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventorySummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PayablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReceivablesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectAmount))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceDocumentSummary))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SalesDocumentSummaryBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfitCalculation))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Profit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditLimit))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TimeAwayFromWork))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBilledBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectBudgetBase))]
     public partial class DynamicsGP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         private void OnCreateInventoryVarianceOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.CreateInventoryVarianceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateInventoryVarianceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -61,9 +37,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         private void OnCreateInventoryTransferOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.CreateInventoryTransferCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateInventoryTransferCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +69,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         private void OnGetWarehouseListOperationCompleted(object arg) {
-            if ((this.jn != null)) {
+            if ((this.GetWarehouseListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new GetWarehouseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseListCompleted(this, new GetWarehouseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +101,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         private void OnGetItemListOperationCompleted(object arg) {
-            if ((this.jo != null)) {
+            if ((this.GetItemListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jo(this, new GetItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetItemListCompleted(this, new GetItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +133,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         private void OnGetInventoriedItemListOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.GetInventoriedItemListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new GetInventoriedItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoriedItemListCompleted(this, new GetInventoriedItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

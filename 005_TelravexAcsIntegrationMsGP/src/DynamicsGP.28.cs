@@ -49,12 +49,12 @@ namespace Telravex.Acs.Integration.MsGP {
             // With no subscriber, the outcome, including any Error, is dropped silently. Subscribe
             // to CreateVendorCompleted before calling CreateVendorAsync if failures must be
             // observed.
-            if ((this.CreateVendorCompleted != null)) {
+            if ((this.kp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Create and update operations return nothing, so the plain
                 // AsyncCompletedEventArgs is enough. A service fault arrives here in Error instead
                 // of being thrown to the caller of the async method.
-                this.CreateVendorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateVendorAddressOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.CreateVendorAddressCompleted != null)) {
+            if ((this.kq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateVendorAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreatePayablesInvoiceOperationCompleted(object arg) {
             // With no handler attached, a failed invoice creation goes unnoticed in the async
             // path.
-            if ((this.CreatePayablesInvoiceCompleted != null)) {
+            if ((this.kr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePayablesInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesFinanceChargeOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.CreatePayablesFinanceChargeCompleted != null)) {
+            if ((this.ks != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePayablesFinanceChargeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ks(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesMiscellaneousChargeOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.CreatePayablesMiscellaneousChargeCompleted != null)) {
+            if ((this.kt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePayablesMiscellaneousChargeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesReturnOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.CreatePayablesReturnCompleted != null)) {
+            if ((this.ku != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePayablesReturnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ku(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesCreditMemoOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.CreatePayablesCreditMemoCompleted != null)) {
+            if ((this.kv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePayablesCreditMemoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateVendorOperationCompleted(object arg) {
             // With no handler attached, a failed update goes unnoticed in the async path.
-            if ((this.UpdateVendorCompleted != null)) {
+            if ((this.kw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateVendorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateVendorAddressOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.UpdateVendorAddressCompleted != null)) {
+            if ((this.kx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateVendorAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,12 +372,12 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetVendorByKeyOperationCompleted(object arg) {
-            if ((this.GetVendorByKeyCompleted != null)) {
+            if ((this.ky != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Read completions wrap the raw Results array in a typed args class so handlers
                 // can get the fetched Vendor. Reading that result after a failure or cancellation
                 // is governed by that class, not by this method.
-                this.GetVendorByKeyCompleted(this, new GetVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ky(this, new GetVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,11 +407,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetVendorAddressByKeyOperationCompleted(object arg) {
-            if ((this.GetVendorAddressByKeyCompleted != null)) {
+            if ((this.kz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // VendorAddress.
-                this.GetVendorAddressByKeyCompleted(this, new GetVendorAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kz(this, new GetVendorAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,11 +443,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.GetPayablesInvoiceByKeyCompleted != null)) {
+            if ((this.la != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesInvoice.
-                this.GetPayablesInvoiceByKeyCompleted(this, new GetPayablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.la(this, new GetPayablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,11 +477,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesFinanceChargeByKeyOperationCompleted(object arg) {
-            if ((this.GetPayablesFinanceChargeByKeyCompleted != null)) {
+            if ((this.lb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesFinanceCharge.
-                this.GetPayablesFinanceChargeByKeyCompleted(this, new GetPayablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lb(this, new GetPayablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,11 +513,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesMiscellaneousChargeByKeyOperationCompleted(object arg) {
-            if ((this.GetPayablesMiscellaneousChargeByKeyCompleted != null)) {
+            if ((this.lc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesMiscellaneousCharge.
-                this.GetPayablesMiscellaneousChargeByKeyCompleted(this, new GetPayablesMiscellaneousChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lc(this, new GetPayablesMiscellaneousChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
