@@ -27,7 +27,7 @@ namespace Telravex.Acs.Services
         /// </summary>
         public static long CreateContact(Telravex.Acs.Dto.Contacts.Contact contact)
         {
-            // The value stays 0 unless ContactCreate writes a new id through its out parameter.
+            // The value stays 0 unless ContactCreate writes a new id through its ref parameter.
             long? contactId = 0;
             using (TransactionScope ts = new TransactionScope(TransactionScopeOption.Required))
             {
@@ -37,14 +37,14 @@ namespace Telravex.Acs.Services
                     // stored on the contact row.
                     Telravex.Acs.Dal.Address dalAddress = AddressesLogic.CreateAddress(contact.Address);
                     long? emailId = 0;
-                    db.EmailCreate(contact.Email, out emailId);
+                    db.EmailCreate(contact.Email, ref emailId);
                     // Both default flags are stored as false here. A zero e-mail, customer or shop
                     // id is turned into null so that no foreign key points at row 0.
                     db.ContactCreate(contact.FirstName, contact.LastName, dalAddress.AddressId,
                     emailId.GetValueOrDefault().MakeNullIfZero(), contact.CustomerId.MakeNullIfZero(),
                     contact.IsCustomerDefault, false, false,
                     contact.ShopId.MakeNullIfZero(), contact.Phone, contact.Mobile, contact.Fax,
-                    out contactId);
+                    ref contactId);
 
                     // Undefined means the contact gets no type row. The billing flag is used only
                     // for Billing, and every other type takes the shipping flag.
@@ -76,7 +76,7 @@ namespace Telravex.Acs.Services
                             {
                                 long? contactPhoneId = 0;
 
-                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Phone, out contactPhoneId);
+                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Phone, ref contactPhoneId);
                             }
                         }
 
@@ -89,7 +89,7 @@ namespace Telravex.Acs.Services
                             {
                                 long? contactPhoneId = 0;
 
-                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Fax, out contactPhoneId);
+                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Fax, ref contactPhoneId);
                             }
                         }
 
@@ -102,7 +102,7 @@ namespace Telravex.Acs.Services
                             {
                                 long? contactPhoneId = 0;
 
-                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Mobile, out contactPhoneId);
+                                db.ContactAddPhone(contactId, phoneTypeId, null, contact.Mobile, ref contactPhoneId);
                             }
                         }
 
@@ -648,7 +648,7 @@ namespace Telravex.Acs.Services
                 {
 
                     long? emailId = 0;
-                    db.EmailCreate(contact.Email, out emailId);
+                    db.EmailCreate(contact.Email, ref emailId);
 
                     // A contact is created only when the e-mail row gets a positive id. Otherwise
                     // contactId stays 0 and the method returns 0 without subscribing.
@@ -659,7 +659,7 @@ namespace Telravex.Acs.Services
                         // through here.
                         db.ContactCreate(contact.FirstName, contact.LastName, default(long?), emailId.GetValueOrDefault(),
                             contact.CustomerId.MakeNullIfZero(), contact.IsCustomerDefault, contact.IsBillingDefault, contact.IsShippingDefault,
-                            contact.ShopId.MakeNullIfZero(), contact.Phone, contact.Mobile, contact.Fax, out contactId);
+                            contact.ShopId.MakeNullIfZero(), contact.Phone, contact.Mobile, contact.Fax, ref contactId);
                     }
 
                     // we're going to send an email to the subscription inser so that it has a link back to unsubscribe
@@ -747,6 +747,43 @@ namespace Telravex.Acs.Services
             }
 
 
+        }
+
+        /// <summary>
+        /// True when any contact of the customer is subscribed to the shop's "NewsLetter"
+        /// subscription.
+        /// </summary>
+        public static bool IsCustomerNewsletterSubscribed(long customerId, long shopId)
+        {
+            long subscriptionId = GetSubcriptionByName(shopId, "NewsLetter");
+
+            using (var db = new TelravexCommerceServerDataContext())
+            {
+                return (from cs in db.ContactSubscriptions
+                        join c in db.Contacts
+                        on cs.ContactId equals c.ContactId
+                        where c.CustomerId == customerId && cs.SubscriptionId == subscriptionId
+                        select cs).Any();
+            }
+        }
+
+        /// <summary>
+        /// Removes every contact of the customer from the shop's "NewsLetter" subscription.
+        /// </summary>
+        public static void RemoveCustomerFromNewsletterSubscription(long customerId, long shopId)
+        {
+            long subscriptionId = GetSubcriptionByName(shopId, "NewsLetter");
+
+            using (var db = new TelravexCommerceServerDataContext())
+            {
+                var subscriptions = (from cs in db.ContactSubscriptions
+                                     join c in db.Contacts
+                                     on cs.ContactId equals c.ContactId
+                                     where c.CustomerId == customerId && cs.SubscriptionId == subscriptionId
+                                     select cs).ToList();
+                db.ContactSubscriptions.DeleteAllOnSubmit(subscriptions);
+                db.SubmitChanges();
+            }
         }
     }
 }

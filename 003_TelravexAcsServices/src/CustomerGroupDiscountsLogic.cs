@@ -456,6 +456,25 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// The cart checks of the group discounts: true when the cart holds an item of the
+        /// departments or products; orderAmount then becomes the total of those items.
+        /// </summary>
+        private static bool checkCartForDepartmentProducts(List<long> departmentIds, long shoppingCartId, string currency, ref decimal orderAmount)
+        {
+            return new PromotionCombination().CheckCart(shoppingCartId, 0, currency, null, departmentIds, null, ref orderAmount);
+        }
+
+        private static bool checkCartForProducts(List<long> productIds, long shoppingCartId, string currency, ref decimal orderAmount)
+        {
+            return new PromotionCombination().CheckCart(shoppingCartId, 0, currency, productIds, null, null, ref orderAmount);
+        }
+
+        private static bool checkCartForDepartmentProducts(List<long> productIds, List<long> departmentIds, long shoppingCartId, string currency, ref decimal orderAmount)
+        {
+            return new PromotionCombination().CheckCart(shoppingCartId, 0, currency, productIds, departmentIds, null, ref orderAmount);
+        }
+
+        /// <summary>
         /// Always returns a list, which is empty when the discount has no product links.
         /// </summary>
         private static List<long> GetCustomerGroupDiscountProducts(long customerGroupDiscountId)

@@ -196,6 +196,43 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Returns the customer groups the customer is assigned to
+        /// </summary>
+        /// <param name="customerId"></param>
+        /// <returns></returns>
+        public static List<CustomerGroup> GetByCustomer(long customerId)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            List<CustomerGroup> list = new List<CustomerGroup>();
+            var query = from cg in context.CustomerGroups
+                        join cc in context.CustomerGroupCustomers
+                            on cg.CustomerGroupId equals cc.CustomerGroupId
+                        where cc.CustomerId.Equals(customerId)
+                        orderby cg.Priority, cg.CustomerGroupId
+                        select cg;
+            foreach (var dal in query)
+            {
+                var item = CustomerGroupsAssembler.GetCustomerGroupDto(dal);
+                if (item != null)
+                {
+                    list.Add(item);
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Returns the customer's group of first priority (the lowest Priority number), or null
+        /// when the customer is in no group
+        /// </summary>
+        /// <param name="customerId"></param>
+        /// <returns></returns>
+        public static CustomerGroup GetTopByCustomer(long customerId)
+        {
+            return GetByCustomer(customerId).FirstOrDefault();
+        }
+
+        /// <summary>
         /// Returns a list of customer groups for a department
         /// </summary>
         /// <returns></returns>

@@ -200,5 +200,27 @@ namespace Telravex.Acs.Services
 
             return url;
         }
+
+        /// <summary>
+        /// Returns the name, in the given locale, of the first department the product is linked
+        /// to; an empty string when it has none.
+        /// </summary>
+        /// <param name="productId">Product id.</param>
+        /// <param name="locale">Locale code.</param>
+        /// <returns>Department name.</returns>
+        public static string GetByProductId(long productId, string locale)
+        {
+            using (var context = new TelravexCommerceServerDataContext())
+            {
+                var name = (from dp in context.DepartmentProducts
+                            join d in context.vDepartmentTranslations
+                            on dp.DepartmentId equals d.DepartmentId
+                            where dp.ProductId == productId && d.LocaleCode.Equals(locale)
+                            orderby dp.DepartmentProductId
+                            select d.Name).FirstOrDefault();
+
+                return name ?? string.Empty;
+            }
+        }
     }
 }

@@ -29,6 +29,14 @@ namespace Telravex.Acs.Services
             // Passes true for ascending; any other direction value sorts descending.
             return list.OrderBy(keySelector, direction == OrderDirection.ASC );
         }
+
+        /// <summary>
+        /// Takes one page of the rows; pages are counted from 0, as the other paged reads here do.
+        /// </summary>
+        public static IQueryable<TSource> PageResults<TSource>(this IQueryable<TSource> list, int pageNumber, int rowsPerPage)
+        {
+            return list.Skip(pageNumber * rowsPerPage).Take(rowsPerPage);
+        }
     
     }
 }

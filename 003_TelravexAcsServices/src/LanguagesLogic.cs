@@ -131,5 +131,18 @@ namespace Telravex.Acs.Services
             return resultsSelected.ToList();
         }
 
+        /// <summary>
+        /// Returns the shop's default locale, read through the given context; null when no shop
+        /// has this id.
+        /// </summary>
+        public static Locale ReadShopDefaultLanguage(long shopId, TelravexCommerceServerDataContext db)
+        {
+            var results = from l in db.Locales
+                          join s in db.Shops
+                          on l.LocaleId equals s.DefaultLocaleId
+                          where s.ShopId == shopId
+                          select l;
+            return results.SingleOrDefault();
+        }
     }
 }

@@ -412,6 +412,50 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Get order reucurring items
+        /// </summary>
+        /// <param name="orderId">Order identifier</param>
+        /// <returns>List of selected item identifiers</returns>
+        private static List<long> GetOrderRecurringItems(long orderId)
+        {
+            using (Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext())
+            {
+                return (from od in dalContext.OrderDetails
+                        join ri in dalContext.RecurringSelectedItems on od.OrderDetailId equals ri.SelectedItemId
+                        where od.OrderId == orderId
+                        select ri.RecurringSelectedItemId).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Update selected reucurring items: each takes the shipping contact of its order line and
+        /// the billing contact of the order's first payment, for the orders that repeat it
+        /// </summary>
+        /// <param name="ids">Selected item identifiers</param>
+        /// <param name="orderId">Order identifier</param>
+        private static void UpdateRecurringItems(List<long> ids, long orderId)
+        {
+            using (Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext())
+            {
+                long billingContactId = dalContext.Payments.Where(p => p.OrderId == orderId)
+                    .OrderBy(p => p.PaymentId)
+                    .Select(p => p.ContactId)
+                    .FirstOrDefault();
+
+                foreach (long id in ids)
+                {
+                    long shippingContactId = (from ri in dalContext.RecurringSelectedItems
+                                              join od in dalContext.OrderDetails on ri.SelectedItemId equals od.OrderDetailId
+                                              join sh in dalContext.Shipments on od.ShipmentId equals (long?)sh.ShipmentId
+                                              where ri.RecurringSelectedItemId == id
+                                              select sh.ContactId).FirstOrDefault();
+
+                    UpdateRecurringItemContacts(shippingContactId, billingContactId, id);
+                }
+            }
+        }
+
+        /// <summary>
         /// Gets the first credit card payment from the list of payments
         /// </summary>
         /// <param name="billingInfo">The list of payments</param>
@@ -1365,6 +1409,27 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Gets the order total: the items plus the additional charges, less the discounts and the
+        /// gift cards, as GetOrderDetail sums it (never below 0)
+        /// </summary>
+        /// <param name="orderId">The order id</param>
+        /// <returns>Total order</returns>
+        public static decimal GetOrderTotal(long orderId)
+        {
+            Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext();
+            Dal.Order order = dalContext.OrderReadById(orderId).FirstOrDefault();
+            if (order == null)
+            {
+                return 0m;
+            }
+
+            decimal total = GetItemTotal(order.OrderDetails) + GetTotalAdditionalCharges(GetOrderAdditionalCharges(orderId)) -
+                GetTotalDiscount(GetOrderDiscounts(orderId)) - GetGIftCardDiscountByorderId(orderId);
+
+            return 0 > total ? 0 : total;
+        }
+
+        /// <summary>
         /// Get the name of the customer associated to the order
         /// </summary>
         /// <param name="order"></param>
@@ -2012,7 +2077,7 @@ namespace Telravex.Acs.Services
             Dal.Order order = dalContext.OrderReadById(orderId).FirstOrDefault();
             if (order != null && order.OrderId > 0)
             {
-                Dal.Currency currency = dalContext.Currency_ReadById(order.CurrencyId).SingleRecord();
+                Dal.Currency currency = dalContext.Currency_ReadById(order.CurrencyId.GetValueOrDefault()).SingleRecord();
 
                 DateTime orderDate = default(DateTime);
 
@@ -2056,7 +2121,7 @@ namespace Telravex.Acs.Services
             Dal.Order order = dalContext.OrderReadByOrderIdAndContactEmail(orderId, email).FirstOrDefault();
             if (order != null && order.OrderId > 0)
             {
-                Dal.Currency currency = dalContext.Currency_ReadById(order.CurrencyId).SingleRecord();
+                Dal.Currency currency = dalContext.Currency_ReadById(order.CurrencyId.GetValueOrDefault()).SingleRecord();
 
                 orderSummary = new Dto.Orders.OrderSummary()
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data.Objects;
 using System.Linq;
 using System.Transactions;
 using Telravex.Acs.Dal;
@@ -667,6 +668,108 @@ namespace Telravex.Acs.Services
             }
             return appliedPromotion;
         }
+        // The cart checks below are true when the cart holds an item the promotion covers; they set
+        // _orderAmount, the amount the promotion percentage applies to, to the total of the covered
+        // items. Where several lists are given, an item is covered when it matches any of them.
+        private bool checkCartForProducts(List<long> productIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, productIds, null, null, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandProducts(List<long> brandIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, null, null, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForDepartmentProducts(List<long> departmentIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, null, departmentIds, null, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandProducts(List<long> productIds, List<long> brandIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, productIds, null, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandAndDepartmentProducts(List<long> brandIds, List<long> departmentIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, null, departmentIds, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForDepartmentProducts(List<long> productIds, List<long> departmentIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, productIds, departmentIds, null, ref _orderAmount);
+        }
+
+        private bool checkCartForDepartmentAndBrandProducts(List<long> productIds, List<long> departmentIds, List<long> brandIds, long shoppingCartId, string currency)
+        {
+            return CheckCart(shoppingCartId, 0, currency, productIds, departmentIds, brandIds, ref _orderAmount);
+        }
+
+        // The promo code checks look at the given cart line only (the whole cart when it is 0).
+        private bool checkCartForDepartmentProductsWithPromoCode(List<long> departmentIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, null, departmentIds, null, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandProductsWithPromoCode(List<long> brandIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, null, null, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForProductsWithPromoCode(List<long> productIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, productIds, null, null, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandProductsWithPromoCode(List<long> productIds, List<long> brandIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, productIds, null, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForBrandAndDepartmentProductsWithPromoCode(List<long> brandIds, List<long> departmentIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, null, departmentIds, brandIds, ref _orderAmount);
+        }
+
+        private bool checkCartForDepartmentProductsWithPromoCode(List<long> productIds, List<long> departmentIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, productIds, departmentIds, null, ref _orderAmount);
+        }
+
+        private bool checkCartForDepartmentAndBrandProductsWithPromoCode(List<long> productIds, List<long> departmentIds, List<long> brandIds, long shoppingCartId, long SelectedItem, string currency)
+        {
+            return CheckCart(shoppingCartId, SelectedItem, currency, productIds, departmentIds, brandIds, ref _orderAmount);
+        }
+
+        /// <summary>
+        /// True when the cart (or only its line selectedItemId, when not 0) holds an item whose
+        /// product is in productIds, in one of departmentIds or of a brand in brandIds (null lists
+        /// match nothing); amount then becomes the total of those items at their selling price.
+        /// </summary>
+        internal bool CheckCart(long shoppingCartId, long selectedItemId, string currency, List<long> productIds, List<long> departmentIds, List<long> brandIds, ref decimal amount)
+        {
+            TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
+            List<long> departmentProductIds = departmentIds == null ? new List<long>() :
+                db.DepartmentProducts.Where(dp => departmentIds.Contains(dp.DepartmentId)).Select(dp => dp.ProductId).ToList();
+
+            var items = db.SelectedItems
+                .Where(si => si.SelectedListId == shoppingCartId && (selectedItemId == 0 || si.SelectedItemId == selectedItemId))
+                .ToList()
+                .Where(si => (productIds != null && productIds.Contains(si.ProductId))
+                    || departmentProductIds.Contains(si.ProductId)
+                    || (brandIds != null && si.Product.ManufacturerId.HasValue && brandIds.Contains(si.Product.ManufacturerId.Value)))
+                .ToList();
+
+            if (items.Count == 0)
+            {
+                return false;
+            }
+
+            amount = items.Sum(si => GetProductSellingPrice(si, currency) * si.Quantity);
+            return true;
+        }
+
         private bool isCustomerValidForPromotion(List<long> customerIds, long promotionId, long customerId)
         {
             bool isValid = true;

@@ -71,7 +71,7 @@ namespace Telravex.Acs.Services
                                     OrdersLogic.CreateOrderAdditionalCharge(handlingCharge, orderId, charges[DOAdditionalChargeType.HandlingCharge.ToString()].AdditionalChargeTypeId);
                                     OrdersLogic.CreateOrderAdditionalCharge(adminFee, orderId, charges[DOAdditionalChargeType.ExtraCharge.ToString()].AdditionalChargeTypeId);
                                     OrdersLogic.CreateOrderAdditionalCharge(shippingCharge, orderId, charges[DOAdditionalChargeType.ShippingCharge.ToString()].AdditionalChargeTypeId);
-                                    OrdersLogic.CreateOrderAdditionalCharge(tax.TaxAmount, orderId, charges[DOAdditionalChargeType.Tax.ToString()].AdditionalChargeTypeId);
+                                    OrdersLogic.CreateOrderAdditionalCharge(tax.TaxAmount, orderId, charges[DOAdditionalChargeType.TaxCharge.ToString()].AdditionalChargeTypeId);
 
                                     //create order discounts
                                     CreateDiscounts(recurringItem.ParentOrderId, orderId, recurringItem.OrderDetailId, selectedItemId.GetValueOrDefault());
@@ -86,6 +86,56 @@ namespace Telravex.Acs.Services
                             }
                         }
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Charges a recurring order to the customer's stored payment profile (the CIM ids that
+        /// OrdersLogic keeps in the customer's property bag) through the shop's AuthorizeNetCIM
+        /// gateway, and records the payment on the new order with the parent order's billing
+        /// contact and type: Completed when the gateway took the charge, else Processing.
+        /// </summary>
+        private static void ProcessItemPayment(long customerId, long parentOrderId, decimal amount, long orderId, long shopId)
+        {
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                bool charged = false;
+                PaymentGateway paymentGateway = context.PaymentGatewayReadByName("AuthorizeNetCIM", shopId).FirstOrDefault();
+                Customer customer = context.CustomerReadById(customerId).FirstOrDefault();
+
+                if (paymentGateway != null && customer != null && customer.PropertyBagId.HasValue)
+                {
+                    Dictionary<string, string> properties = context.PropertyItems
+                        .Where(pi => pi.PropertyBagId == customer.PropertyBagId.Value)
+                        .ToDictionary(pi => pi.Name, pi => pi.Value);
+
+                    if (properties.ContainsKey("CIMProfileId") && properties.ContainsKey("CIMPaymentProfileId"))
+                    {
+                        PaymentGateways.AuthorizeNetCIM authorizeNetCim = new PaymentGateways.AuthorizeNetCIM(
+                            paymentGateway.Login,
+                            paymentGateway.Password,
+                            paymentGateway.Testing ? paymentGateway.TestUrl : paymentGateway.LiveUrl);
+
+                        charged = authorizeNetCim.CreateTransaction(properties["CIMProfileId"].AsLong(),
+                            properties["CIMPaymentProfileId"].AsLong(), amount, orderId);
+                    }
+                }
+
+                Payment parentPayment = context.Payments.Where(p => p.OrderId == parentOrderId).OrderBy(p => p.PaymentId).FirstOrDefault();
+                if (parentPayment != null)
+                {
+                    string statusName = charged ? "Completed" : "Processing";
+                    context.Payments.InsertOnSubmit(new Payment
+                    {
+                        OrderId = orderId,
+                        ContactId = parentPayment.ContactId,
+                        TypeId = parentPayment.TypeId,
+                        GatewayId = parentPayment.GatewayId,
+                        Amount = amount,
+                        StatusId = context.PaymentStatus.Where(ps => ps.StatusName == statusName).Select(ps => ps.PaymentStatusId).First()
+                    });
+                    context.SubmitChanges();
                 }
             }
         }
