@@ -39,7 +39,7 @@ namespace Telravex.Acs.Services
 			this()
 		{
 			Id        = iboAdditionalCharge.Id;
-			Type      = iboAdditionalCharge.Type;
+			Type      = (DCAdditionalChargeType)iboAdditionalCharge.Type;
 			Amount    = iboAdditionalCharge.Amount;
 			ShopId    = iboAdditionalCharge.ShopId;
 			CurrencyId = iboAdditionalCharge.CurrencyId;
@@ -61,7 +61,7 @@ namespace Telravex.Acs.Services
 
 			if (!DoDelete)
 			{
-				businessObject.Type = Type;
+				businessObject.Type = (DomainObjects.DOAdditionalChargeType)Type;
 			}
 
 			businessObject.DoDelete = DoDelete;

@@ -52,7 +52,7 @@ namespace Telravex.Acs.Services
 		public void GetByType(DCAdditionalChargeType additionalChargeType, Int64 shopId)
 		{
 			IBOAdditionalChargeCollection ibop = new BOAdditionalChargeCollection();
-			ibop.GetByType(additionalChargeType, shopId);
+			ibop.GetByType((DomainObjects.DOAdditionalChargeType)additionalChargeType, shopId);
 
 			SetItems(ibop);
 		}

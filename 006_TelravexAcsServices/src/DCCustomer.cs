@@ -6,7 +6,6 @@ using System.Web.Security;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.DomainObjects;
 using Telravex.Exceptions;
-using CsLib.Logic.Ralsano;
 
 namespace Telravex.Acs.Services
 {
@@ -228,7 +227,7 @@ namespace Telravex.Acs.Services
 
             if (string.IsNullOrEmpty(this.PostalCode))
             {
-                invalidFields.Add(LocationType.ZipCode.ToString());
+                invalidFields.Add(LocationType.PostalCode.ToString());
             }
 
             return invalidFields;

@@ -1,7 +1,6 @@
 using System;
 
 using Telravex.Acs.BusinessObjects;
-using Telravex.Services;
 
 namespace Telravex.Acs.Services
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Telravex.Acs.BusinessObjects;
-using Telravex.Services;
 
 namespace Telravex.Acs.Services
 {

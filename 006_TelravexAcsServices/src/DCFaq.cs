@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Data.SqlTypes;
 
-using Telravex.Services;
 using Telravex.Exceptions;
 using Telravex.Acs.BusinessObjects;
 

@@ -1,4 +1,3 @@
-using Telravex.Services;
 using Telravex.Acs.BusinessObjects;
 
 namespace Telravex.Acs.Services

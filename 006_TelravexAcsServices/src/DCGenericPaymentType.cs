@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using Telravex.Services;
 using Telravex.Logging;
 using Telravex.Exceptions;
 using Telravex.Acs.BusinessObjects;

@@ -1,4 +1,3 @@
-using Telravex.Services;
 using Telravex.Logging;
 using Telravex.Exceptions;
 using Telravex.Acs.BusinessObjects;

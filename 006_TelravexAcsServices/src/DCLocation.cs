@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.Dal;
+using LocationType = Telravex.Acs.BusinessObjects.LocationType;
 
 namespace Telravex.Acs.Services
 {

@@ -374,7 +374,7 @@ namespace Telravex.Acs.Services
                 inventoryTmp.GetByProductId(od.Product.Id);
                 if (inventoryTmp.Count > 0)
                 {
-                    inventory = inventoryTmp[0];
+                    inventory = (BOInventory)inventoryTmp[0];
                     inventory.Quantity -= od.Quantity;
                     inventory.IsDirty = true;
                     inventory.Store();

@@ -41,7 +41,7 @@ namespace Telravex.Acs.Services
             iboOrderAdditionalCharge.Restore();
             this.Id = iboOrderAdditionalCharge.Id;
             this.Amount = iboOrderAdditionalCharge.Amount;
-            this.Type = iboOrderAdditionalCharge.Type;
+            this.Type = (DCAdditionalChargeType)iboOrderAdditionalCharge.Type;
             this.OrderId = iboOrderAdditionalCharge.Order.Id;
 
             DCStatus = DCStatus.IsRestored;
@@ -59,7 +59,7 @@ namespace Telravex.Acs.Services
                                   {
                                       Id = this.Id,
                                       Amount = Amount,
-                                      Type = Type,
+                                      Type = (DomainObjects.DOAdditionalChargeType)Type,
                                       Order = new BOOrder(this.OrderId) 
                                     };
             orderStatus.DoDelete = DoDelete;

@@ -17,7 +17,7 @@ namespace Telravex.Acs.Services
             var boOrders = new BOOrderCollection();
             // A zero order number and DateTime.MinValue dates become null, so those filters are
             // left out of the search.
-            boOrders.GetPagedBySearch(shopId, lastName, emailAddress, trackingNumber, orderStatusName, orderNumber.MakeNullIfZero(), productName, dateFrom.MakeNullIfMinValue(), dateTo.MakeNullIfMinValue(), pageNumber, rowsPerPage, orderBy, sortOrder, out numRows);
+            boOrders.GetPagedBySearch(shopId, lastName, emailAddress, trackingNumber, orderStatusName, orderNumber.MakeNullIfZero(), productName, dateFrom.MakeNullIfMinValue(), dateTo.MakeNullIfMinValue(), pageNumber, rowsPerPage, orderBy, sortOrder, ref numRows);
             // A null row count from the search becomes 0.
             totalRowCount = numRows.GetValueOrDefault();
             SetItems(boOrders);
@@ -46,7 +46,7 @@ namespace Telravex.Acs.Services
         {
             int? numRows = null;
             var boOrders = new BOOrderCollection();
-            boOrders.GetPagedBySearch(shopId, lastName, emailAddress, trackingNumber, orderStatusName, orderNumber.MakeNullIfZero(), productName, dateFrom.MakeNullIfMinValue(), dateTo.MakeNullIfMinValue(), pageNumber, rowsPerPage, orderBy, sortOrder, out numRows);
+            boOrders.GetPagedBySearch(shopId, lastName, emailAddress, trackingNumber, orderStatusName, orderNumber.MakeNullIfZero(), productName, dateFrom.MakeNullIfMinValue(), dateTo.MakeNullIfMinValue(), pageNumber, rowsPerPage, orderBy, sortOrder, ref numRows);
             totalRowCount = numRows.GetValueOrDefault();
             SetItems(boOrders);
         }

@@ -228,13 +228,13 @@ namespace Telravex.Acs.Services
       {
         switch (orderAdditionalCharge.Type)
         {
-          case DOAdditionalChargeType.Shipping:
+          case DOAdditionalChargeType.ShippingCharge:
             this.ShippingCharge += orderAdditionalCharge.Amount;
             break;
-          case DOAdditionalChargeType.Handling:
+          case DOAdditionalChargeType.HandlingCharge:
             this.HandlingCharge += orderAdditionalCharge.Amount;
             break;
-          case DOAdditionalChargeType.Custom:
+          case DOAdditionalChargeType.ExtraCharge:
             this.ExtraCharge += orderAdditionalCharge.Amount;
             break;
         }
@@ -315,7 +315,7 @@ namespace Telravex.Acs.Services
         // The billing phones use the indexer's null result for a missing type and give an empty
         // string. ShippingPhone, checked with ContainsKey above, stays null instead.
         IBOPhoneDictionary iboPhoneDictionary = iboOrderDetail.Order.Payments[0].Contact.Phones;
-        this.BillingMobile = iboPhoneDictionary[PhoneType.MobilePhone] == null ? string.Empty : iboPhoneDictionary[PhoneType.MobilePhone].Number;
+        this.BillingMobile = iboPhoneDictionary[PhoneType.Mobile] == null ? string.Empty : iboPhoneDictionary[PhoneType.Mobile].Number;
         this.BillingPhone = iboPhoneDictionary[PhoneType.Phone] == null ? string.Empty : iboPhoneDictionary[PhoneType.Phone].Number;
         this.BillingFax = iboPhoneDictionary[PhoneType.Fax] == null ? string.Empty : iboPhoneDictionary[PhoneType.Fax].Number;
 

@@ -2,10 +2,8 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 
-using Telravex.Acs.DomainObjects.Converters;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.DomainObjects;
-using Telravex.Tools;
 using Telravex.Logging;
 
 namespace Telravex.Acs.Services

@@ -3,10 +3,8 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 
-using Telravex.Acs.DomainObjects.Converters;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.DomainObjects;
-using Telravex.Tools;
 using Telravex.Logging;
 using Telravex.Acs.Dal;
 

@@ -11,12 +11,9 @@ using Telravex.Acs.DomainObjects;
 using Telravex.Acs.EntityServices.Contracts;
 using Telravex.Acs.EntityServices.Logic;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Data.EntitySpace;
-using Telravex.DesignPatterns.FactoryMethodPattern;
 using Telravex.Exceptions;
 using Telravex.Extensions;
 using Telravex.Logging;
-using Telravex.Data;
 
 #endregion
 
@@ -196,7 +193,7 @@ namespace Telravex.Acs.Services
             // throws.
             switch (StrongEnum<DOPaymentType>.AsEnum(PaymentType))
             {
-                case DOPaymentType.CreditCardPayment:
+                case DOPaymentType.CreditCard:
                     IBOCreditCardPayment creditCardPayment = new BOCreditCardPayment(Id);
                     IBOCreditCard creditCard = new BOCreditCard { CardHolderName = AccountName, CardType = AccountType, ExpirationDate = ExpiryDate, ContactId = ContactId };
                     // Restore runs before the new card is assigned, so loading the existing row
@@ -221,7 +218,7 @@ namespace Telravex.Acs.Services
                     payment = genericPayment;
                     break;
 
-                case DOPaymentType.OnlinePayment:
+                case DOPaymentType.BankPayment:
                     IBOBankPayment bankPayment = new BOBankPayment(Id);
                     IBOBankAccountType accountType = new BOBankAccountType { Name = AccountType };
                     IBOBankAccount bankAccount = new BOBankAccount { OwnerName = AccountName, BankName = BankName, AccountType = accountType, ContactId = ContactId };
@@ -234,7 +231,7 @@ namespace Telravex.Acs.Services
                     payment = bankPayment;
                     break;
                 
-                case DOPaymentType.GiftCertificatePayment:
+                case DOPaymentType.GiftCertificate:
                     IBOGiftCertificatePayment giftCertificatePayment = new BOGiftCertificatePayment(Id);
                     giftCertificatePayment.Restore();
                     IBOGiftCertificateCollection iboGiftCertificateCollection = new BOGiftCertificateCollection();

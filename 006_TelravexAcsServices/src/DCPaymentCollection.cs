@@ -10,12 +10,9 @@ using Telravex.Acs.DomainObjects;
 using Telravex.Acs.EntityServices.Contracts;
 using Telravex.Acs.EntityServices.Logic;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Data.EntitySpace;
-using Telravex.DesignPatterns.FactoryMethodPattern;
 using Telravex.Exceptions;
 using Telravex.Extensions;
 using Telravex.Logging;
-using Telravex.Data;
 
 #endregion
 

@@ -8,8 +8,6 @@ using Telravex.Exceptions;
 
 using Telravex.Acs.Dal;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Acs.Dal.Utilities;
-using Telravex.Acs.Services.ChannelFactoryServices;
 
 namespace Telravex.Acs.Services
 {
@@ -181,6 +179,16 @@ namespace Telravex.Acs.Services
             return rowsAffected;
         }
 
+        /// <summary>
+        /// This view only reads products, so both Store overloads do nothing.
+        /// </summary>
+        public override void Store()
+        {
+        }
+
+        public override void Store(string languageLocalization)
+        {
+        }
     }
 
     /// <summary>

@@ -12,6 +12,17 @@ namespace Telravex.Acs.Services
             GetAllBySearch(shopId, departmentId, manufacturerId, string.Empty, pageNumber, rowsPerPage, search, sortBy, ref totalRowCount);
         }
 
+        public void GetAllBySearch(long shopId, long departmentId, long manufacturerId, string languageLocalization, int pageNumber, int rowsPerPage, string search, DCProductColumns sortBy, ref int totalRowCount)
+        {
+            int? totalRows = null;
+            BusinessObjects.IBOProductCollection iboProducts = new BusinessObjects.BOProductCollection();
+            iboProducts.GetAllBySearch(shopId, departmentId, manufacturerId, languageLocalization, search, sortBy.ToString(), pageNumber, rowsPerPage, ref totalRows);
+
+            totalRowCount = totalRows ?? 0;
+
+            SetItems(iboProducts);
+        }
+
         /// <summary>
         /// Loads products bought in the shop within the given dates, using string.Empty as the
         /// localization.
@@ -91,7 +102,7 @@ namespace Telravex.Acs.Services
             int rowsPerPage,
             ref int totalRowCount)
         {
-            // The business layer reports the total as a nullable out value; it is read into this
+            // The business layer reports the total as a nullable ref value; it is read into this
             // local and then copied to the ref parameter.
             int? totalRows = null;
             BusinessObjects.IBOProductCollection iboProducts = new BusinessObjects.BOProductCollection();
@@ -102,7 +113,7 @@ namespace Telravex.Acs.Services
                 sortBy,
                 pageNumber,
                 rowsPerPage,
-                out totalRows);
+                ref totalRows);
 
             // A null total becomes 0, so callers always get a number for paging even when nothing
             // was counted.
@@ -171,7 +182,7 @@ namespace Telravex.Acs.Services
                 sortOrder,
                 pageNumber,
                 rowsPerPage,
-                out totalRows);
+                ref totalRows);
 
             totalRowCount = totalRows ?? 0;
 
@@ -259,7 +270,7 @@ namespace Telravex.Acs.Services
         {
             int? totalRows = null;
             BusinessObjects.IBOProductCollection iboProducts = new BusinessObjects.BOProductCollection();
-            iboProducts.GetOnSalePaged(shopId, languageLocalization, sortBy, pageNumber, rowsPerPage, out totalRows);
+            iboProducts.GetOnSalePaged(shopId, languageLocalization, sortBy, pageNumber, rowsPerPage, ref totalRows);
 
             // A null total becomes 0 here as well.
             totalRowCount = totalRows ?? 0;
@@ -275,6 +286,17 @@ namespace Telravex.Acs.Services
             GetVisibleBySearch(shopId, departmentId, manufacturerId, string.Empty, search, sortBy, pageNumber, rowsPerPage, ref totalRowCount);
         }
 
+        public void GetVisibleBySearch(long shopId, long departmentId, long manufacturerId, string languageLocalization, string search, DCProductColumns sortBy, int pageNumber, int rowsPerPage, ref int totalRowCount)
+        {
+            int? totalRows = null;
+            BusinessObjects.IBOProductCollection iboProducts = new BusinessObjects.BOProductCollection();
+            iboProducts.GetBySearch(shopId, departmentId, manufacturerId, languageLocalization, search, sortBy.ToString(), pageNumber, rowsPerPage, ref totalRows);
+
+            totalRowCount = totalRows ?? 0;
+
+            SetItems(iboProducts);
+        }
+
         /// <summary>
         /// Loads one page filtered by both department and manufacturer, using string.Empty as the
         /// localization.
@@ -288,7 +310,7 @@ namespace Telravex.Acs.Services
         {
             int? totalRows = null;
             BusinessObjects.IBOProductCollection iboProducts = new BusinessObjects.BOProductCollection();
-            iboProducts.GetByDepartmentAndManufacturer(shopId, departmentId, manufacturerId, languageLocalization, sortBy, pageNumber, rowsPerPage, out totalRows);
+            iboProducts.GetByDepartmentAndManufacturer(shopId, departmentId, manufacturerId, languageLocalization, sortBy, pageNumber, rowsPerPage, ref totalRows);
 
             // A null total becomes 0 here as well.
             totalRowCount = totalRows ?? 0;

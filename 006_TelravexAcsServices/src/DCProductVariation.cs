@@ -146,8 +146,7 @@ namespace Telravex.Acs.Services
                 this.InventoryId = iboProductVariation.Product.Inventories[0].Id;
 
             this.Quantity = iboProductVariation.Quantity;
-            // Sets the base class's backing field directly rather than the Id property.
-            this.id = iboProductVariation.Id;
+            this.Id = iboProductVariation.Id;
             this.PriceModifier = iboProductVariation.PriceModifier;
             // DefaultImage must be non-null after Restore, or loading the variation throws here.
             this.ImageUrl = iboProductVariation.DefaultImage.Url;

@@ -19,7 +19,7 @@ namespace Telravex.Acs.Services
         {
             Int32? boTotalCount = null;
             IBOReviewCollection iboReviewCollection = new BOReviewCollection();
-            iboReviewCollection.GetBySearchTerm(shopId, searchTerm, pageNumber, rowsPerPage, out boTotalCount);
+            iboReviewCollection.GetBySearchTerm(shopId, searchTerm, pageNumber, rowsPerPage, ref boTotalCount);
             // A null count from the business layer becomes zero rather than throwing.
             totalCount = boTotalCount.GetValueOrDefault();
             this.SetItems(iboReviewCollection);

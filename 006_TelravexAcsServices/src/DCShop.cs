@@ -236,7 +236,7 @@ namespace Telravex.Acs.Services
             #region Phone Numbers
             IBOPhoneDictionary numbers = shopBO.Phones;
 
-            this.SetPhone(ref numbers, PhoneType.MainPhone, string.Empty, this.Phone);
+            this.SetPhone(ref numbers, PhoneType.Phone, string.Empty, this.Phone);
             this.SetPhone(ref numbers, PhoneType.Cell, string.Empty, this.Mobile);
             this.SetPhone(ref numbers, PhoneType.Fax, string.Empty, this.Fax);
             #endregion

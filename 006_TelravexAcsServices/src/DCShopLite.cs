@@ -177,7 +177,7 @@ namespace Telravex.Acs.Services
                 this.UsePayPalSandBox = true;
 
                 // A phone type that is missing gives an empty string rather than null.
-                this.Phone = iboShop.Phones[PhoneType.Public] != null ? iboShop.Phones[PhoneType.Public].Number : string.Empty;
+                this.Phone = iboShop.Phones[PhoneType.Phone] != null ? iboShop.Phones[PhoneType.Phone].Number : string.Empty;
                 this.Mobile = iboShop.Phones[PhoneType.Mobile] != null ? iboShop.Phones[PhoneType.Mobile].Number : string.Empty;
                 this.Fax = iboShop.Phones[PhoneType.Fax] != null ? iboShop.Phones[PhoneType.Fax].Number : string.Empty;
                 this.DCStatus = DCStatus.IsRestored;

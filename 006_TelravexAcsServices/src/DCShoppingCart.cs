@@ -170,7 +170,7 @@ namespace Telravex.Acs.Services
             
             var iboShoppingCartItems = new BOSelectedItemCollection();
 
-            iboShoppingCartItems.GetByProductId(productId, string.Empty, out pageCount);
+            iboShoppingCartItems.GetByProductId(productId, string.Empty, ref pageCount);
 
             return pageCount.GetValueOrDefault();
 

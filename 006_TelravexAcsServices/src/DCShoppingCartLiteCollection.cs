@@ -14,10 +14,10 @@ namespace Telravex.Acs.Services
         /// shoppingCartCount receives the total number of matching carts, not just the size of this
         /// page.
         /// </summary>
-        public void GetByDateRange(DateTime startDate, DateTime endDate, long shopId, int pageNumber, int rowsPerPage, out int shoppingCartCount)
+        public void GetByDateRange(DateTime startDate, DateTime endDate, long shopId, int pageNumber, int rowsPerPage, ref int shoppingCartCount)
         {
             IBOShoppingCartCollection iboShoppingCarts = new BOShoppingCartCollection();
-            iboShoppingCarts.GetByDateRange(startDate, endDate, shopId, pageNumber, rowsPerPage, out shoppingCartCount);
+            iboShoppingCarts.GetByDateRange(startDate, endDate, shopId, pageNumber, rowsPerPage, ref shoppingCartCount);
             SetItems(iboShoppingCarts);
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Transactions;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Acs.Dal.DatabaseService;
 using Telravex.Exceptions;
 
 namespace Telravex.Acs.Services

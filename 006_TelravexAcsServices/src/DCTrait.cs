@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Acs.Dal.DatabaseService;
 using Telravex.Exceptions;
 
 namespace Telravex.Acs.Services

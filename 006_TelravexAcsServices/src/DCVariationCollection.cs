@@ -1,6 +1,5 @@
 using System;
 using Telravex.Acs.BusinessObjects;
-using Telravex.Acs.Dal.DatabaseService;
 
 namespace Telravex.Acs.Services
 {

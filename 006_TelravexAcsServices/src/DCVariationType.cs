@@ -57,6 +57,20 @@ namespace Telravex.Acs.Services {
         public override void Store() {
             Store(String.Empty);
         }
+
+        public override void Store(string languageLocalization) {
+            IBOVariationType iboVariationType = new BOVariationType() {
+                Id = this.Id,
+                Name = this.Name,
+                Description = this.Description,
+                ShopId = this.ShopId,
+            };
+            iboVariationType.DoDelete = this.DoDelete;
+
+            iboVariationType.Store(languageLocalization);
+
+            this.Id = iboVariationType.Id;
+        }
     }
 
 }

@@ -230,7 +230,7 @@ namespace Telravex.Acs.Services
       WarehousePostalCode = iboAddress.PostalCode;
 
       // A missing phone or fax entry becomes an empty string rather than null.
-      Phone = iboWarehouse.Phones[PhoneType.HomePhone] != null ? iboWarehouse.Phones[PhoneType.HomePhone].Number : string.Empty;
+      Phone = iboWarehouse.Phones[PhoneType.Phone] != null ? iboWarehouse.Phones[PhoneType.Phone].Number : string.Empty;
       Fax = iboWarehouse.Phones[PhoneType.Fax] != null ? iboWarehouse.Phones[PhoneType.Fax].Number : string.Empty;
 
       EmailAddress = iboWarehouse.EmailAddress;
@@ -341,9 +341,9 @@ namespace Telravex.Acs.Services
 
       
       IBOPhoneDictionary phoneDictionary = new BOPhoneDictionary();
-      // Phone is stored as HomePhone, which is the same key the constructor reads it back from;
+      // Phone is stored as Phone, which is the same key the constructor reads it back from;
       // keep the two in step.
-      phoneDictionary.Add(new BOPhone(PhoneType.HomePhone, string.Empty, Phone));
+      phoneDictionary.Add(new BOPhone(PhoneType.Phone, string.Empty, Phone));
       phoneDictionary.Add(new BOPhone(PhoneType.Fax, string.Empty, Fax));
 
       //make address

@@ -7,6 +7,8 @@ namespace Telravex.Acs.Services.Logic
 
 	using Telravex.Acs.BusinessObjects;
 	using Telravex.Acs.Dal;
+	using LocationType = Telravex.Acs.BusinessObjects.LocationType;
+	using PhoneType = Telravex.Acs.BusinessObjects.PhoneType;
 	using Telravex.Logging;
     using Telravex.Acs.Services.Store.ShopsAdministration;
     using Telravex.Acs.Services.Store.ShopsAdministration.Operations;
@@ -126,7 +128,7 @@ namespace Telravex.Acs.Services.Logic
 
 			if (!string.IsNullOrEmpty(shop.Phone))
 			{
-				PhoneCreate(string.Empty, shop.Phone, PhoneType.Office, shop.Id, dataContext);
+				PhoneCreate(string.Empty, shop.Phone, PhoneType.Phone, shop.Id, dataContext);
 			}
 
 			if (!string.IsNullOrEmpty(shop.Mobile))

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Telravex.Acs.Services.Catalog.DepartmentsAdministration.Operations;
-using Telravex.Acs.Services.ChannelFactoryServices;
 using Telravex.Exceptions;
 using Telravex.Logging;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.Dal;
+using DepartmentTranslation = Telravex.Acs.Services.Catalog.DepartmentsAdministration.Operations.DepartmentTranslation;
 
 namespace Telravex.Acs.Services.Catalog.DepartmentsAdministration
 {

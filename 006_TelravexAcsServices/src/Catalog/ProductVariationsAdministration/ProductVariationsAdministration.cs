@@ -10,7 +10,6 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
   using System.Transactions;
 
   using System.Runtime.CompilerServices;
-  using Telravex.Communications.Smtp;
   using Telravex.Exceptions;
 
   /// <summary>
@@ -39,7 +38,7 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
         // Passes zero for page number and rows per page, the same arguments GetVariationTypesAll
         // uses for its unpaged listing. The total row count is filled in but not returned by this
         // operation.
-        variations.GetPagedByTypeId(0, 0, request.TypeId, out totalRowCount, request.LanguageLocalization);
+        variations.GetPagedByTypeId(0, 0, request.TypeId, ref totalRowCount, request.LanguageLocalization);
 
         
         return new Operations.GetVariationByTypeIdResponse()
@@ -70,7 +69,7 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
 
         // Paging values are passed through without validation, so whatever range rules apply are
         // enforced by the collection, not here.
-        variations.GetPagedByTypeId(request.PageNumber, request.RowsPerPage, request.VariationTypeId, out totalRowCount, request.LanguageLocalization);
+        variations.GetPagedByTypeId(request.PageNumber, request.RowsPerPage, request.VariationTypeId, ref totalRowCount, request.LanguageLocalization);
 
         
         return new Operations.GetVariationPagedByTypeIdResponse()
@@ -158,7 +157,7 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
 
         // Same zero page and zero rows convention as GetVariationByTypeId. The row count is
         // discarded.
-        variationTypes.GetPagedAllByShopId(0, 0, out totalRowCount, request.ShopId, request.LanguageLocalization);
+        variationTypes.GetPagedAllByShopId(0, 0, ref totalRowCount, request.ShopId, request.LanguageLocalization);
 
         return new Operations.GetVariationTypesAllResponse()
         {
@@ -185,7 +184,7 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
       {
         DCVariationTypeCollection variationTypes = new DCVariationTypeCollection();
         int totalRowCount = 0;
-        variationTypes.GetPagedBySearchString(request.SearchString, request.PageNumber, request.RowsPerPage, out totalRowCount, request.ShopId, request.LanguageLocalization);
+        variationTypes.GetPagedBySearchString(request.SearchString, request.PageNumber, request.RowsPerPage, ref totalRowCount, request.ShopId, request.LanguageLocalization);
 
         return new Operations.GetVariationTypesPagedBySearchResponse()
         {
@@ -323,7 +322,7 @@ namespace Telravex.Acs.Services.Catalog.ProductVariationsAdministration
         DCVariationTypeCollection variationTypes = new DCVariationTypeCollection();
         int totalRowCount = 0;
 
-        variationTypes.GetPagedAllByShopId(request.PageNumber, request.RowsPerPage, out totalRowCount, request.ShopId, request.LanguageLocalization);
+        variationTypes.GetPagedAllByShopId(request.PageNumber, request.RowsPerPage, ref totalRowCount, request.ShopId, request.LanguageLocalization);
 
         return new Operations.GetVariationTypesPagedAllResponse()
         {

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using Obretra.Logic;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services.Catalog.Warehouses.Operations;
 using Telravex.Logging;

@@ -1,10 +1,8 @@
 using System;
 using System.ServiceModel;
-using Obretra.Logic;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services.Catalog.WarehousesAdministration.Operations;
 using Telravex.Logging;
-using Telravex.Acs.Services.Catalog.Types.Assemblers;
 
 namespace Telravex.Acs.Services.Catalog.WarehousesAdministration
 {

@@ -5,26 +5,16 @@ namespace Telravex.Acs.Services.Content.Emails
     using System.Data.Linq;
     using System.Linq;
     using System.ServiceModel;
-    using Telravex.ACS.Services.BusinessObjects.Base.ErrorLogging;
     using Telravex.Acs.BusinessObjects;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.Services.Base;
     using Telravex.Acs.Services.Content.Emails.Assemblers;
     using Telravex.Acs.Services.Content.Emails.DataTransferObjects;
     using Telravex.Acs.Services.Content.Emails.Operations;
     using Telravex.Acs.Services.Content.NewsletterTemplatesAdministration;
     using Telravex.Acs.Services.Content.NewsletterTemplatesAdministration.Operations;
-    using Telravex.Acs.Services.Fullfillsment.Orders;
-    using Telravex.Acs.Services.Fullfillsment.Orders.Operations;
-    using Telravex.Acs.Services.Shops;
-    using Telravex.Acs.Services.Usermgmnt.Authentication;
-    using Telravex.Acs.Services.Usermgmnt.Users;
-    using Telravex.Acs.Services.Usermgmnt.Users.Operations;
-    using Telravex.Acs.Services.Usermgmnt.Users.Profile.Operations;
     using Telravex.Communications;
     using Telravex.Exceptions;
     using Telravex.Logging;
-    using Telravex.ACS.Services.Shops.Operations;
     using Telravex.Acs.Services.ChannelFactoryServices;
     using Obretra.Logic;
     /// <summary>

@@ -96,7 +96,7 @@ namespace Telravex.Acs.Services.Content.NewsletterTemplatesAdministration
                 // through GetValueOrDefault.
                 Nullable<int> rowCount = 0;
                 IBOTemplateCollection templates = new BOTemplateCollection();
-                templates.GetBySearch(request.Search, request.ShopId, request.SortBy, request.PageNumber, request.RowsPerPage, out rowCount);
+                templates.GetBySearch(request.Search, request.ShopId, request.SortBy, request.PageNumber, request.RowsPerPage, ref rowCount);
 
                 GetAllTemplatesBySearchResponse response = new GetAllTemplatesBySearchResponse() { TotalRowCount = rowCount.GetValueOrDefault() };
                 // The list is always created, so an empty search returns an empty list rather than

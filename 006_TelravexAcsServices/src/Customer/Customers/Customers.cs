@@ -15,8 +15,9 @@ namespace Telravex.Acs.Services.Customer.Customers
     using DataTranferObjects;
 
     using DataTransferObjects;
+    using Contact = Telravex.Acs.Services.Customer.Customers.DataTranferObjects.Contact;
+    using PhoneType = Telravex.Acs.BusinessObjects.PhoneType;
 
-    using Fault;
 
     /// <summary>
     /// Services class for customers
@@ -803,10 +804,10 @@ namespace Telravex.Acs.Services.Customer.Customers
                     switch (type)
                     {
                         case DataTranferObjects.ContactType.Billing:
-                            result.Add(BusinessObjects.ContactType.BillingContact);
+                            result.Add(BusinessObjects.ContactType.Billing);
                             break;
                         case DataTranferObjects.ContactType.Shipping:
-                            result.Add(BusinessObjects.ContactType.ShippingContact);
+                            result.Add(BusinessObjects.ContactType.Shipping);
                             break;
                     }
                 }
@@ -860,9 +861,9 @@ namespace Telravex.Acs.Services.Customer.Customers
         {
             switch (boContactType)
             {
-                case BusinessObjects.ContactType.BillingContact:
+                case BusinessObjects.ContactType.Billing:
                     return DataTranferObjects.ContactType.Billing;
-                case BusinessObjects.ContactType.ShippingContact:
+                case BusinessObjects.ContactType.Shipping:
                 default:
                     return DataTranferObjects.ContactType.Shipping;
             }
@@ -1097,7 +1098,7 @@ namespace Telravex.Acs.Services.Customer.Customers
                                              Phones = phones,
                                              Shop = customer.Shop
                                          };
-                contact.ContactTypes.Add(BusinessObjects.ContactType.BillingContact);
+                contact.ContactTypes.Add(BusinessObjects.ContactType.Billing);
 
                 contact.Store();
 
@@ -1216,7 +1217,7 @@ namespace Telravex.Acs.Services.Customer.Customers
                                              Phones = phones,
                                              Shop = customer.Shop
                                          };
-                contact.ContactTypes.Add(BusinessObjects.ContactType.ShippingContact);
+                contact.ContactTypes.Add(BusinessObjects.ContactType.Shipping);
 
                 contact.Store();
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Telravex.Acs.BusinessObjects;
 
-using Obretra.Businesslogic;
 
 using Telravex.Logging;
 using Telravex.Acs.Services.Customer.Subscriptions.Operations;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web.Security;
-using Vaaak.Logic;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.Services.Messages.Users;
 using ur = Telravex.Acs.Services.Customer.Users.Operations;

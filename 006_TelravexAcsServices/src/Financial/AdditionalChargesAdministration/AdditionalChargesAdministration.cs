@@ -5,7 +5,6 @@ namespace Telravex.Acs.Services.Financial.AdditionalChargesAdministration
     using System.Linq;
     using System.ServiceModel;
 
-    using Acs.Financial.AdditionalChargesAdministration.Services;
     using Telravex.Acs.Dal;
 
     using Operations;

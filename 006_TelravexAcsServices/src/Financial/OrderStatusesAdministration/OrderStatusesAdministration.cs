@@ -4,7 +4,6 @@ using System.ServiceModel;
 using Telravex.Acs.Services.Financial.OrderStatusesAdministration.Operations;
 using Telravex.Logging;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.DomainObjects.Collections;
 using Telravex.Acs.Dal;
 using System.Transactions;
 

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using Telravex.Acs.Services.Financial.PurchaseDiscountsAdministration.Operations;
 using Telravex.Logging;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.DomainObjects.Collections;
 using Telravex.Acs.Dal;
 using Telravex.Exceptions;
 using System.Transactions;

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.EntityServices.Contracts.Order.Orders;
 using Telravex.Acs.Services.Order.Orders.Operations;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Order.Orders;

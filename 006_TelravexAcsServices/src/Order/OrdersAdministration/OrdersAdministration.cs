@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.EntityServices.Contracts.Order.OrdersAdministration;
 using Telravex.Acs.Services.Order.OrdersAdministration.Operations;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Order.OrdersAdministration;
@@ -34,7 +33,7 @@ namespace Telravex.Acs.Services.Order.OrdersAdministration
                       , request.RowsPerPage
                       , request.SortBy
                       , request.SortOrder
-                      , ref totalRowCount);
+                      , out totalRowCount);
 
                 GetOrdersDisplayPagedResponse response = new GetOrdersDisplayPagedResponse
                     {
@@ -71,7 +70,7 @@ namespace Telravex.Acs.Services.Order.OrdersAdministration
                       , request.RowsPerPage
                       , request.SortBy
                       , request.SortOrder
-                      , ref totalRowCount);
+                      , out totalRowCount);
                 GetOrdersPagedResponse response = new GetOrdersPagedResponse
                 {
                     Orders = orderCol.ToList(),

@@ -48,7 +48,7 @@ namespace Telravex.Acs.Services.Order.WishLists
                         ,
                         Name            = request.Name
                         ,
-                        Status          = request.Status
+                        Status          = (BusinessObjects.WishListStatus)request.Status
                         ,
                         IsDefault       = request.IsDefault
                     };
@@ -85,7 +85,7 @@ namespace Telravex.Acs.Services.Order.WishLists
                 }
 
                 wishList.Name                           = request.Name;
-                wishList.Status                         = request.Status;
+                wishList.Status                         = (BusinessObjects.WishListStatus)request.Status;
                 wishList.IsDefault                      = request.IsDefault;
 
                 wishList.Store();
@@ -136,7 +136,7 @@ namespace Telravex.Acs.Services.Order.WishLists
                 response.WishList.Id                    = boWishlist.Id;
                 response.WishList.IsDefault             = boWishlist.IsDefault;
                 response.WishList.Name                  = boWishlist.Name;
-                response.WishList.Status                = boWishlist.Status;
+                response.WishList.Status                = (DataTransferObjects.WishListStatus)boWishlist.Status;
 
                 var wishListItemDtos                    = new List<WishListItemDto>();
                 var wishListItems                       = boWishlist

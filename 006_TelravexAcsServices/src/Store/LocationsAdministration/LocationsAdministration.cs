@@ -4,6 +4,7 @@ using System.ServiceModel;
 using Telravex.Acs.Services.Store.LocationsAdministration.Operations;
 using Telravex.Acs.DomainObjects;
 using Telravex.Acs.Dal;
+using LocationType = Telravex.Acs.BusinessObjects.LocationType;
 using Telravex.Logging;
 namespace Telravex.Acs.Services.Store.LocationsAdministration
 {

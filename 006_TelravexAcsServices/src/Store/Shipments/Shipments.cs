@@ -6,7 +6,6 @@ using Telravex.Acs.DomainObjects;
 using Telravex.Acs.Services.Logic;
 using Telravex.Acs.Services.Store.Shipments.Operations;
 using Telravex.Logging;
-using Telravex.Communications.Soap;
 namespace Telravex.Acs.Services.Store.Shipments
 {
     /// <summary>

@@ -8,9 +8,7 @@ using Telravex.Acs.Dto.Shops;
 using Telravex.Acs.Services.Logic;
 using Telravex.Acs.Services.Store.ShopsAdministration.Operations;
 using Telravex.Logging;
-using Telravex.Communications.Soap;
 using Telravex.Acs.Dto;
-using Telravex.Acs.Services.ChannelFactoryServices;
 using Telravex.Acs.EntityServices.Contracts;
 namespace Telravex.Acs.Services.Store.ShopsAdministration
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Obretra.Logic;
 using Telravex.Acs.Dal;
 
 namespace Telravex.Acs.Services.Catalog.Warehouses.Operations

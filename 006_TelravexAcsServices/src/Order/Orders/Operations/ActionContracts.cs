@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.EntityServices.Contracts.Order.Orders;
 using Telravex.Acs.Services.Order.Orders.Operations;
 
 namespace Telravex.Acs.Services.Order.Orders.Operations

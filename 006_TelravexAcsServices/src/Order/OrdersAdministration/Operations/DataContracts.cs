@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.EntityServices.Contracts.Order.OrdersAdministration;
 using Telravex.Acs.Services.Order.OrdersAdministration.Operations;
 
 namespace Telravex.Acs.Services.Order.OrdersAdministration.Operations

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.DomainObjects;
-using Telravex.Acs.EntityServices.Contracts.Order.ShoppingCarts;
 using Telravex.Acs.Services.Order.ShoppingCarts.Operations;
 
 namespace Telravex.Acs.Services.Order.ShoppingCarts.Operations

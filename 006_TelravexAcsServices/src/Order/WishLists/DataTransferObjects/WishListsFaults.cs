@@ -38,7 +38,7 @@ namespace Telravex.Acs.Services.Order.WishLists.DataTransferObjects
             Id = list.Id;
             Name = list.Name;
             DateCreated = list.DateCreated;
-            Status = list.Status;
+            Status = (WishListStatus)list.Status;
             IsDefault = list.IsDefault;
             CustomerId = list.Customer.Id;
         }
@@ -191,7 +191,7 @@ namespace Telravex.Acs.Services.Order.WishLists.DataTransferObjects
             }
             Name = list.Name;
             DateCreated = list.DateCreated;
-            Status = list.Status;
+            Status = (WishListStatus)list.Status;
             IsDefault = list.IsDefault;
             CustomerId = list.Customer.Id;
             FirstName = list.Customer.Contact.FirstName;
