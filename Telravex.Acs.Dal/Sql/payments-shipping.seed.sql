@@ -62,7 +62,7 @@ INSERT INTO PaymentGateways (PaymentGatewayId, ShopId, StatusId, Name, Descripti
 INSERT INTO PaymentGateways (PaymentGatewayId, ShopId, StatusId, Name, Description, Login, Password, Certificate, TestUrl, LiveUrl, Testing, TimeOut, APIPort, SortOrder)
     VALUES (7, 1, 2, 'SagePay', 'SagePay', 'vendor', 'password', '', 'http://127.0.0.1:8091/sagepay/test', 'http://127.0.0.1:8091/sagepay/live', 1, 30, NULL, 7);
 INSERT INTO PaymentGateways (PaymentGatewayId, ShopId, StatusId, Name, Description, Login, Password, Certificate, TestUrl, LiveUrl, Testing, TimeOut, APIPort, SortOrder)
-    VALUES (8, 1, 2, 'PayPalExpress', 'PayPal Express Checkout', 'login', 'password', 'signature', 'http://127.0.0.1:8091/paypalexpress/test', 'http://127.0.0.1:8091/paypalexpress/live', 1, 30, NULL, 8);
+    VALUES (8, 1, 2, 'PayPalExpress', 'PayPal Express Checkout', 'login', 'password', 'signature', 'http://127.0.0.1:8091/paypalexpress/test/webscr?cmd=_express-checkout&token=', 'http://127.0.0.1:8091/paypalexpress/live/webscr?cmd=_express-checkout&token=', 1, 30, NULL, 8);
 INSERT INTO PaymentGateways (PaymentGatewayId, ShopId, StatusId, Name, Description, Login, Password, Certificate, TestUrl, LiveUrl, Testing, TimeOut, APIPort, SortOrder)
     VALUES (9, 1, 2, 'AuthorizeNetCIM', 'Authorize.Net customer profiles', 'login', 'password', 'transactionkey', 'http://127.0.0.1:8091/authorizenetcim/test', 'http://127.0.0.1:8091/authorizenetcim/live', 1, 30, NULL, 9);
 

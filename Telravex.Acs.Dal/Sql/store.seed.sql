@@ -9,10 +9,14 @@ INSERT INTO Currencies (CurrencyId, Code, IsHidden) VALUES (4, 'CAD', 0);
 
 -- SmtpAddress as the Emailer (003) splits it: primary host, port, sender, then the secondary's; user names and
 -- passwords are comma pairs (primary, secondary). Both servers are the SMTP stand-in on this machine.
+-- The shop's own contact: the sender of its mails (Emails, Subscriptions, order and warehouse mails).
+INSERT INTO Emails (EmailId, EmailAddress) VALUES (1, 'shop@localhost');
+INSERT INTO Contacts (ContactId, ShopId, EmailId, FirstName, LastName, CustomerDefault, BillingDefault, ShippingDefault, IsHidden)
+    VALUES (1, 1, 1, 'Default', 'Shop', 0, 0, 0, 1);
 INSERT INTO Shops (ShopId, ContactId, DefaultLocaleId, NativeCurrencyId, Name, Url, SslUrl, SslActive, Active, Logo, ActiveTemplate,
                    SmtpAddress, UseSmtpAuthorization, SmtpUserName, SmtpPassword)
-    VALUES (1, 0, 1, 1, 'Default', 'http://127.0.0.1:8080/', 'https://127.0.0.1:8443/', 0, 1, 'logo.png', 'Default',
-            '127.0.0.1,2525,shop@localhost,127.0.0.1,2525,shop@localhost', 0, 'shop,shop', 'shop,shop');
+    VALUES (1, 1, 1, 1, 'Default', 'http://127.0.0.1:8080/', 'https://127.0.0.1:8443/', 0, 1, 'logo.png', 'Default',
+            '127.0.0.1,2525,shop@localhost,127.0.0.1,2525,shop@localhost', 0, 'shop@localhost,shop@localhost', 'shop,shop');
 INSERT INTO ShopTranslations (ShopTranslationId, ShopId, LocaleId, DisplayName, Copyright, SeoTitle, SeoKeywords, SeoDescription)
     VALUES (1, 1, 1, 'Default Shop', 'Copyright Default Shop', 'Default Shop', 'shop', 'The default shop');
 INSERT INTO ShopCurrencies (ShopCurrencyId, ShopId, CurrencyId, Active) VALUES (1, 1, 1, 1);
