@@ -11,7 +11,7 @@ namespace Telravex.Acs.Services
     /// Data contract for a full order sent over WCF; adds billing contact, affiliate, charge,
     /// discount and tax fields to the fields inherited from DCOrderLite.
     /// </summary>
-    [DataContract(Namespace = "urn:commerce.example/schemas/acs/dcObjects")]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects")]
     public class DCOrder : DCOrderLite
     {
         private const string _newLine = "\r\n";

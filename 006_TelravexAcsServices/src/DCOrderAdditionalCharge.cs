@@ -7,7 +7,7 @@ namespace Telravex.Acs.Services
     /// <summary>
     /// Data contract for one shipping, handling or extra charge on an order.
     /// </summary>
-    [DataContract(Namespace = "urn:commerce.example/schemas/acs/dcObjects")]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects")]
     public class DCOrderAdditionalCharge : DCBase<IBOOrderAdditionalCharge>
     {
         [DataMember]

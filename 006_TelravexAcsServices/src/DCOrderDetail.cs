@@ -11,7 +11,7 @@ namespace Telravex.Acs.Services
   /// Data contract for one order line as sent over the service. The namespace and each member's
   /// name form the serialized contract, so renaming either changes what clients see.
   /// </summary>
-  [DataContract(Namespace = "urn:shop.example/schemas/acs/dcObjects")]
+  [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects")]
   public class DCOrderDetail : DCBase<IBOOrderDetail>
   {
     #region Data members

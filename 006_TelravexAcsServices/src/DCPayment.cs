@@ -23,7 +23,7 @@ namespace Telravex.Acs.Services
     /// Service record for one stored payment. Common fields come from the payment and its contact;
     /// the rest are filled only for the matching payment subtype and keep their defaults otherwise.
     /// </summary>
-    [DataContract(Namespace = "urn:shopvendor.example/schemas/acs/dcObjects"), Serializable]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects"), Serializable]
     public class DCPayment : DCBase<IBOPayment>
     {
         [DataMember]

@@ -22,7 +22,7 @@ namespace Telravex.Acs.Services
     /// <summary>
     /// Service record for a payment status. DCPayment matches statuses by StatusName.
     /// </summary>
-    [DataContract(Namespace = "urn:shopvendor.example/schemas/acs/dcObjects"), Serializable]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects"), Serializable]
     public class DCPaymentStatus : DCBase<IBOPaymentStatus>
     {
         [DataMember]

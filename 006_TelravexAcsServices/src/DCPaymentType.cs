@@ -23,7 +23,7 @@ namespace Telravex.Acs.Services
     /// Service record for a payment type. Its Name is the key that DCPayment uses to choose the
     /// payment subtype.
     /// </summary>
-    [DataContract(Namespace = "urn:shopvendor.example/schemas/acs/dcObjects"), Serializable]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects"), Serializable]
     public class DCPaymentType : DCBase<IBOPaymentType>
     {
         [DataMember]

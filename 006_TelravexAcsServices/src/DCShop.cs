@@ -8,7 +8,7 @@ namespace Telravex.Acs.Services
     /// <summary>
     /// This is the full (hence "DCShop") <see cref="Shop"/> as a data contract object.
     /// </summary>
-    [DataContract(Namespace = "urn:vendor.example/schemas/acs/dcObjects")]
+    [DataContract(Namespace = "urn:telravex.com/schemas/acs/dcObjects")]
     public class DCShop : DCShopLite
     {
         /// <summary>
