@@ -375,6 +375,20 @@ namespace Telravex.Acs.Services
 		}
 
 		/// <summary>
+		/// true when an order holds the gift registry item
+		/// </summary>
+		/// <param name="giftRegistryItemId"></param>
+		/// <returns></returns>
+		private static bool HasOrderAvailable(long giftRegistryItemId)
+		{
+			var db = new TelravexCommerceServerDataContext();
+			return (from sgi in db.SelectedGiftRegistryItems
+					join od in db.OrderDetails on sgi.SelectedItemId equals od.OrderDetailId
+					where sgi.GiftRegistryItemId == giftRegistryItemId
+					select od).Any();
+		}
+
+		/// <summary>
 		/// update the purchase quantity of gift registry items 
 		/// </summary>
 		/// <param name="orderId"></param>

@@ -114,7 +114,7 @@ namespace Telravex.Acs.Services
                 EndDate = request.EndDate.MakeNullIfMinValue()
             };
 
-            ProductAdditionalTranslation prodAddtionalTranslation = request.ConvertToDalProductAdditionalTranslation( curLocale.LocaleId );
+            Dal.ProductAdditionalTranslation prodAddtionalTranslation = request.ConvertToDalProductAdditionalTranslation( curLocale.LocaleId );
             db.ProductAdditionalTranslations.InsertOnSubmit( prodAddtionalTranslation );            
             // The shared translation row is saved before the product exists so that its generated
             // ProductAdditionalTransId can be copied onto the request. Every ProductTranslation
@@ -262,6 +262,99 @@ namespace Telravex.Acs.Services
 
             return productDigitalDownloadsDtos;
         }
+        /// <summary>
+        /// Projects products into synopses in the database: the texts come from the product's
+        /// translation for the shop in the given locale, the prices from its general price (no
+        /// customer group, no tier) in the currency; missing ones read as null and 0.
+        /// </summary>
+        internal static IQueryable<ProductSynopsis> SelectProductSynopsisDto(this IQueryable<Acs.Dal.Product> products, string languageLocalization, long shopId, string currencyCode, TelravexCommerceServerDataContext db)
+        {
+            return from p in products
+                   let t = db.ProductTranslations.Where(pt => pt.ProductId == p.ProductId && pt.ShopId == shopId && pt.Locale.Code == languageLocalization)
+                                                 .Select(pt => pt.ProductAdditionalTranslation)
+                                                 .FirstOrDefault()
+                   let price = db.ProductPrices.Where(pp => pp.ProductId == p.ProductId && pp.Currency.Code == currencyCode && pp.CustomerGroupId == null && pp.PriceTierId == null)
+                                               .FirstOrDefault()
+                   select new ProductSynopsis
+                   {
+                       Id = p.ProductId,
+                       Url = p.Url,
+                       DefaultImageUrl = p.ProductImages.Where(pi => pi.IsDefault).Select(pi => pi.Image.Url).FirstOrDefault(),
+                       Name = t.Name,
+                       ProductLocaleName = t.Name,
+                       ListPrice = price.List ?? 0,
+                       SellingPrice = price.Selling ?? 0,
+                       RecurringPrice = price.Recurring ?? 0,
+                       AltTag = t.AltTag,
+                       CallMessage = t.CallMessage,
+                       CallForPricing = p.CallForPricing,
+                       ModelNumber = p.ModelNumber,
+                       Active = p.Active,
+                       IsHidden = p.IsHidden,
+                       ManufacturerName = p.Manufacturer.Name,
+                       ProductAdditionalTransId = (long?)t.ProductAdditionalTransId ?? 0,
+                       Summary = t.Summary,
+                       Description = t.Description,
+                       FreeShipping = p.HasFreeShipping,
+                       LocaleName = languageLocalization
+                   };
+        }
 
+        /// <summary>
+        /// Projects products into full product DTOs in the database, with the texts and prices
+        /// chosen as in SelectProductSynopsisDto; departments and variations come from the lookups
+        /// read beforehand (GetProductLookupIds).
+        /// </summary>
+        internal static IQueryable<Dto.Products.Product> SelectProductDto(IQueryable<Acs.Dal.Product> products, ProductsLookupIds lookupIds, string languageLocalization, long shopId, string currencyCode, TelravexCommerceServerDataContext db)
+        {
+            return from p in products
+                   let t = db.ProductTranslations.Where(pt => pt.ProductId == p.ProductId && pt.ShopId == shopId && pt.Locale.Code == languageLocalization)
+                                                 .Select(pt => pt.ProductAdditionalTranslation)
+                                                 .FirstOrDefault()
+                   let price = db.ProductPrices.Where(pp => pp.ProductId == p.ProductId && pp.Currency.Code == currencyCode && pp.CustomerGroupId == null && pp.PriceTierId == null)
+                                               .FirstOrDefault()
+                   select new Dto.Products.Product
+                   {
+                       Id = p.ProductId,
+                       LanguageLocalization = languageLocalization,
+                       ShopId = shopId,
+                       Name = t.Name,
+                       Summary = t.Summary,
+                       Description = t.Description,
+                       CallMessage = t.CallMessage,
+                       AltTag = t.AltTag,
+                       SeoKeywords = t.SeoKeywords,
+                       SeoTitle = t.SeoTitle,
+                       SeoDescription = t.SeoDescription,
+                       UrlTitle = p.UrlTitle,
+                       ProductAdditionalTransId = (long?)t.ProductAdditionalTransId ?? 0,
+                       Active = p.Active,
+                       IsHidden = p.IsHidden,
+                       BulkPrice = price.Bulk ?? 0,
+                       BulkQuantity = p.BulkQuantity,
+                       CallForPricing = p.CallForPricing,
+                       Cost = price.Cost ?? 0,
+                       DateCreated = p.DateCreated,
+                       DateUpdated = p.DateUpdated,
+                       DefaultImageUrl = p.ProductImages.Where(pi => pi.IsDefault).Select(pi => pi.Image.Url).FirstOrDefault(),
+                       IsDepartmentFeatured = p.IsDepartmentFeatured,
+                       IsFeatured = p.IsFeatured,
+                       IsHomeFeatured = p.IsHomeFeatured,
+                       AllowBackOrder = p.AllowBackOrder,
+                       IsTaxable = p.IsTaxable,
+                       HasFreeShipping = p.HasFreeShipping,
+                       IsDiscountDefined = p.IsDiscountDefined,
+                       ListPrice = price.List ?? 0,
+                       SellingPrice = price.Selling ?? 0,
+                       RecurringPrice = price.Recurring ?? 0,
+                       ManufacturerId = p.ManufacturerId ?? 0,
+                       ManufacturerName = p.Manufacturer.Name,
+                       ModelNumber = p.ModelNumber,
+                       Url = p.Url,
+                       Images = p.ProductImages.SelectProductImageDto().ToList(),
+                       DepartmentIds = lookupIds.departmentIds[p.ProductId].ToList(),
+                       ProductVariationIds = lookupIds.productVariationIds[p.ProductId].ToList()
+                   };
+        }
     }
 }

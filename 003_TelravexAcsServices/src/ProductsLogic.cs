@@ -82,6 +82,50 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// The items of the product's property bag; an empty list when it has none.
+        /// </summary>
+        private static List<PropertyBagItem> GetProductProperties(long productId)
+        {
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                return (from p in db.Products
+                        join pi in db.PropertyItems on p.PropertyBagId equals pi.PropertyBagId
+                        where p.ProductId == productId
+                        select new PropertyBagItem { Name = pi.Name, Value = pi.Value }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The product type of the product with each typed field's value as text; null when no
+        /// typed value is stored, as ProductTypeLogic.GetTypingInformation gives it.
+        /// </summary>
+        private static ProductTypeInformation GetTypingInformation(long productId)
+        {
+            using (ProductTypingDataContext context = new ProductTypingDataContext(DbHelpers.DatabaseConnectionString))
+            {
+                var values = context.TypedProductFieldValues.Where(tpv => tpv.ProductId == productId)
+                    .Select(tpv => new { tpv.ProductTypeId, tpv.ProductTypeField.Name, tpv.String, tpv.Number, tpv.Decimal })
+                    .ToList();
+
+                if (values.Count == 0)
+                {
+                    return null;
+                }
+
+                long productTypeId = values[0].ProductTypeId;
+                return new ProductTypeInformation
+                {
+                    Name = context.ProductTypes.Where(pt => pt.Id == productTypeId).Select(pt => pt.Name).FirstOrDefault(),
+                    ProductTypeProperties = values.Select(v => new ProductTypeProperty
+                    {
+                        Name = v.Name,
+                        Value = v.String ?? (v.Number.HasValue ? v.Number.ToString() : (v.Decimal.HasValue ? v.Decimal.ToString() : null))
+                    }).ToList()
+                };
+            }
+        }
+
+        /// <summary>
         /// Reads every specification name and value stored for the product, joined to the
         /// specification definitions. It returns an empty list when there are none.
         /// </summary>

@@ -126,6 +126,32 @@ namespace Telravex.Acs.Services
             };
         }
 
+        /// <summary>
+        /// The shop's shown methods of active carriers that have a price in the currency, ordered
+        /// by that price, lowest first, or by their sort order.
+        /// </summary>
+        public static GetShippingMethodsResponse ReadActiveByShopAndCurrency(GetActiveShippingMethodsByShopAndCurrencyRequest request)
+        {
+            TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
+
+            var activeShippingMethods = from c in db.Carriers
+                                        join cs in db.CustomShippingMethods on c.CarrierId equals cs.CarrierId
+                                        join p in db.ShippingMethodPrices on cs.CustomShippingMethodId equals p.ShippingMethodId
+                                        where c.ShopId == request.ShopId && c.Active && !cs.IsHidden && p.Currency.Code == request.Currency
+                                        select new { cs, p.Amount };
+
+            var ordered = request.SortSelection == ShippingMethodSortSelection.SortOrder
+                              ? activeShippingMethods.OrderBy(x => x.cs.SortOrder)
+                              : activeShippingMethods.OrderBy(x => x.Amount);
+
+            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(ordered.Select(x => x.cs).AsEnumerable());
+
+            return new GetShippingMethodsResponse
+            {
+                ShippingMethods = dtoShippingMethods
+            };
+        }
+
         public static GetActiveShippingMethodsByShopWitheShipResponse ReadActiveShippingMethodsByShopWitheShip(GetActiveShippingMethodsByShopWitheShipRequest request)
         {
             TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();

@@ -64,7 +64,7 @@ namespace Telravex.Acs.EntityServices.Logic
                             {
                                 Roles.AddUserToRole(userName, "Customer");
 
-                                customer.UserId = (Guid)newUser.ProviderUserKey;
+                                customer.UserId = new Guid(newUser.ProviderUserKey.ToString());
                                 long? customerId = 0;
                                 cDataContext.CustomerCreate(customer.ShopId, customer.UserName, customer.UserId, null, null, ref customerId);
                                 response.CustomerId = customerId.GetValueOrDefault();
