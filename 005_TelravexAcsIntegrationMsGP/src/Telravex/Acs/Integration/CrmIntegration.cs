@@ -236,7 +236,7 @@ namespace Telravex.Acs.Integration
                 // the customer.
                 Guid CrmContactId = new Guid();
                 CrmContactId = SaveContact(acsOrder.DefaultBillingContact);
-                crmOrder.customerid = new Customer();
+                crmOrder.customerid = new MsCrm.Customer();
                 crmOrder.customerid.type = EntityName.contact.ToString();
                 crmOrder.customerid.Value = CrmContactId;
 

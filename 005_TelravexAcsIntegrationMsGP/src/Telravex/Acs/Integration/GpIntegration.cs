@@ -31,7 +31,7 @@ namespace Telravex.Acs.Integration
         
         private CompanyKey companyKey = null;
         private Context context = null;
-        private Customer customer = null;
+        private MsGP.Customer customer = null;
         private CustomerKey customerKey = null;
         private Policy policy = null;
         private CustomerCriteria customerCriteria = null;
@@ -185,7 +185,7 @@ namespace Telravex.Acs.Integration
                 }
             };            
             
-            this.customer = new Customer
+            this.customer = new MsGP.Customer
             {
                 Key = customerKey,
                 Name = acsContact.Email,
