@@ -3,6 +3,7 @@ namespace Telravex.Acs.Services {
     using Telravex.Acs.Dal;
     using Telravex.Acs.Dto.Phones;
     using Telravex.Acs.Services.Messages.Affiliates;
+    using PhoneType = Telravex.Acs.Dto.Phones.PhoneType;
     using Telravex.Exceptions;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     

@@ -8,9 +8,7 @@ namespace Telravex.Acs.Services
     using Telravex.Acs.Dal;
     using System.Data.Common;
     using System.Linq.Expressions;
-    using Telravex.Acs.Dto.Exceptions;
     using Telravex.Acs.Services.Messages.Currencies;
-    using Telravex.Acs.Dto.Catalog;
     using Telravex.Acs.Dto.Currencies;
     using Telravex.Acs;
 

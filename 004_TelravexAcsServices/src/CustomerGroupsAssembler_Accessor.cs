@@ -6,8 +6,6 @@ namespace Telravex.Acs.Services
     using System.Data.SqlClient;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.Dto.Catalog;
-    using Telravex.Acs.Dto.Exceptions;
     using Telravex.Acs.Services.Messages.CustomerGroups;
     using Telravex.Acs;
 

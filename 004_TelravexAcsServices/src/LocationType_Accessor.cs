@@ -3,7 +3,6 @@ namespace Telravex.Acs.Services {
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.Services.Messages.Addresses;
     using Telravex.Acs;
     using System.Data;
     using System.Data.Common;

@@ -8,8 +8,6 @@ namespace Telravex.Acs.Services
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Telravex.Acs.Dal;
     using Telravex.Acs.BusinessObjects;
-    using Telravex.Acs.DataTypes;
-    using Telravex.Acs.Dto.Catalog;
     using Telravex.Acs.Dto.Orders;
     using Telravex.Acs;
 

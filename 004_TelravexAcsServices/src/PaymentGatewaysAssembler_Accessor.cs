@@ -5,7 +5,6 @@ namespace Telravex.Acs.Services
     using System.Security.Principal;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.Dto.Catalog;
     using Telravex.Acs.Dto.PaymentGateways;
     using Telravex.Acs.Services.Messages.PaymentGateways;
     using Telravex.Acs;

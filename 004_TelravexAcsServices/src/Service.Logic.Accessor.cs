@@ -256,7 +256,7 @@ namespace Telravex.Acs.Services {
             // This entry is the real ProductsLookupIds type, not the accessor, because
             // InvokeStatic matches the declared signature of the hidden method. Listing the
             // accessor type here would find no method.
-            types[1] = typeof(ProductsLookupIds);
+            types[1] = ProductsLookupIds_Accessor.ShadowedType.ReferencedType;
             types[2] = typeof(string);
             types[3] = typeof(long);
             types[4] = typeof(string);

@@ -5,9 +5,6 @@ namespace Telravex.Acs.Services
     using System.Security.Principal;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Telravex.Acs.Dal;
-    using Telravex.Acs.Dto.Catalog;
-    using Telravex.Acs.Dto.Exceptions;
-    using Telravex.Acs.Dto.Shipping;
     using Telravex.Acs;
 
 

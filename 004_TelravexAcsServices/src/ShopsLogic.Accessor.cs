@@ -6,6 +6,11 @@ namespace Telravex.Acs.Services {
     using Telravex.Acs.Dto.Shops;
     using Telravex.Acs.Dto.Phones;
     using Telravex.Acs.Services.Messages.Shops;
+    using PhoneType = Telravex.Acs.Dto.Phones.PhoneType;
+    using SecretQuestion = Telravex.Acs.Dto.Shops.SecretQuestion;
+    using ShopConfiguration = Telravex.Acs.Dto.Shops.ShopConfiguration;
+    using Sitemap = Telravex.Acs.Services.Messages.Shops.Sitemap;
+    using SitemapRole = Telravex.Acs.Services.Messages.Shops.SitemapRole;
     
     
     /// <summary>

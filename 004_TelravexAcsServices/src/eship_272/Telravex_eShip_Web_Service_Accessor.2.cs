@@ -4,7 +4,6 @@ using System.Xml;
 
 namespace Telravex.Acs.Services.eship_272
 {
-    [Shadowing("Telravex.Acs.Services.eship_272.Telravex_eShip_Web_Service")]
     public partial class Telravex_eShip_Web_Service_Accessor : BaseShadow
     {
         #region accessor methods

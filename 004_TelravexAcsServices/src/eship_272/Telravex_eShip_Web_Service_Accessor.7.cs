@@ -6,7 +6,6 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System.Data.SqlClient;
 using Telravex.Acs.BusinessObjects;
 using Telravex.Acs.Dal;
-using Telravex.Acs.EntityServices.Contracts;
 using Vaaak.Dal;
 namespace Telravex.Acs.Services.eship_272
 {
