@@ -22,7 +22,7 @@ namespace Telravex.Acs.Services
             // joined string must match the built assembly exactly. A wrong name or type makes this
             // static constructor throw, so the first use of any member surfaces a
             // TypeInitializationException rather than the real lookup error.
-            m_privateType = new PrivateType("Telravex.Acs.EntityServices.Logic, Version=0.0.0.0, Culture=neutral, PublicKet" +
+            m_privateType = new PrivateType("Telravex.Acs.EntityServices.Logic, Version=0.0.0.0, Culture=neutral, PublicKe" +
                     "yToken=null", "Telravex.Acs.Services.CustomerGroupsLogic");
         }
         
