@@ -41,10 +41,10 @@ namespace Telravex.Acs.Dal
         public DateTime? NextOrderDate { get; set; }
 
         [Column(UpdateCheck = UpdateCheck.Never)]
-        public long BillingContactId { get; set; }
+        public long? BillingContactId { get; set; }
 
         [Column(UpdateCheck = UpdateCheck.Never)]
-        public long ShippingContactId { get; set; }
+        public long? ShippingContactId { get; set; }
 
         [Column(UpdateCheck = UpdateCheck.Never)]
         public long CCId { get; set; }

@@ -185,8 +185,8 @@ CREATE TABLE RecurringSelectedItems (
     StartAfter INTEGER NOT NULL,
     FailureAttempts INTEGER NOT NULL,
     NextOrderDate DATETIME,
-    BillingContactId INTEGER NOT NULL,
-    ShippingContactId INTEGER NOT NULL,
+    BillingContactId INTEGER,
+    ShippingContactId INTEGER,
     CCId INTEGER NOT NULL,
     ParentXid TEXT COLLATE NOCASE
 );
