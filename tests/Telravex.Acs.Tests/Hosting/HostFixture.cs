@@ -1,0 +1,43 @@
+using System;
+using System.ServiceModel;
+using Telravex.Acs.Host;
+using Telravex.Acs.Tests.Database;
+using Xunit;
+
+namespace Telravex.Acs.Tests.Hosting
+{
+    /// <summary>
+    /// The program's own hosting, started in-process on the tests' base address (App.config) over a fresh database,
+    /// called through ChannelFactory as a client calls it.
+    /// </summary>
+    public class HostFixture : IDisposable
+    {
+        private readonly ServiceHosting hosting;
+
+        public HostFixture()
+        {
+            new DatabaseFixture();
+            hosting = new ServiceHosting(ServiceHosting.ConfiguredBaseAddress);
+            hosting.Open();
+        }
+
+        /// <summary>A client channel to the contract as the service class serves it.</summary>
+        public TContract Channel<TContract>(string serviceClassName)
+        {
+            Uri address = new Uri(hosting.BaseAddress, serviceClassName + "/" + typeof(TContract).Name);
+            BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+            return new ChannelFactory<TContract>(binding, new EndpointAddress(address)).CreateChannel();
+        }
+
+        public void Dispose()
+        {
+            hosting.Dispose();
+        }
+    }
+
+    /// <summary>Tests that call the services through the host: <c>[Collection("Host")]</c>.</summary>
+    [CollectionDefinition("Host")]
+    public class HostCollection : ICollectionFixture<HostFixture>
+    {
+    }
+}
