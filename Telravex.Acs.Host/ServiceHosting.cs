@@ -15,6 +15,7 @@ namespace Telravex.Acs.Host
         /// <summary>The assemblies whose service classes are hosted.</summary>
         public static readonly Assembly[] ServiceAssemblies = new Assembly[]
         {
+            typeof(Telravex.Acs.Services.ShopsLogic).Assembly,
         };
 
         private readonly List<ServiceHost> hosts = new List<ServiceHost>();
@@ -36,11 +37,11 @@ namespace Telravex.Acs.Host
             get { return new Uri(ConfigurationManager.AppSettings["BaseAddress"] ?? "http://127.0.0.1:8080/"); }
         }
 
-        /// <summary>Every concrete class that implements a service contract.</summary>
+        /// <summary>Every concrete class that implements a service contract (its clients left aside).</summary>
         public static IEnumerable<Type> ServiceTypes()
         {
             return ServiceAssemblies.SelectMany(a => a.GetTypes())
-                .Where(t => t.IsClass && !t.IsAbstract && Contracts(t).Any())
+                .Where(t => t.IsClass && !t.IsAbstract && Contracts(t).Any() && !typeof(ICommunicationObject).IsAssignableFrom(t))
                 .OrderBy(t => t.FullName);
         }
 
