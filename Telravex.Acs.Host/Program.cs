@@ -11,8 +11,11 @@ namespace Telravex.Acs.Host
         {
             Telravex.Acs.Dal.DatabaseCreator.EnsureCreated();
             Uri baseAddress = args.Length > 0 ? new Uri(args[0]) : ServiceHosting.ConfiguredBaseAddress;
+            using (StandIns standIns = new StandIns())
             using (ServiceHosting hosting = new ServiceHosting(baseAddress))
             {
+                if (StandIns.Enabled)
+                    standIns.Start();
                 hosting.Open();
                 foreach (var host in hosting.Hosts)
                     foreach (ServiceEndpoint endpoint in host.Description.Endpoints)

@@ -7,16 +7,18 @@ using Xunit;
 namespace Telravex.Acs.Tests.Hosting
 {
     /// <summary>
-    /// The program's own hosting, started in-process on the tests' base address (App.config) over a fresh database,
-    /// called through ChannelFactory as a client calls it.
+    /// The program's own hosting and its stand-ins, started in-process on the tests' addresses (App.config) over a
+    /// fresh database, called through ChannelFactory as a client calls it.
     /// </summary>
     public class HostFixture : IDisposable
     {
+        private readonly StandIns standIns = new StandIns();
         private readonly ServiceHosting hosting;
 
         public HostFixture()
         {
             new DatabaseFixture();
+            standIns.Start();
             hosting = new ServiceHosting(ServiceHosting.ConfiguredBaseAddress);
             hosting.Open();
         }
@@ -32,6 +34,7 @@ namespace Telravex.Acs.Tests.Hosting
         public void Dispose()
         {
             hosting.Dispose();
+            standIns.Dispose();
         }
     }
 
