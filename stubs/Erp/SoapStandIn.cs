@@ -54,13 +54,13 @@ namespace Telravex.Stubs.Erp
                 string responseName = string.IsNullOrEmpty(soap.ResponseElementName) ? name + "Response" : soap.ResponseElementName;
                 XmlMembersMapping inMapping = importer.ImportMembersMapping(requestName, soap.RequestNamespace, inMembers, true);
                 XmlMembersMapping outMapping = importer.ImportMembersMapping(responseName, soap.ResponseNamespace, outMembers, true);
-                XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[] { inMapping, outMapping });
+                // One mapping per call: mappings of the same member types share a key, which one call refuses.
                 Operation operation = new Operation
                 {
                     Name = name,
                     RequestElement = new XmlQualifiedName(requestName, soap.RequestNamespace),
-                    Request = serializers[0],
-                    Response = serializers[1],
+                    Request = XmlSerializer.FromMappings(new XmlMapping[] { inMapping })[0],
+                    Response = XmlSerializer.FromMappings(new XmlMapping[] { outMapping })[0],
                     HasResult = outMembers.Length > 0
                 };
                 operations.Add(operation.RequestElement, operation);
@@ -134,18 +134,20 @@ namespace Telravex.Stubs.Erp
                 object result;
                 try
                 {
-                    XmlDocument envelope = new XmlDocument();
-                    envelope.Load(context.Request.InputStream);
-                    XmlElement body = envelope.DocumentElement == null ? null
-                        : envelope.DocumentElement.GetElementsByTagName("Body", SoapNamespace).OfType<XmlElement>().FirstOrDefault();
-                    XmlElement call = body == null ? null : body.ChildNodes.OfType<XmlElement>().FirstOrDefault();
-                    if (call == null)
-                        throw new ArgumentException("The request is not a SOAP 1.1 envelope with a Body.");
-                    if (!operations.TryGetValue(new XmlQualifiedName(call.LocalName, call.NamespaceURI), out operation))
-                        throw new NotSupportedException("The operation {" + call.NamespaceURI + "}" + call.LocalName + " is not answered here.");
                     object[] parameters;
-                    using (XmlNodeReader reader = new XmlNodeReader(call))
+                    // Read in place (not as a detached node), so that prefixes declared on the Envelope (xsi, xsd, q1 …) resolve.
+                    using (XmlReader reader = XmlReader.Create(context.Request.InputStream, new XmlReaderSettings { IgnoreWhitespace = true }))
+                    {
+                        if (!reader.ReadToFollowing("Body", SoapNamespace))
+                            throw new ArgumentException("The request is not a SOAP 1.1 envelope with a Body.");
+                        reader.Read();
+                        reader.MoveToContent();
+                        if (reader.NodeType != XmlNodeType.Element)
+                            throw new ArgumentException("The envelope's Body is empty.");
+                        if (!operations.TryGetValue(new XmlQualifiedName(reader.LocalName, reader.NamespaceURI), out operation))
+                            throw new NotSupportedException("The operation {" + reader.NamespaceURI + "}" + reader.LocalName + " is not answered here.");
                         parameters = (object[])operation.Request.Deserialize(reader);
+                    }
                     result = Answer(operation.Name, parameters);
                 }
                 catch (Exception ex)
@@ -155,7 +157,7 @@ namespace Telravex.Stubs.Erp
                     {
                         w.WriteStartElement("soap", "Fault", SoapNamespace);
                         w.WriteElementString("faultcode", "soap:" + (error is ArgumentException || error is NotSupportedException ? "Client" : "Server"));
-                        w.WriteElementString("faultstring", error.Message);
+                        w.WriteElementString("faultstring", Message(error));
                         w.WriteStartElement("detail");
                         WriteFaultDetail(w, error);
                         w.WriteEndElement();
@@ -175,6 +177,15 @@ namespace Telravex.Stubs.Erp
                 try { context.Response.Close(); }
                 catch (Exception) { }
             }
+        }
+
+        /// <summary>The message of the error and of each error within it, as an ASMX service's fault gives them.</summary>
+        private static string Message(Exception error)
+        {
+            StringBuilder message = new StringBuilder(error.Message);
+            for (Exception inner = error.InnerException; inner != null; inner = inner.InnerException)
+                message.Append(" ---> ").Append(inner.Message);
+            return message.ToString();
         }
 
         private static byte[] Envelope(Action<XmlWriter> writeBody)
