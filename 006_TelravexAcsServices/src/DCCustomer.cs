@@ -301,7 +301,7 @@ namespace Telravex.Acs.Services
                     Roles.AddUserToRole(username, this.Role);
                 }
 
-                this.UserId = (Guid)createdUser.ProviderUserKey;
+                this.UserId = new Guid(createdUser.ProviderUserKey.ToString());
             }
 
             if (status == MembershipCreateStatus.Success)

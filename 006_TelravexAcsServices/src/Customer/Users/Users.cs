@@ -101,7 +101,7 @@ namespace Telravex.Acs.Services.Customer.Users
 
 				if (user != null)
 				{
-					Guid userKey = (Guid)user.ProviderUserKey;
+					Guid userKey = new Guid(user.ProviderUserKey.ToString());
 					IBOCustomer backOfficeCustomer = BOCustomer.GetCustomer(userKey);
 
 					if (backOfficeCustomer != null)

@@ -36,7 +36,7 @@ namespace Telravex.Acs.Services.Customer.UsersAdministration
 				if (isValid)
 				{
 					MembershipUser user = Membership.GetUser(customer.UserName);
-					userId = (Guid)user.ProviderUserKey;
+					userId = new Guid(user.ProviderUserKey.ToString());
 
 					IBOCustomer backOfficeCustomer = BOCustomer.GetCustomer(userId);
 
