@@ -1917,6 +1917,301 @@ namespace Telravex.Acs.Services
         }
         #endregion
 
+        #region Product Translation
+        /// <summary>
+        /// Removes the product's translations in the language, in every shop, and the text rows no
+        /// other translation points at. An unknown product throws ProductNotFoundException, an
+        /// unknown language InvalidLanguageException.
+        /// </summary>
+        public static void RemoveTranslation(long productId, string languageLocalization)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            if (!dataContext.Products.Any(p => p.ProductId == productId))
+            {
+                throw new ProductNotFoundException();
+            }
+
+            Locale locale = LanguagesLogic.GetLanguage(languageLocalization);
+            if (locale == null)
+            {
+                throw new InvalidLanguageException();
+            }
+
+            using (TransactionScope ts = new TransactionScope())
+            {
+                List<Acs.Dal.ProductTranslation> translations = dataContext.ProductTranslations
+                    .Where(pt => pt.ProductId == productId && pt.LocaleId == locale.LocaleId).ToList();
+                List<long> additionalTransIds = translations.Select(pt => pt.ProductAdditionalTransId).Distinct().ToList();
+                dataContext.ProductTranslations.DeleteAllOnSubmit(translations);
+                dataContext.SubmitChanges();
+
+                // A text row may be shared with translations of other locales; only the ones left
+                // unused are removed.
+                List<Acs.Dal.ProductAdditionalTranslation> unused = dataContext.ProductAdditionalTranslations
+                    .Where(pat => additionalTransIds.Contains(pat.ProductAdditionalTransId)
+                        && !dataContext.ProductTranslations.Any(pt => pt.ProductAdditionalTransId == pat.ProductAdditionalTransId))
+                    .ToList();
+                dataContext.ProductAdditionalTranslations.DeleteAllOnSubmit(unused);
+                dataContext.SubmitChanges();
+                ts.Complete();
+            }
+        }
+        #endregion
+
+        #region Product Departments
+        /// <summary>
+        /// Links the product to each department it is not linked to yet.
+        /// </summary>
+        public static void AssociateProductWithDepartments(long productId, List<long> departmentIds)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            if (!dataContext.Products.Any(p => p.ProductId == productId))
+            {
+                throw new ProductNotFoundException();
+            }
+
+            List<long> linked = dataContext.DepartmentProducts.Where(dp => dp.ProductId == productId).Select(dp => dp.DepartmentId).ToList();
+            foreach (long departmentId in departmentIds.Distinct().Where(id => !linked.Contains(id)))
+            {
+                long? departmentProductId = 0;
+                dataContext.DepartmentProductCreate(productId, departmentId, ref departmentProductId);
+            }
+        }
+
+        /// <summary>
+        /// Removes the product's links to the departments; departments it is not linked to are
+        /// skipped.
+        /// </summary>
+        public static void DisassociateProductWithDepartments(long productId, List<long> departmentIds)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            foreach (long departmentId in departmentIds)
+            {
+                dataContext.DepartmentRemoveProduct(productId, departmentId);
+            }
+        }
+        #endregion
+
+        #region Product Listings
+        /// <summary>
+        /// Synopses of the products in the order of the ids, priced for the customer in the
+        /// currency; ids with no translation in the shop drop out, as in GetProducts.
+        /// </summary>
+        private static List<ProductSynopsis> GetPricedProducts(List<long> productIds, string languageLocalization, string currencyCode, long shopId, long customerId)
+        {
+            List<ProductSynopsis> products = GetProducts(productIds, languageLocalization, currencyCode, shopId)
+                .GroupBy(p => p.Id).Select(g => g.First())
+                .OrderBy(p => productIds.IndexOf(p.Id)).ToList();
+            foreach (ProductSynopsis product in products)
+            {
+                Dal.ProductPrice dalProductPrice = ProductsAssembler.GetProductPrice(currencyCode, customerId, product.Id, shopId);
+                product.SellingPrice = dalProductPrice.Selling.GetValueOrDefault();
+                product.ListPrice = dalProductPrice.List.GetValueOrDefault();
+                product.RecurringPrice = dalProductPrice.Recurring.GetValueOrDefault();
+            }
+            return products;
+        }
+
+        private static string SortColumn(Acs.Dto.Products.ProductOrdering productOrdering)
+        {
+            return (productOrdering ?? new Acs.Dto.Products.ProductOrdering()).OrderBy.ToString();
+        }
+
+        /// <summary>
+        /// Pages all products of a department, hidden and inactive ones too.
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsByDepartmentAll(long departmentId, Acs.Dto.Products.ProductOrdering productOrdering, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            int? totalCountValue = 0;
+            List<long> productIds = dataContext.ProductReadAllBySearchString(searchParams.ShopId, departmentId, 0, null, SortColumn(productOrdering),
+                searchParams.PageNumber, searchParams.RowsPerPage, searchParams.LanguageLocalization, ref totalCountValue)
+                .Select(p => p.ProductId).ToList();
+            totalCount = totalCountValue.GetValueOrDefault();
+            return GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+        }
+
+        /// <summary>
+        /// The active products among the ids, in the order of the ids.
+        /// </summary>
+        public static List<ProductSynopsis> GetActiveProductsByIds(List<long> productIds, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> activeIds = dataContext.Products.Where(p => productIds.Contains(p.ProductId) && p.Active && !p.IsHidden)
+                .Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds.Where(id => activeIds.Contains(id)).ToList(),
+                searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// Pages the active products of a manufacturer.
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsByManufacturer(long manufacturerId, Acs.Dto.Products.ProductOrdering productOrdering, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            int? totalCountValue = 0;
+            List<long> productIds = dataContext.ProductReadPagedByDepartmentAndManufacturer(searchParams.ShopId, 0, manufacturerId,
+                searchParams.PageNumber, searchParams.RowsPerPage, SortColumn(productOrdering), searchParams.LanguageLocalization, ref totalCountValue)
+                .Select(p => p.ProductId).ToList();
+            totalCount = totalCountValue.GetValueOrDefault();
+            return GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+        }
+
+        /// <summary>
+        /// The active products of the shop with the model number, of the manufacturer when one is
+        /// given (0: any).
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsModelNo(long manufacturerId, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> productIds = dataContext.Products.Where(p => p.ModelNumber == searchParams.ModelNumber && p.Active && !p.IsHidden
+                    && (manufacturerId == 0 || p.ManufacturerId == manufacturerId)
+                    && dataContext.ProductTranslations.Any(pt => pt.ProductId == p.ProductId && pt.ShopId == searchParams.ShopId))
+                .OrderBy(p => p.ProductId).Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// The active products related to the product.
+        /// </summary>
+        public static List<ProductSynopsis> GetRelatedProducts(long productId, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> productIds = dataContext.ProductReadRelatedByProductId(productId, searchParams.LanguageLocalization)
+                .Where(p => p.Active.GetValueOrDefault()).Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// The active products bought in the same orders as the product, the most bought first; at
+        /// most RowsPerPage of them (0: all).
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsAlsoBought(long productId, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> productIds = dataContext.ProductReadForCustomerBought(productId, searchParams.LanguageLocalization, searchParams.RowsPerPage)
+                .Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// The products grouped under the product.
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsGroupByProductId(long productId, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> productIds = dataContext.ProductReadGroupsByProductId(productId, searchParams.LanguageLocalization)
+                .Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// The shop's active products that sold most, the best first; at most RowsPerPage of them
+        /// (0: all).
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsTopSelling(SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<long> productIds = dataContext.ProductReadByTopSeller(searchParams.ShopId, searchParams.LanguageLocalization, searchParams.RowsPerPage)
+                .Select(p => p.ProductId).ToList();
+            List<ProductSynopsis> products = GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+            totalCount = products.Count;
+            return products;
+        }
+
+        /// <summary>
+        /// Pages the shop's active products sold below their list price.
+        /// </summary>
+        public static List<ProductSynopsis> GetProductsOnSale(Acs.Dto.Products.ProductOrdering productOrdering, SearchParameters searchParams, out int totalCount)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            int? totalCountValue = 0;
+            List<long> productIds = dataContext.ProductReadItemsOnSale(searchParams.ShopId, SortColumn(productOrdering), searchParams.PageNumber,
+                searchParams.RowsPerPage, searchParams.LanguageLocalization, ref totalCountValue)
+                .Select(p => p.ProductId).ToList();
+            totalCount = totalCountValue.GetValueOrDefault();
+            return GetPricedProducts(productIds, searchParams.LanguageLocalization, searchParams.CurrencyCode, searchParams.ShopId, searchParams.CustomerId);
+        }
+
+        /// <summary>
+        /// The names of the shop's active products whose texts hold the search term, for a search
+        /// box that completes as the customer types.
+        /// </summary>
+        public static List<string> GetPredictiveSearchResults(string searchTerm, string languageLocalization, long shopId)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            int? totalCount = 0;
+            return dataContext.ProductReadBySearchStringProductOnly(shopId, searchTerm, "name", 0, 0, languageLocalization, ref totalCount)
+                .Select(p => p.Name).Where(n => !string.IsNullOrEmpty(n)).Distinct().ToList();
+        }
+        #endregion
+
+        #region Product Comparison
+        /// <summary>
+        /// One comparison row per product found in the shop, in the order of the ids, with the
+        /// customer's price in the currency and the product's properties, specifications and type.
+        /// </summary>
+        public static List<ProductComparisonDetail> GetProductsComparison(List<long> productIds, string locale, string currency, long shopId, long customerId)
+        {
+            List<ProductComparisonDetail> details = new List<ProductComparisonDetail>();
+            foreach (long productId in productIds)
+            {
+                Product product = GetProduct(productId, shopId, locale, currency, customerId);
+                if (product != null)
+                {
+                    details.Add(new ProductComparisonDetail
+                    {
+                        Id = product.Id,
+                        Name = product.Name,
+                        ProductType = product.ProductTypeInformation != null ? product.ProductTypeInformation.Name : null,
+                        ImageUrl = product.DefaultImageUrl,
+                        PageUrl = product.Url,
+                        ModelNumber = product.ModelNumber,
+                        Price = new Acs.Dto.Products.ProductPrice
+                        {
+                            CurrencyCode = currency,
+                            List = product.ListPrice,
+                            Selling = product.SellingPrice,
+                            Recurring = product.RecurringPrice
+                        },
+                        Summary = product.Summary,
+                        Properties = product.Properties,
+                        Specifications = product.Specifications,
+                        ProductTypeInformation = product.ProductTypeInformation
+                    });
+                }
+            }
+            return details;
+        }
+        #endregion
+
+        #region Remove Inventory
+        /// <summary>
+        /// Removes the product's stock row of the warehouse, with its variation rows.
+        /// </summary>
+        public static void RemoveInventory(long productId, long warehouseId)
+        {
+            TelravexCommerceServerDataContext dataContext = new TelravexCommerceServerDataContext();
+            List<Acs.Dal.Inventory> dalInventories = dataContext.Inventories.Where(i => i.ProductId == productId && i.WarehouseId == warehouseId).ToList();
+            foreach (Acs.Dal.Inventory dalInventory in dalInventories)
+            {
+                dataContext.InventoryVariationDeleteInventoryId(dalInventory.InventoryId);
+            }
+            dataContext.Inventories.DeleteAllOnSubmit(dalInventories);
+            dataContext.SubmitChanges();
+        }
+        #endregion
+
         /// <summary>
         /// Asks the remote service whether the product is enabled for the shop and locale. A failed
         /// call is logged and reported as false.

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using Telravex.Acs.Dto.Products;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages;
+using Telravex.Acs.Services.Messages.Products;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+
+namespace Telravex.Acs.Tests.Services.Catalog
+{
+    /// <summary>Job 8: products through IProductService, as a client calls it.</summary>
+    [Collection("Host")]
+    public class ProductServiceTests
+    {
+        private readonly IProductService products;
+
+        public ProductServiceTests(HostFixture host)
+        {
+            products = host.Channel<IProductService>("ProductService");
+        }
+
+        /// <summary>A new product of shop 1 in en-US; the shop list ends with a comma, as ConvertToDalProduct reads it.</summary>
+        internal static Product NewProduct(string name)
+        {
+            return new Product
+            {
+                Name = name,
+                Summary = "summary of " + name,
+                LanguageLocalization = "en-US",
+                ShopId = 1,
+                ShopIds = "1,",
+                ModelNumber = "M-" + name,
+                Active = true,
+                Weight = "2.5"
+            };
+        }
+
+        internal static long Create(IProductService products, string name)
+        {
+            return products.CreateProduct(new CreateProductRequest { Product = NewProduct(name) }).ProductId;
+        }
+
+        [Fact]
+        public void ProductIsCreatedReadUpdatedAndFoundBySearch()
+        {
+            string name = "Lamp " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long productId = Create(products, name);
+
+            Product read = products.GetProduct(new GetProductRequest { ProductId = productId, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD" }).Product;
+            Assert.Equal(name, read.Name);
+            Assert.Equal("2.5", read.Weight);
+
+            read.Summary = "brighter";
+            read.ShopIds = "1,";
+            products.UpdateProduct(new UpdateProductRequest { Product = read });
+
+            ProductsResponse found = products.SearchProducts(new SearchProductsRequest
+            {
+                SearchTerm = name, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD",
+                ProductOrdering = new ProductOrdering(), PageNumber = 1, RowsPerPage = 10
+            });
+            ProductSynopsis synopsis = Assert.Single(found.Products);
+            Assert.Equal(productId, synopsis.Id);
+            Assert.Equal("brighter", synopsis.Summary);
+        }
+    }
+}
