@@ -750,6 +750,23 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Removes the contact from the shop's subscription of the given name. Nothing is removed when the shop has
+        /// no subscription of that name or the contact does not hold it.
+        /// </summary>
+        public static void DeleteContactSubscription(long contactId, long shopId, string subscriptionType)
+        {
+            long subscriptionId = GetSubcriptionByName(shopId, subscriptionType);
+
+            using (var db = new TelravexCommerceServerDataContext())
+            {
+                var subscriptions = db.ContactSubscriptions
+                    .Where(cs => cs.ContactId == contactId && cs.SubscriptionId == subscriptionId).ToList();
+                db.ContactSubscriptions.DeleteAllOnSubmit(subscriptions);
+                db.SubmitChanges();
+            }
+        }
+
+        /// <summary>
         /// True when any contact of the customer is subscribed to the shop's "NewsLetter"
         /// subscription.
         /// </summary>

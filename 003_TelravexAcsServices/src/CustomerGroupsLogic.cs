@@ -5,6 +5,7 @@ using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services.Messages.CustomerGroups;
 using CustomerGroup = Telravex.Acs.Services.Messages.CustomerGroups.CustomerGroup;
+using CustomerGroupCustomer = Telravex.Acs.Services.Messages.CustomerGroups.CustomerGroupCustomer;
 namespace Telravex.Acs.Services
 {
     /// <summary>
@@ -192,6 +193,64 @@ namespace Telravex.Acs.Services
                 }
             }
 
+            return list;
+        }
+
+        /// <summary>
+        /// Gets all customer groups of the shop and determines which ones the product is assigned to
+        /// </summary>
+        /// <param name="productId"></param>
+        /// <returns></returns>
+        public static List<CustomerGroup> GetAllForProduct(long shopId, long productId)
+        {
+            List<CustomerGroup> list = GetAll(shopId);
+            foreach (var item in list)
+            {
+                item.IsAssociated = IsProductInGroup(productId, item.CustomerGroupId);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Gets all customer groups of the shop and determines which ones the department is assigned to
+        /// </summary>
+        /// <param name="departmentId"></param>
+        /// <returns></returns>
+        public static List<CustomerGroup> GetAllForDepartment(long shopId, long departmentId)
+        {
+            List<CustomerGroup> list = GetAll(shopId);
+            foreach (var item in list)
+            {
+                item.IsAssociated = IsDepartmentInGroup(departmentId, item.CustomerGroupId);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Returns the customers of the group, named after their default contact
+        /// </summary>
+        /// <param name="customerGroupId"></param>
+        /// <returns></returns>
+        public static List<CustomerGroupCustomer> GetCustomers(long customerGroupId)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            List<CustomerGroupCustomer> list = new List<CustomerGroupCustomer>();
+            var query = from cc in context.CustomerGroupCustomers
+                        where cc.CustomerGroupId == customerGroupId
+                        select cc;
+            foreach (var dal in query)
+            {
+                long customerId = dal.CustomerId;
+                var contact = context.Contacts.Where(c => c.CustomerId == customerId && c.CustomerDefault).FirstOrDefault();
+                var item = new CustomerGroupCustomer { CustomerGroupId = dal.CustomerGroupId, CustomerId = customerId };
+                if (contact != null)
+                {
+                    item.FirstName = contact.FirstName;
+                    item.LastName = contact.LastName;
+                    item.FullName = string.Format("{0} {1}", contact.FirstName, contact.LastName);
+                }
+                list.Add(item);
+            }
             return list;
         }
 

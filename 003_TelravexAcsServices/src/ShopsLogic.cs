@@ -429,6 +429,42 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Search the shops by name.
+        /// </summary>
+        /// <param name="request">
+        /// A <see cref="SearchShopsRequest"/>: the search term (part of the name), the customer whose shop is
+        /// wanted (none when zero) and the page.
+        /// </param>
+        /// <returns>
+        /// A <see cref="ShopsResponse"/>.
+        /// </returns>
+        public static ShopsResponse SearchShops(SearchShopsRequest request)
+        {
+            var dbContext = new TelravexCommerceServerDataContext();
+            var dbLanguage = LanguagesLogic.GetLanguage(request.LanguageLocalization);
+
+            var querySelect = dbContext.Shops.Select(s => s);
+            if (!string.IsNullOrEmpty(request.SearchTerm))
+            {
+                querySelect = querySelect.Where(s => s.Name.Contains(request.SearchTerm));
+            }
+            if (request.CustomerId > 0)
+            {
+                querySelect = querySelect.Where(s => dbContext.Customers.Any(c => c.CustomerId == request.CustomerId && c.ShopId == s.ShopId));
+            }
+            // As in GetShopsAll, the count is of every match and Shops holds one page.
+            var count = querySelect.Count();
+            var query = querySelect.SelectShopDto(dbLanguage, dbContext);
+
+            if (request.RowsPerPage > 0)
+            {
+                query = query.PageResults(request.PageNumber, request.RowsPerPage);
+            }
+
+            return new ShopsResponse { Shops = query.ToList(), TotalCount = count };
+        }
+
+        /// <summary>
         /// Get a shop using its name.
         /// </summary>
         /// <param name="request">
@@ -937,7 +973,7 @@ namespace Telravex.Acs.Services
         /// </param>
         public static long UpdateShopConfiguration(ShopConfiguration configuration)
         {
-            // configId is never assigned, so this method always returns 0.
+            // configId stays 0 when the key is taken or no configuration has this id.
             long configId = 0;
 
             // If the type id is not there then back out to the
@@ -963,6 +999,7 @@ namespace Telravex.Acs.Services
                         dalShopConfiguration.Value = configuration.Value;
                         dalShopConfiguration.TypeId = configuration.TypeId;
                         dbContext.SubmitChanges();
+                        configId = dalShopConfiguration.ShopConfigurationId;
                     }
                 }
             }

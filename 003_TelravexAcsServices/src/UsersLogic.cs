@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Web.Security;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.Users;
@@ -55,6 +56,57 @@ namespace Telravex.Acs.Services
         public static void RemoveUserFromRoles(string username, List<string> roles)
         {
             Roles.RemoveUserFromRoles(username, roles.ToArray());
+        }
+
+        public static void CreateRole(string role)
+        {
+            if (Roles.RoleExists(role))
+            {
+                throw new FaultException<UsersFault>(new UsersFault { Detail = UsersFault.FaultDetail.DuplicateRole }, UsersFault.FaultDetail.DuplicateRole.ToString());
+            }
+            Roles.CreateRole(role);
+        }
+
+        public static void DeleteRole(string role)
+        {
+            // A role that users still hold is kept.
+            if (Roles.GetUsersInRole(role).Length > 0)
+            {
+                throw new FaultException<UsersFault>(new UsersFault { Detail = UsersFault.FaultDetail.UsersAssigned }, UsersFault.FaultDetail.UsersAssigned.ToString());
+            }
+            Roles.DeleteRole(role);
+        }
+
+        /// <summary>
+        /// Every role but Administrator, each telling whether the user holds it.
+        /// </summary>
+        public static List<ACSUserRole> ReadUserRolesForAssociation(string username)
+        {
+            List<ACSUserRole> result = new List<ACSUserRole>();
+            foreach (Messages.Users.Role role in ReadAllRoles())
+            {
+                result.Add(new ACSUserRole { Name = role.Name, IsUserInRole = Roles.IsUserInRole(username, role.Name) });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gives the user exactly the given roles: the ones it holds and are not listed are taken away, the listed
+        /// ones it lacks are added.
+        /// </summary>
+        public static void UpdateUserRoles(string username, List<string> roles)
+        {
+            List<string> current = new List<string>(Roles.GetRolesForUser(username));
+            List<string> removed = current.Where(r => !roles.Contains(r)).ToList();
+            List<string> added = roles.Where(r => !current.Contains(r)).Distinct().ToList();
+            if (removed.Count > 0)
+            {
+                RemoveUserFromRoles(username, removed);
+            }
+            if (added.Count > 0)
+            {
+                AddUserToRoles(username, added);
+            }
         }
 
         public static MembershipUser GetUserByUserName(string username, long shopId)
@@ -222,7 +274,7 @@ namespace Telravex.Acs.Services
 
             Emailer emailer = new Emailer(request.ShopId, request.EmailTemplateName, request.TokenValues);
 
-            if (!emailer.GetTokens().Contains(TOKEN_NEW_PASSWORD))
+            if (!emailer.GetTokens().Contains("{" + TOKEN_NEW_PASSWORD + "}"))
             {
                 throw new MissingTokenNewPasswordException();
             }
@@ -346,6 +398,27 @@ namespace Telravex.Acs.Services
                 customer.PasswordQuestion, customer.EncodedPasswordAnswer, ref customerId);
 
             return new SetCustomerUserResponse { CustomerId = customerId.GetValueOrDefault() };
+        }
+
+        /// <summary>
+        /// The customer whose property bag holds an item of the given value; an empty response (customer 0) when
+        /// there is none.
+        /// </summary>
+        public static GetCustomerByPropertyValueResponse GetCustomerByPropertyValue(string PropertyItemValue)
+        {
+            TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
+            Customer customer = (from i in context.PropertyItems
+                                 from c in context.Customers
+                                 where c.PropertyBagId == i.PropertyBagId && i.Value == PropertyItemValue
+                                 select c).FirstOrDefault();
+
+            GetCustomerByPropertyValueResponse response = new GetCustomerByPropertyValueResponse();
+            if (customer != null)
+            {
+                response.customerId = customer.CustomerId;
+                response.ShopId = customer.ShopId.GetValueOrDefault();
+            }
+            return response;
         }
 
         internal static CustomerUser ConvertDalCustomerToDtoCustomerUser(Dal.CustomerUser customer)

@@ -55,6 +55,58 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Creates the currency when its code is new and offers it in the shop.
+        /// </summary>
+        /// <returns>The currency identifier.</returns>
+        public static long CreateCurrency(long shopId, string currencyCode, bool isHidden)
+        {
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Dal.Currency currency = db.Currencies.Where(c => c.Code == currencyCode).FirstOrDefault();
+                if (currency == null)
+                {
+                    currency = new Dal.Currency { Code = currencyCode, IsHidden = isHidden };
+                    db.Currencies.InsertOnSubmit(currency);
+                    db.SubmitChanges();
+                }
+                if (!db.ShopCurrencies.Any(sc => sc.ShopId == shopId && sc.CurrencyId == currency.CurrencyId))
+                {
+                    db.ShopCurrencies.InsertOnSubmit(new ShopCurrency { ShopId = shopId, CurrencyId = currency.CurrencyId, Active = true });
+                    db.SubmitChanges();
+                }
+                return currency.CurrencyId;
+            }
+        }
+
+        /// <summary>
+        /// Changes the code and visibility of the currency.
+        /// </summary>
+        public static void UpdateCurrency(long currencyId, string currencyCode, bool isHidden)
+        {
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Dal.Currency currency = db.Currencies.Where(c => c.CurrencyId == currencyId).SingleRecord();
+                currency.Code = currencyCode;
+                currency.IsHidden = isHidden;
+                db.SubmitChanges();
+            }
+        }
+
+        /// <summary>
+        /// Removes the currency from the shops that offer it, then the currency.
+        /// </summary>
+        public static void DeleteCurrency(long currencyId)
+        {
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Dal.Currency currency = db.Currencies.Where(c => c.CurrencyId == currencyId).SingleRecord();
+                db.ShopCurrencies.DeleteAllOnSubmit(db.ShopCurrencies.Where(sc => sc.CurrencyId == currencyId).ToList());
+                db.Currencies.DeleteOnSubmit(currency);
+                db.SubmitChanges();
+            }
+        }
+
+        /// <summary>
         /// Gets native currency.
         /// </summary>
         /// <param name="shopId">Shop identifier.</param>
