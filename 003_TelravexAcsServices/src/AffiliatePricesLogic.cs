@@ -71,6 +71,50 @@ namespace Telravex.Acs.Services
 
 
         /// <summary>
+        /// Replaces the affiliate's price in the currency of the given price, leaving its prices
+        /// in other currencies as they are.
+        /// </summary>
+        public static UpdateAffiliatePriceByCurrencyResponse UpdateByCurrency(UpdateAffiliatePriceByCurrencyRequest request)
+        {
+            var db = new TelravexCommerceServerDataContext();
+            using (var tx = new TransactionScope(TransactionScopeOption.Required))
+            {
+                var dalAffiliate = db.Affiliates.Where(a => a.AffiliateId == request.AffiliateId).SingleOrDefault();
+                if (dalAffiliate == null)
+                {
+                    throw new AffiliateNotFoundException();
+                }
+                if (CurrenciesLogic.GetCurrency(request.Price.CurrencyCode, dalAffiliate.ShopId.GetValueOrDefault()) == null)
+                {
+                    throw new LookupValueDoesNotExistException<Currency>();
+                }
+                var price = AffiliatePriceAssembler.ConvertToDalAffiliatePrice(request.Price, dalAffiliate.ShopId.GetValueOrDefault());
+                db.AffiliatePrices.DeleteAllOnSubmit(dalAffiliate.AffiliatePrices.Where(ap => ap.CurrencyId == price.CurrencyId).ToList());
+                db.SubmitChanges();
+                dalAffiliate.AffiliatePrices.Add(price);
+                db.SubmitChanges();
+                tx.Complete();
+            }
+
+            return new UpdateAffiliatePriceByCurrencyResponse();
+        }
+
+        /// <summary>
+        /// The affiliate's price in the currency; null when it has none.
+        /// </summary>
+        public static ReadAffiliatePriceByCurrencyResponse ReadByCurrency(ReadAffiliatePriceByCurrencyRequest request)
+        {
+            var dalContext = new TelravexCommerceServerDataContext();
+            var dalPrice = dalContext.AffiliatePrices
+                .Where(ap => ap.AffiliateId == request.AffiliateId && ap.Currency.Code == request.CurrencyCode).FirstOrDefault();
+
+            return new ReadAffiliatePriceByCurrencyResponse
+            {
+                Price = (dalPrice != null) ? dalPrice.ConvertToDtoAffiliatePrice() : null
+            };
+        }
+
+        /// <summary>
         /// An affiliate with no prices, or an unknown id, gives an empty list rather than an error.
         /// </summary>
         public static ReadAffiliatePriceResponse Read(ReadAffiliatePriceRequest request)

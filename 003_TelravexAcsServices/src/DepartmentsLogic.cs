@@ -133,6 +133,69 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Creates a department under the id the caller gives, with no texts; an id already taken
+        /// fails on the key.
+        /// </summary>
+        /// <param name="request">Request object containing input parameters.</param>
+        /// <returns>CreateDepartmentWithIdResponse object that contains the id of the department.</returns>
+        public static CreateDepartmentWithIdResponse CreateDepartmentWithId(CreateDepartmentWithIdRequest request)
+        {
+            var context = new TelravexCommerceServerDataContext();
+            // The key is given by the caller, which an insert through the table would leave to
+            // the database, so the row is written by a command.
+            context.ExecuteCommand("INSERT INTO Departments (DepartmentId, ShopId, ParentId, ImageId, SortOrder, Active, PageName) VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
+                                   request.Id, request.ShopId, request.ParentId.MakeNullIfZero(), request.ImageId.MakeNullIfZero(),
+                                   request.SortOrder, !request.IsHidden, request.PageName);
+
+            // Single throws when the row was not created.
+            var department = context.Departments.Where(d => d.DepartmentId == request.Id).Single();
+            return new CreateDepartmentWithIdResponse {DepartmentId = department.DepartmentId};
+        }
+
+        /// <summary>
+        /// Get the active departments of the shop whose name or description holds the search term,
+        /// one page of them.
+        /// </summary>
+        /// <param name="request">Request object containing input parameters.</param>
+        /// <returns>GetActiveDepartmentsBySearchResponse object that contains the page and the number of all found.</returns>
+        public static GetActiveDepartmentsBySearchResponse GetActiveDepartmentsBySearch(GetActiveDepartmentsBySearchRequest request)
+        {
+            var context = new TelravexCommerceServerDataContext();
+            var rowCount = new int?(0);
+            // Read unpaged, so that the hidden ones drop out before the page is cut.
+            var found = context.DepartmentReadBySearchString(request.ShopId, request.SearchTerm, 0, 0, request.LanguageLocalization, ref rowCount)
+                .Where(d => d.Active).ToList();
+
+            IEnumerable<Acs.Dal.Department> page = found;
+            if (request.RowsPerPage > 0)
+            {
+                page = found.Skip((Math.Max(request.PageNumber, 1) - 1) * request.RowsPerPage).Take(request.RowsPerPage);
+            }
+
+            var departments = page.Select(d => new Department
+                                                   {
+                                                       Id = d.DepartmentId,
+                                                       Name = d.Name,
+                                                       AltTag = d.AltTag,
+                                                       Description = d.Description,
+                                                       SeoDescription = d.SeoDescription,
+                                                       SeoKeywords = d.SeoKeywords,
+                                                       SeoTitle = d.SeoTitle,
+                                                       ShopId = d.ShopId,
+                                                       ImageId = d.ImageId.GetValueOrDefault(),
+                                                       ImageUrl = GetDepartmentImageUrl(d.ImageId.GetValueOrDefault()),
+                                                       IsHidden = !d.Active,
+                                                       PageName = d.PageName,
+                                                       ParentId = d.ParentId.GetValueOrDefault(),
+                                                       SortOrder = d.SortOrder.GetValueOrDefault(),
+                                                       PageUrl = !String.IsNullOrEmpty(d.PageName) ? CreatePageUrl(d.PageName, d.DepartmentId, "C") : CreatePageUrl(d.Name, d.DepartmentId, "C"),
+                                                       LanguageLocalization = request.LanguageLocalization
+                                                   }).ToList();
+
+            return new GetActiveDepartmentsBySearchResponse {Departments = departments, TotalRowCount = found.Count};
+        }
+
+        /// <summary>
         /// Get number of products by department Id.
         /// </summary>
         /// <param name="departmentId">Department Id.</param>

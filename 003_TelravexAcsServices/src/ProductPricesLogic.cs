@@ -96,6 +96,59 @@ namespace Telravex.Acs.Services
 	                   };
 	    }
 
+		/// <summary>
+		/// Replaces the product's price in the currency of the given price, for the same customer
+		/// group and tier, leaving its prices in other currencies as they are. The price is kept
+		/// in the shop of the product's translation, as Add does.
+		/// </summary>
+		public static UpdateProductPriceByCurrencyResponse UpdateByCurrency(UpdateProductPriceByCurrencyRequest request)
+		{
+			var context = new TelravexCommerceServerDataContext();
+			using (var scope = new TransactionScope(TransactionScopeOption.Required))
+			{
+				var validationErrors = new ValidationErrors();
+				validationErrors.Validate(request);
+				if (validationErrors.Count > 0)
+				{
+					throw new ValidationException("ProductPrice.UpdateByCurrency", validationErrors);
+				}
+				Product product = context.Products.Where(p => p.ProductId == request.ProductId).SingleOrDefault();
+				if (product == null)
+				{
+					throw new ProductNotFoundException();
+				}
+				long shopId = context.ProductTranslations.Where(p => p.ProductId == request.ProductId).Select(p => p.ShopId).FirstOrDefault();
+				if (CurrenciesLogic.GetCurrency(request.Price.CurrencyCode, shopId) == null)
+				{
+					throw new LookupValueDoesNotExistException<Currency>();
+				}
+				ProductPrice price = ProductPricesAssembler.ConvertToDalProductPrice(request.Price, shopId);
+				var replaced = product.ProductPrices.Where(pp => pp.CurrencyId == price.CurrencyId
+					&& pp.CustomerGroupId == price.CustomerGroupId && pp.PriceTierId == price.PriceTierId).ToList();
+				context.ProductPrices.DeleteAllOnSubmit(replaced);
+				context.SubmitChanges();
+				product.ProductPrices.Add(price);
+				context.SubmitChanges();
+				scope.Complete();
+			}
+			return new UpdateProductPriceByCurrencyResponse();
+		}
+
+		/// <summary>
+		/// The product's general price (no customer group, no tier) in the currency; null when it
+		/// has none.
+		/// </summary>
+		public static ReadProductPriceByCurrencyResponse ReadByCurrency(ReadProductPriceByCurrencyRequest request)
+		{
+			var context = new TelravexCommerceServerDataContext();
+			ProductPrice price = context.ProductPrices.Where(pp => pp.ProductId == request.ProductId && pp.Currency.Code == request.CurrencyCode
+				&& pp.CustomerGroupId == null && pp.PriceTierId == null).FirstOrDefault();
+			return new ReadProductPriceByCurrencyResponse
+			{
+				Price = (price != null) ? ProductPricesAssembler.ConvertToDtoProductPrice(price) : null
+			};
+		}
+
 		public static GetTieredProductPricesResponse GetTieredPrices(GetTieredProductPricesRequest request)
 		{
 		    TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();

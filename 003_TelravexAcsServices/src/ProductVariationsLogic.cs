@@ -156,6 +156,44 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Reads the variations by their ids; unknown ids are skipped. The request names no shop
+        /// or language, so names are read in the default language of the product's shop.
+        /// </summary>
+        public static GetProductVariationsResponse GetProductVariations(System.Collections.Generic.List<long> productVariationIds)
+        {
+            var dc = new TelravexCommerceServerDataContext();
+            var productVariations = new System.Collections.Generic.List<Dto.ProductVariations.ProductVariation>();
+            foreach (long productVariationId in productVariationIds)
+            {
+                long shopId = (from pv in dc.ProductVariations
+                               join pt in dc.ProductTranslations on pv.ProductId equals pt.ProductId
+                               where pv.ProductVariationId == productVariationId
+                               select pt.ShopId).FirstOrDefault();
+                Locale locale = LanguagesLogic.ReadShopDefaultLanguage(shopId, dc) ?? new Locale();
+                var dtoProductVariation = dc.ProductVariations.Where(pv => pv.ProductVariationId == productVariationId)
+                    .SelectProductVariationDto(locale).SingleOrDefault();
+                if (dtoProductVariation != null)
+                {
+                    productVariations.Add(dtoProductVariation);
+                }
+            }
+            return new GetProductVariationsResponse { ProductVariations = productVariations };
+        }
+
+        /// <summary>
+        /// Counts the product's variations whose variation type has the name, as stored or in any
+        /// of its translations.
+        /// </summary>
+        public static GetProductVariationByTypeNameResponse GetProductVariationByTypeName(string variationTypeName, long productId)
+        {
+            var dc = new TelravexCommerceServerDataContext();
+            int count = dc.ProductVariations.Count(pv => pv.ProductId == productId
+                && (pv.Variation.VariationType.Name == variationTypeName
+                    || pv.Variation.VariationType.VariationTypeTranslations.Any(vtt => vtt.Name == variationTypeName)));
+            return new GetProductVariationByTypeNameResponse { variationsQuantity = count };
+        }
+
+        /// <summary>
         /// An empty or null url stores nothing; otherwise the image is stored as the default image
         /// of the variation.
         /// </summary>

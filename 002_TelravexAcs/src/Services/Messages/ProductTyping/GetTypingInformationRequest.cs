@@ -9,10 +9,13 @@ namespace Telravex.Acs.Services.Messages.ProductTyping
     [DataContract(Namespace = "Telravex/Acs/Services/Messages/ProductTyping")]
     public class GetTypingInformationRequest
     {
+        [DataMember(IsRequired = true)]
         public long ProductId { get; set; }
 
+        [DataMember(IsRequired = true)]
         public long ShopId { get; set; }
 
+        [DataMember(IsRequired = true)]
         public string LanguageLocalization { get; set; }
     }
 }
