@@ -84,7 +84,7 @@ namespace Telravex.Acs.Services
 
                 //Get the column details of the CSV
 
-                string[] columns = BreakCsv(line);
+                string[] columns = BreakCsv(line.Replace(_telravexEOL, ""));
                 //Add the columns to the list as the first row.
                 rows.Add(columns);
 

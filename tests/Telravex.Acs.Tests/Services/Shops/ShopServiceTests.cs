@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Dto.Addresses;
+using Telravex.Acs.Dto.Contacts;
+using Telravex.Acs.Dto.Shops;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages.Currencies;
+using Telravex.Acs.Services.Messages.Locales;
+using Telravex.Acs.Services.Messages.Shops;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+using Shop = Telravex.Acs.Dto.Shops.Shop;
+using ShopConfiguration = Telravex.Acs.Dto.Shops.ShopConfiguration;
+using Contact = Telravex.Acs.Dto.Contacts.Contact;
+using Address = Telravex.Acs.Dto.Addresses.Address;
+
+namespace Telravex.Acs.Tests.Services.Shops
+{
+    /// <summary>
+    /// Jobs 1 and 2: shops and their settings (IShopService, ICurrencyService, ILocaleService) and the import of
+    /// catalogue files (IShopService.GetImportSampleRows / DoImport).
+    /// </summary>
+    [Collection("Host")]
+    public class ShopServiceTests
+    {
+        private const string ImportEol = "~EOL~";
+
+        private readonly IShopService shops;
+        private readonly ICurrencyService currencies;
+        private readonly ILocaleService locales;
+
+        public ShopServiceTests(HostFixture host)
+        {
+            shops = host.Channel<IShopService>("ShopService");
+            currencies = host.Channel<ICurrencyService>("CurrencyService");
+            locales = host.Channel<ILocaleService>("LocaleService");
+        }
+
+        [Fact]
+        public void ShopIsCreatedWithItsCurrenciesLocalesAndSettings()
+        {
+            string name = "Shop " + Guid.NewGuid().ToString("N");
+            long shopId = shops.CreateShop(new CreateShopRequest { Shop = NewShop(name) }).ShopId;
+
+            Assert.Equal(name, shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop.Name);
+            currencies.CreateCurrency(new CreateCurrencyRequest { ShopId = shopId, Code = "GBP" });
+            Assert.Equal(new[] { "EUR", "GBP" }, currencies.ReadCurrencies(new ReadCurrenciesRequest { ShopId = shopId }).Currencies.Select(c => c.Code).OrderBy(c => c));
+            Assert.Contains("en-US", locales.GetActiveLocalesByShop(new GetLocalesByShopRequest { ShopId = shopId }).Locales.Select(l => l.Code));
+            shops.CreateShopConfiguration(new CreateShopConfigurationRequest { ShopConfiguration = new ShopConfiguration { ShopId = shopId, TypeName = "General", Key = "Greeting", Value = "Hello" } });
+            Assert.Equal("Hello", shops.GetShopConfigurationByKey(new GetShopConfigurationByKeyRequest { ShopId = shopId, Key = "Greeting" }).ShopConfiguration.Value);
+        }
+
+        [Fact]
+        public void UnknownShopIsAShopNotFoundFault()
+        {
+            FaultException<ShopsFault> fault = Assert.Throws<FaultException<ShopsFault>>(() => shops.GetShop(new GetShopRequest { ShopId = 987654 }));
+            Assert.Equal(ShopsFault.FaultDetail.ShopNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void ConfigurationKeyIsTakenOncePerShopAndType()
+        {
+            ShopConfiguration configuration = new ShopConfiguration { ShopId = 1, TypeName = "General", Key = "Key" + Guid.NewGuid().ToString("N"), Value = "1" };
+            Assert.True(shops.CreateShopConfiguration(new CreateShopConfigurationRequest { ShopConfiguration = configuration }).ShopConfigurationId > 0);
+            Assert.Equal(0, shops.CreateShopConfiguration(new CreateShopConfigurationRequest { ShopConfiguration = configuration }).ShopConfigurationId);
+        }
+
+        [Fact]
+        public void UnknownCurrencyCodeIsACurrencyNotFoundFault()
+        {
+            Assert.Equal("USD", currencies.ReadCurrencyByCode(new ReadCurrencyByCodeRequest { ShopId = 1, Code = "USD" }).Currency.Code);
+            FaultException<CurrenciesFault> fault = Assert.Throws<FaultException<CurrenciesFault>>(() => currencies.ReadCurrencyByCode(new ReadCurrencyByCodeRequest { ShopId = 1, Code = "XXX" }));
+            Assert.Equal(CurrenciesFault.Detail.CurrencyNotFound, fault.Detail.DetailInfo);
+        }
+
+        [Fact]
+        public void SampleRowsAreTheHeaderAndFirstRecordOfTheFile()
+        {
+            UseImportEol();
+            string file = ImportFile("Name,Url,Logo,SortOrder,IsHidden",
+                                     "\"Acme, Inc\",\"http://acme/\",,1,false",
+                                     "Other,http://other/,,2,false");
+
+            List<string[]> rows = shops.GetImportSampleRows(new GetImportSampleRowsRequest { ShopId = 1, ImportExport = Import(file), NumberOfRows = 2 }).Rows;
+
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "Name", "Url", "Logo", "SortOrder", "IsHidden" }, rows[0]);
+            Assert.Equal("Acme, Inc", rows[1][0]);
+            Assert.Equal("http://acme/", rows[1][1]);
+        }
+
+        [Fact]
+        public void ImportedManufacturersAreStoredUnderTheMappedColumns()
+        {
+            UseImportEol();
+            string name = "Maker " + Guid.NewGuid().ToString("N");
+            // The file's columns in its own order and names; a record may run over several lines up to the EOL mark.
+            string file = ImportFile("Brand,Picture,Web,Hidden,Rank",
+                                     "\"" + name + "\",,http://maker/,false,\n" + "7");
+
+            shops.DoImport(new DoImportRequest { ImportExport = Import(file) });
+
+            Manufacturer stored = null;
+            for (int i = 0; i < 100 && stored == null; i++)
+            {
+                Thread.Sleep(100);
+                using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                {
+                    stored = db.Manufacturers.Where(m => m.Name == name).FirstOrDefault();
+                }
+            }
+            Assert.NotNull(stored);
+            Assert.Equal("http://maker/", stored.Url);
+            Assert.Equal(7, stored.SortOrder);
+            Assert.False(File.Exists(file));
+        }
+
+        private static Shop NewShop(string name)
+        {
+            return new Shop
+            {
+                Name = name,
+                DisplayName = name,
+                DefaultLocaleCode = "en-US",
+                CurrentLocaleCode = "en-US",
+                NativeCurrencyCode = "EUR",
+                Url = "http://127.0.0.1:8080/" + name,
+                SmtpAddress = "127.0.0.1,2525,shop@localhost,127.0.0.1,2525,shop@localhost",
+                SmtpUserName = "shop@localhost,shop@localhost",
+                SmtpPassword = "shop,shop",
+                Active = true,
+                Contact = new Contact { FirstName = "Shop", LastName = "Owner", Email = "owner@localhost", Address = new Address { Street = "1 Main St", City = "Springfield", PostalCode = "12345" } }
+            };
+        }
+
+        /// <summary>The shop's end-of-record mark of import files (its configuration value ImportEOL).</summary>
+        private void UseImportEol()
+        {
+            shops.CreateShopConfiguration(new CreateShopConfigurationRequest { ShopConfiguration = new ShopConfiguration { ShopId = 1, TypeName = "Import", Key = "ImportEOL", Value = ImportEol } });
+        }
+
+        private static string ImportFile(params string[] records)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(file, string.Join("\n", records.Select(r => r + ImportEol)) + "\n");
+            return file;
+        }
+
+        private static ImportExportDto Import(string file)
+        {
+            return new ImportExportDto
+            {
+                ShopId = 1,
+                SchemaType = "Manufacturer",
+                FileContent = file,
+                Delimiter = ',',
+                Qualifier = '"',
+                Mapping = new Dictionary<string, string> { { "Name", "Brand" }, { "Url", "Web" }, { "SortOrder", "Rank" }, { "IsHidden", "Hidden" }, { "Logo", "Picture" } }
+            };
+        }
+    }
+}
