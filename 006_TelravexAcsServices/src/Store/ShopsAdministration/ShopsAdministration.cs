@@ -179,7 +179,7 @@ namespace Telravex.Acs.Services.Store.ShopsAdministration
         {
             try
             {
-                IShopService proxy = null;
+                IShopService proxy = new Telravex.Acs.EntityServices.ShopService();
         
                 Telravex.Acs.Services.Messages.Shops.GetShopsAllRequest serviceRequest = new Telravex.Acs.Services.Messages.Shops.GetShopsAllRequest();
                 serviceRequest.LanguageLocalization = request.LanguageLocalization;
