@@ -389,6 +389,22 @@ namespace Telravex.Acs.Services
 		}
 
 		/// <summary>
+		/// gets the orders that bought a registry item
+		/// </summary>
+		/// <param name="request"></param>
+		/// <returns></returns>
+		public static GetOrdersByGiftRegistryItemResponse GetOrdersByGiftRegistryItem(GetOrdersByGiftRegistryItemRequest request)
+		{
+			var db = new TelravexCommerceServerDataContext();
+			var orders = (from sgi in db.SelectedGiftRegistryItems
+						  join od in db.OrderDetails on sgi.SelectedItemId equals od.OrderDetailId
+						  where sgi.GiftRegistryItemId == request.GiftRegistryItemId
+						  select od.Order).Distinct().ToList();
+
+			return new GetOrdersByGiftRegistryItemResponse { Orders = orders.Select(GiftRegistriesAssembler.ConvertToDtoGiftRegistryItemRelatedOrders).ToList() };
+		}
+
+		/// <summary>
 		/// update the purchase quantity of gift registry items 
 		/// </summary>
 		/// <param name="orderId"></param>

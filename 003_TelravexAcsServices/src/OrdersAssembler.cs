@@ -11,8 +11,8 @@ namespace Telravex.Acs.Services
         /// </summary>
         public static OrderSummary Dto_Order(BOOrder order, string currency)
         {
-            // Order, status and customer must be loaded, since their members are read without null
-            // checks.
+            // Order and status must be loaded, since their members are read without null checks; a
+            // guest's order has no customer.
             return new OrderSummary
                        {
                            Id = order.Id,
@@ -21,7 +21,7 @@ namespace Telravex.Acs.Services
                            OrderCurrency = currency,
                            OrderDate = order.DateCreated,
                            OrderStatus = order.OrderStatus.StatusName,
-                           CustomerId = order.Customer.Id
+                           CustomerId = null != order.Customer ? order.Customer.Id : 0
                        };
         }
 

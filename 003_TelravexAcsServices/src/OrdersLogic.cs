@@ -607,6 +607,192 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Gets the orders a customer placed in the shop between two dates; a date left unset does not limit,
+        /// and the end date takes in its whole day
+        /// </summary>
+        /// <param name="request">The customer, shop and dates</param>
+        /// <returns>The summaries of the orders, newest first</returns>
+        public static GetOrdersResponse GetOrders(GetOrdersRequest request)
+        {
+            BusinessObjects.BOOrderCollection orders = new BusinessObjects.BOOrderCollection();
+            orders.GetByCustomerId(request.CustomerId, request.ShopId);
+
+            DateTime endDate = request.EndDate == DateTime.MinValue ? DateTime.MaxValue : request.EndDate.Date.AddDays(1);
+
+            return new GetOrdersResponse
+            {
+                Orders = orders.Cast<BusinessObjects.BOOrder>()
+                    .Where(o => o.DateCreated >= request.StartDate && o.DateCreated < endDate)
+                    .Select(o => OrdersAssembler.Dto_Order(o, GetCurrencyCode(o.CurrencyId)))
+                    .ToList()
+            };
+        }
+
+        /// <summary>
+        /// Gets one page of the shop's orders that match the search (filters left empty are not applied)
+        /// </summary>
+        /// <param name="request">The filters, sorting and page</param>
+        /// <returns>The summaries of the page and the number of matches over all pages</returns>
+        public static GetOrdersBySearchResponse GetOrdersBySearch(GetOrdersBySearchRequest request)
+        {
+            int? totalRowCount = 0;
+            BusinessObjects.BOOrderCollection orders = new BusinessObjects.BOOrderCollection();
+            orders.GetPagedBySearch(request.ShopId, request.BillingLastName, request.EmailAddress, request.TrackingNumber,
+                request.OrderStatusName, request.OrderNumber.MakeNullIfZero(), request.ProductName,
+                request.DateFrom.MakeNullIfMinValue(), request.DateTo.MakeNullIfMinValue(),
+                request.PageNumber, request.RowsPerPage, request.SortBy, request.SortOrder, ref totalRowCount);
+
+            return new GetOrdersBySearchResponse
+            {
+                Orders = orders.Cast<BusinessObjects.BOOrder>().Select(o => OrdersAssembler.Dto_Order(o, GetCurrencyCode(o.CurrencyId))).ToList(),
+                TotalRowCount = totalRowCount.GetValueOrDefault()
+            };
+        }
+
+        /// <summary>
+        /// Gets the code of a currency
+        /// </summary>
+        /// <param name="currencyId">The id of the currency</param>
+        /// <returns>The currency code</returns>
+        private static string GetCurrencyCode(long currencyId)
+        {
+            return new Dal.TelravexCommerceServerDataContext().Currency_ReadById(currencyId).SingleRecord().Code;
+        }
+
+        /// <summary>
+        /// Gets the shop's figures of today: orders, products sold, customers who ordered and sales, with the
+        /// number of its products and departments
+        /// </summary>
+        /// <param name="shopId">The id of the shop</param>
+        /// <returns>The figures</returns>
+        public static GetTodaysOrderStatsResponse GetTodaysOrderStats(long shopId)
+        {
+            BusinessObjects.IBOShop shop = new Acs.BusinessObjects.BOShop(shopId);
+            shop.Restore();
+
+            return new GetTodaysOrderStatsResponse
+            {
+                OrdersToday = shop.OrdersTodayCount,
+                ProductsSoldToday = shop.ProductSoldTodayCount,
+                TodaysCustomers = shop.CustomersWithOrdersTodayCount,
+                SalesToday = (decimal)shop.SalesAmountToday,
+                ProductCount = shop.ProductCount,
+                DepartmentCount = shop.DepartmentCount
+            };
+        }
+
+        /// <summary>
+        /// Counts one download of a line item's digital downloads against the downloads it has left
+        /// </summary>
+        /// <param name="orderDetailId">The id of the line item</param>
+        public static void UpdateDigitalDownloadAvialableLimit(long orderDetailId)
+        {
+            using (Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext())
+            {
+                Dal.OrderDetail orderDetail = dalContext.OrderDetailReadById(orderDetailId).FirstOrDefault();
+                if (orderDetail != null && orderDetail.AvailableDownloads > 0)
+                {
+                    orderDetail.AvailableDownloads--;
+                    dalContext.SubmitChanges();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Completes a placed order: the customer's card profile for its recurring items, the purchased
+        /// quantities of the gift registries it buys from, and the order confirmation e-mail
+        /// </summary>
+        /// <param name="request">The order, its id and the locale of the e-mail</param>
+        public static void ProcessOrder(ProcessOrderRequest request)
+        {
+            ProcessCustomerProfile(request.OrderId, request.Order.BillingInfo, request.Order.CustomerId, request.Order.ShopId);
+            GiftRegistriesLogic.UpdatePurchasedQuantity(request.OrderId);
+            SendOrderEmail(new SendOrderEmailRequest { OrderId = request.OrderId, ShopId = request.Order.ShopId, Language = request.Locale });
+        }
+
+        /// <summary>
+        /// Submits the payments of an order placed from the cart. Each payment is recorded on the order with its
+        /// billing contact; a card or bank payment is first run through the shop's active gateway with the
+        /// request's transaction type, and is recorded Completed when captured, Processing when only authorized
+        /// and Cancelled when declined, with the gateway, authorization code and transaction key. The success
+        /// e-mail template goes out, or the error one when a gateway declined, whose message is then thrown back.
+        /// </summary>
+        /// <param name="request">The order, its payments, currency, transaction type and e-mail templates</param>
+        public static void SubmitOrder(Messages.OrderProcessing.SubmitOrderRequest request)
+        {
+            string error = null;
+            string billingEmail = null;
+
+            foreach (Dto.OrderProcessing.Payment payment in request.Payments)
+            {
+                long billingContactId = ContactsLogic.CreateContact(payment.Contact);
+                billingEmail = billingEmail ?? payment.Contact.Email;
+
+                if (payment is Dto.OrderProcessing.CreditCardPayment || payment is Dto.OrderProcessing.BankPayment)
+                {
+                    PaymentGateways.IPaymentGateway gateway = PaymentGatewaysLogic.GetActiveGateway(request.ShopId);
+                    bool approved = gateway.ProcessPayment(payment, request.OrderId, request.Currency, request.TransactionType);
+                    bool captured = request.TransactionType == Messages.OrderProcessing.PaymentTransactionType.Capture
+                        || request.TransactionType == Messages.OrderProcessing.PaymentTransactionType.AuthorizeAndCapture;
+
+                    payment.Status = approved ? (captured ? "Completed" : "Processing") : "Cancelled";
+                    long paymentId = PaymentsLogic.CreatePayment(payment, billingContactId, request.OrderId);
+                    SetPaymentTransaction(paymentId, gateway.GatewayId, gateway.AuthorizationCode, gateway.TransactionKey);
+
+                    if (!approved)
+                    {
+                        error = gateway.Error;
+                    }
+                }
+                else
+                {
+                    PaymentsLogic.CreatePayment(payment, billingContactId, request.OrderId);
+                }
+            }
+
+            string templateName = null == error ? request.PaymentSuccessEmailTemplate : request.PaymentErrorEmailTemplate;
+            if (!string.IsNullOrEmpty(templateName))
+            {
+                Emailer email = new Emailer(request.ShopId, templateName, request.EmailTemplateTokenValues ?? new Dictionary<string, string>());
+                if (string.IsNullOrEmpty(email.To))
+                {
+                    email.To = billingEmail;
+                }
+
+                email.RenderAndSend();
+            }
+
+            if (null != error)
+            {
+                throw new System.ServiceModel.FaultException<Messages.OrderProcessing.OrderProcessingFault>(new Messages.OrderProcessing.OrderProcessingFault(), error);
+            }
+        }
+
+        /// <summary>
+        /// Stores the gateway that ran a payment, and for a card payment the authorization code and transaction key
+        /// </summary>
+        /// <param name="paymentId">The id of the payment</param>
+        /// <param name="gatewayId">The id of the gateway</param>
+        /// <param name="authorizationCode">The gateway's authorization code</param>
+        /// <param name="transactionKey">The gateway's transaction key</param>
+        private static void SetPaymentTransaction(long paymentId, long gatewayId, string authorizationCode, string transactionKey)
+        {
+            using (Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext())
+            {
+                Dal.Payment payment = dalContext.Payments.Where(p => p.PaymentId == paymentId).First();
+                payment.GatewayId = gatewayId;
+
+                if (payment.CreditCardPayment != null)
+                {
+                    payment.CreditCardPayment.AuthorizationCode = authorizationCode ?? string.Empty;
+                    payment.CreditCardPayment.TransactionId = transactionKey ?? string.Empty;
+                }
+
+                dalContext.SubmitChanges();
+            }
+        }
+
+        /// <summary>
         /// Sends the order email to the customer
         /// </summary>
         /// <param name="request"></param>

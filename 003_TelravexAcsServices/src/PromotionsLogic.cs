@@ -341,7 +341,10 @@ namespace Telravex.Acs.Services
         public static Promotion GetPromotion(long promotionId, String currencyCode)
         {
             var promotion1 = CouponService.PromotionReadById(promotionId,  currencyCode);
-
+            if (promotion1 == null)
+            {
+                throw new RecordNotFoundException<Promotion>("PromotionId: " + promotionId);
+            }
 
             var promotion = PromotionsAssembler.DtoPromotion1(promotion1);
             ReadPromotionAssociations(ref promotion, currencyCode);
@@ -447,6 +450,33 @@ namespace Telravex.Acs.Services
             ReadPromotionAssociations(ref promotion, currencyCode);
 
             return promotion;
+        }
+
+        /// <summary>
+        /// The code of the promotion to offer a customer who leaves the shop: the shop's promotion of that id
+        /// when it runs today, has uses left and is open to the customer (its own customer, or new customers
+        /// only); otherwise an empty string.
+        /// </summary>
+        public static string ReadExitPromotion(int shopId, string promotionId, long customerId)
+        {
+            long id = promotionId.AsLong();
+            using (TelravexCommerceServerDataContext ds = new TelravexCommerceServerDataContext())
+            {
+                Dal.Promotion promotion = ds.Promotions.Where(p => p.PromotionId == id && p.ShopId == shopId).FirstOrDefault();
+                DateTime now = DateTime.Now;
+
+                if (promotion == null
+                    || (promotion.StartDate.HasValue && promotion.StartDate > now)
+                    || (promotion.EndDate.HasValue && promotion.EndDate < now)
+                    || (promotion.Uses.HasValue && promotion.Uses <= 0)
+                    || (promotion.CustomerId.HasValue && promotion.CustomerId != customerId)
+                    || (promotion.NewCustomersOnly && ds.SelectedLists.Any(sl => sl.CustomerId == customerId && ds.Orders.Any(o => o.OrderId == sl.SelectedListId))))
+                {
+                    return string.Empty;
+                }
+
+                return promotion.Code;
+            }
         }
         #endregion
     }

@@ -416,6 +416,161 @@ namespace Telravex.Acs.Services
             return response;
         }
 
+        /// <summary>
+        /// Returns the customer's orders that hold recurring items, the orders the recurring ones repeat.
+        /// </summary>
+        public static List<RecurringOrder> GetRecurringOrdersByCustomer(long customerId)
+        {
+            List<RecurringOrder> result = new List<RecurringOrder>();
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                var orders = (from o in context.Orders
+                              join od in context.OrderDetails on o.OrderId equals od.OrderId
+                              join ri in context.RecurringSelectedItems on od.OrderDetailId equals ri.SelectedItemId
+                              where o.SelectedList.CustomerId == customerId
+                              select o).Distinct().ToList();
+
+                foreach (Order o in orders.OrderByDescending(o => o.OrderId))
+                {
+                    result.Add(RecurringOrdersAssembler.ConvertToDtoRecurringOrder(o));
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Returns the recurring items of the customer's orders in the shop; only the active ones (with a next
+        /// order date) unless cancelled ones are asked for too, as the administration does.
+        /// </summary>
+        public static List<RecurringItem> GetRecurringItemsByCustomer(long customerId, long shopId, bool includeCancelled)
+        {
+            List<RecurringItem> result = new List<RecurringItem>();
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                var items = from ri in context.RecurringSelectedItems
+                            join od in context.OrderDetails on ri.SelectedItemId equals od.OrderDetailId
+                            where od.Order.SelectedList.CustomerId == customerId && od.Order.SelectedList.ShopId == shopId
+                                  && (includeCancelled || ri.NextOrderDate != null)
+                            orderby ri.RecurringSelectedItemId
+                            select new { ri, od };
+
+                foreach (var item in items.ToList())
+                {
+                    result.Add(new RecurringItem
+                    {
+                        RecurringItemId = item.ri.RecurringSelectedItemId,
+                        CustomerId = customerId,
+                        OrderId = item.od.OrderId,
+                        ProductId = item.od.SelectedItem.ProductId,
+                        ProductName = item.od.SelectedItem.Product.Name,
+                        Duration = item.ri.Duration,
+                        DurationModifierId = item.ri.DurationModifierId,
+                        DurationModifier = item.ri.DurationModifier.Name,
+                        Occurrence = string.Format("{0} {1}", item.ri.Duration, item.ri.DurationModifier.Name),
+                        Quantity = item.ri.Quantity,
+                        RecurringCount = item.ri.RecurringCount,
+                        StartAfter = item.ri.StartAfter,
+                        Price = item.ri.Price.GetValueOrDefault(),
+                        Currency = item.od.Order.Currency.Code,
+                        NextOrderDate = item.ri.NextOrderDate.GetValueOrDefault(),
+                        IsActive = item.ri.NextOrderDate.HasValue,
+                        BillingContact = item.ri.BillingContactId.HasValue ? ContactsLogic.GetContact(item.ri.BillingContactId.Value) : null,
+                        ShippingContact = item.ri.ShippingContactId.HasValue ? ContactsLogic.GetContact(item.ri.ShippingContactId.Value) : null,
+                        CCId = item.ri.CCId,
+                        ParentXid = item.ri.ParentXid,
+                        SelectedItemId = item.ri.SelectedItemId
+                    });
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Replaces the card of the customer's stored payment profile (the one recurring orders are charged to)
+        /// with the billing information given, and makes its contact the billing contact of the recurring item.
+        /// </summary>
+        public static void UpdatePaymentProfile(long shopId, long customerId, long recurringItemId, Acs.Dto.Orders.BillingInfo paymentInfo)
+        {
+            long profileId;
+            long paymentProfileId;
+            PaymentGateways.AuthorizeNetCIM authorizeNetCim = GetCustomerPaymentProfile(shopId, customerId, out profileId, out paymentProfileId);
+
+            if (authorizeNetCim != null && authorizeNetCim.UpdatePaymentProfile(profileId, paymentProfileId, paymentInfo) && paymentInfo.Contact != null)
+            {
+                long contactId = ContactsLogic.CreateContact(paymentInfo.Contact);
+                using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+                {
+                    RecurringSelectedItem item = context.RecurringSelectedItems.Where(ri => ri.RecurringSelectedItemId == recurringItemId).FirstOrDefault();
+                    if (item != null && contactId > 0)
+                    {
+                        item.BillingContactId = contactId;
+                        context.SubmitChanges();
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the holder's name and the (masked) card number of the customer's stored payment profile;
+        /// empty when the customer has none.
+        /// </summary>
+        public static GetPaymentProfileResponse GetPaymentProfile(long shopId, long customerId)
+        {
+            GetPaymentProfileResponse response = new GetPaymentProfileResponse();
+            long profileId;
+            long paymentProfileId;
+            PaymentGateways.AuthorizeNetCIM authorizeNetCim = GetCustomerPaymentProfile(shopId, customerId, out profileId, out paymentProfileId);
+
+            if (authorizeNetCim != null)
+            {
+                PaymentGateways.PaymentProfile profile = authorizeNetCim.GetPaymentProfile(profileId);
+                response.Name = profile.Name;
+                response.CardNumber = profile.CardNumber;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// The shop's AuthorizeNetCIM gateway and the customer's CIM profile ids that OrdersLogic keeps in the
+        /// customer's property bag; null when either is missing.
+        /// </summary>
+        private static PaymentGateways.AuthorizeNetCIM GetCustomerPaymentProfile(long shopId, long customerId, out long profileId, out long paymentProfileId)
+        {
+            profileId = 0;
+            paymentProfileId = 0;
+
+            using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
+            {
+                PaymentGateway paymentGateway = context.PaymentGatewayReadByName("AuthorizeNetCIM", shopId).FirstOrDefault();
+                Customer customer = context.CustomerReadById(customerId).FirstOrDefault();
+
+                if (paymentGateway == null || customer == null || !customer.PropertyBagId.HasValue)
+                {
+                    return null;
+                }
+
+                Dictionary<string, string> properties = context.PropertyItems
+                    .Where(pi => pi.PropertyBagId == customer.PropertyBagId.Value)
+                    .ToDictionary(pi => pi.Name, pi => pi.Value);
+
+                if (!properties.ContainsKey("CIMProfileId") || !properties.ContainsKey("CIMPaymentProfileId"))
+                {
+                    return null;
+                }
+
+                profileId = properties["CIMProfileId"].AsLong();
+                paymentProfileId = properties["CIMPaymentProfileId"].AsLong();
+
+                return new PaymentGateways.AuthorizeNetCIM(paymentGateway.Login, paymentGateway.Password,
+                    paymentGateway.Testing ? paymentGateway.TestUrl : paymentGateway.LiveUrl);
+            }
+        }
+
         public static void UpdateRecurringItemShippingContact(long customerId, Acs.Dto.Contacts.Contact contact, long shopId, long RecuringItemId)
         {
             long contactId = ContactsLogic.CreateContact(contact);

@@ -143,6 +143,21 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
+        /// Returns the recurring profiles of the shop, each marked whether the product is in it.
+        /// </summary>
+        public static List<Telravex.Acs.Dto.RecurringProfiles.RecurringProfile> GetAllByProductAssociation(long productId, long shopId)
+        {
+            List<Telravex.Acs.Dto.RecurringProfiles.RecurringProfile> result = GetRecurringProfiles(shopId);
+
+            foreach (Telravex.Acs.Dto.RecurringProfiles.RecurringProfile profile in result)
+            {
+                profile.IsAssociated = IsProductInProfile(productId, profile.Id);
+            }
+
+            return result;
+        }
+
+        /// <summary>
         /// Deletes a recurring profile
         /// </summary>
         /// <param name="Id"></param>

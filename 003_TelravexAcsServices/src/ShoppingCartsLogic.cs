@@ -9,6 +9,7 @@ namespace Telravex.Acs.Services
     using Telravex.Acs.Dto.ShoppingCarts;
     using Telravex.Acs.Services.ChannelFactoryServices;
     using Telravex.Acs.Services.Messages.Affiliates;
+    using Telravex.Acs.Services.Messages.Promotions;
     using Telravex.Acs.Services.Messages.ShoppingCarts;
     using Telravex.Communications;
     using Telravex.Exceptions;
@@ -92,6 +93,99 @@ namespace Telravex.Acs.Services
             }
 
             return lineItems;
+        }
+
+        /// <summary>
+        /// Returns the shopping cart: its line items (unavailable items cleaned up first), totals and discounts,
+        /// the discount rule benefits it can take and the fields its products ask for at checkout.
+        /// </summary>
+        /// <param name="shoppingCartId">The shopping cart id.</param>
+        /// <param name="shopId">The shop id.</param>
+        /// <param name="currencyCode">The currency code.</param>
+        /// <param name="locale">The locale.</param>
+        /// <param name="customerId">The customer id given back with the cart.</param>
+        /// <returns>The shopping cart</returns>
+        public static GetShoppingCartFromIdResponse GetShoppingCartFromId(long shoppingCartId, long shopId, string currencyCode, string locale, long customerId)
+        {
+            List<LineItem> lineItems = GetShoppingCartLineItems(shoppingCartId, shopId, currencyCode, locale);
+            ShoppingCartInfo shoppingCart = ShoppingCartsAssembler.ConvertToShoppingCartInfoDto(GetDalShoppingCart(shoppingCartId), currencyCode, locale);
+            shoppingCart.LineItems = lineItems;
+
+            return GetShoppingCartResponse(shoppingCart, shopId, currencyCode, locale, customerId);
+        }
+
+        /// <summary>
+        /// Returns the shopping cart as GetShoppingCartFromId does, its totals priced with the promotion code.
+        /// </summary>
+        /// <param name="shoppingCartId">The shopping cart id.</param>
+        /// <param name="shopId">The shop id.</param>
+        /// <param name="currencyCode">The currency code.</param>
+        /// <param name="locale">The locale.</param>
+        /// <param name="promotion">The promotion whose code is applied.</param>
+        /// <param name="customerId">The customer id.</param>
+        /// <returns>The shopping cart</returns>
+        public static GetShoppingCartFromIdResponse GetShoppingCartFromIdWithPromocode(long shoppingCartId, long shopId, string currencyCode, string locale, AppliedPromotion promotion, long customerId)
+        {
+            List<LineItem> lineItems = GetShoppingCartLineItems(shoppingCartId, shopId, currencyCode, locale);
+            ShoppingCartInfo shoppingCart = ShoppingCartsAssembler.ConvertToShoppingCartInfoDtoWithPromoCode(GetDalShoppingCart(shoppingCartId), currencyCode, locale, promotion, customerId, shopId);
+            shoppingCart.LineItems = lineItems;
+            shoppingCart.PromotionCode = promotion.Code;
+
+            return GetShoppingCartResponse(shoppingCart, shopId, currencyCode, locale, customerId);
+        }
+
+        /// <summary>
+        /// Returns the shopping cart for a checkout made by an administrator for the customer, priced with the
+        /// promotion code given.
+        /// </summary>
+        /// <param name="shoppingCartId">The shopping cart id.</param>
+        /// <param name="shopId">The shop id.</param>
+        /// <param name="currencyCode">The currency code.</param>
+        /// <param name="locale">The locale.</param>
+        /// <param name="promoCode">The promotion code.</param>
+        /// <param name="customerId">The customer id.</param>
+        /// <returns>The shopping cart</returns>
+        public static GetShoppingCartFromIdResponse GetShoppingCartForAdminCheckout(long shoppingCartId, long shopId, string currencyCode, string locale, string promoCode, long customerId)
+        {
+            List<LineItem> lineItems = GetShoppingCartLineItems(shoppingCartId, shopId, currencyCode, locale);
+            ShoppingCartInfo shoppingCart = ShoppingCartsAssembler.ConvertToShoppingCartInfoDtoAdmin(GetDalShoppingCart(shoppingCartId), currencyCode, locale, shopId, promoCode, customerId);
+            shoppingCart.LineItems = lineItems;
+            shoppingCart.PromotionCode = promoCode;
+
+            return GetShoppingCartResponse(shoppingCart, shopId, currencyCode, locale, customerId);
+        }
+
+        /// <summary>
+        /// Puts the cart in the response with the shop and customer, the benefits of the discount rules it can
+        /// take and, per product, whether it needs a shipping address and a signed-in customer (a recurring
+        /// purchase is repeated for a customer).
+        /// </summary>
+        private static GetShoppingCartFromIdResponse GetShoppingCartResponse(ShoppingCartInfo shoppingCart, long shopId, string currencyCode, string locale, long customerId)
+        {
+            List<ProductAdditional> additionalControlFields = new List<ProductAdditional>();
+            using (new ObretraServiceContextScope())
+            {
+                foreach (LineItem lineItem in shoppingCart.LineItems)
+                {
+                    additionalControlFields.Add(new ProductAdditional
+                    {
+                        ShopId = shopId,
+                        ProductId = lineItem.ProductId,
+                        RrquiredUser = lineItem.IsRecurringPurchase,
+                        RequiredShippingAddress = ContextScope<ObretraServiceContextScope>.Current.AdditionalInfo.GetAdditionalInfoFieldsByProductId(lineItem.ProductId).ShippingAddressRequired
+                    });
+                }
+            }
+
+            return new GetShoppingCartFromIdResponse
+            {
+                ShoppingCart = shoppingCart,
+                ShopId = shopId,
+                CustomerId = customerId,
+                BenefitItems = GetCartBenefitItems(shoppingCart.ShoppingCartId, currencyCode, locale, shopId),
+                CustomerSelectableDiscount = GetCartAutoBenefit(shoppingCart.ShoppingCartId, currencyCode, locale, shopId),
+                AdditionalControlFields = additionalControlFields
+            };
         }
 
         #endregion

@@ -39,6 +39,30 @@ namespace Telravex.Acs.Services
 
 
         }
+        /// <summary>
+        /// An item of a wish list with its product and the price the list's customer pays for it in the
+        /// currency.
+        /// </summary>
+        public static Dto.WishList.WishListItem ConvertToDtoWishListItem(this Dal.WishListItem wishListItem, string currencyCode, long customerId)
+        {
+            Dal.Product product = new TelravexCommerceServerDataContext().Products.Where(p => p.ProductId == wishListItem.ProductId).SingleRecord();
+            decimal price = GetProductPrice(currencyCode, customerId, product.ProductId, product.ShopId).Selling.GetValueOrDefault();
+
+            return new Dto.WishList.WishListItem
+            {
+                Id = wishListItem.WishListItemId,
+                ProductId = product.ProductId,
+                ProductName = product.Name,
+                ProductSummary = product.Summary,
+                ProductUrl = product.Url,
+                QuantityDesired = wishListItem.QuantityDesired,
+                QuantityPurchased = wishListItem.QuantityPurchased,
+                Price = price,
+                TotalPrice = price * wishListItem.QuantityDesired,
+                Variations = new List<Dto.WishList.Variation>()
+            };
+        }
+
         private static Dal.ProductPrice GetProductPrice(string currencyCode, long customerId, long productId, long shopId)
         {
             var objTelravexCommerceServerDataContext = new TelravexCommerceServerDataContext();
