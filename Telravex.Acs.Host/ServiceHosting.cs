@@ -16,6 +16,7 @@ namespace Telravex.Acs.Host
         public static readonly Assembly[] ServiceAssemblies = new Assembly[]
         {
             typeof(Telravex.Acs.Services.ShopsLogic).Assembly,
+            typeof(Telravex.Acs.Services.DCGlobals).Assembly,
         };
 
         private readonly List<ServiceHost> hosts = new List<ServiceHost>();
