@@ -44,7 +44,9 @@ namespace Telravex.Stubs.PaymentGateways
                 Soap.WriteFault(context.Response, "soap:Client", "The request is not a SOAP envelope: " + ex.Message);
                 return;
             }
-            XElement request = envelope.Elements(Soap.Envelope + "Body").Elements(Data + "requestMessage").FirstOrDefault();
+            // Mono's WCF writes the message body member without its namespace (its children keep theirs).
+            XElement request = envelope.Elements(Soap.Envelope + "Body").Elements()
+                .FirstOrDefault(e => e.Name == Data + "requestMessage" || e.Name == "requestMessage");
             if (request == null)
             {
                 Soap.WriteFault(context.Response, "soap:Client", "The body holds no requestMessage of transaction data 1.43.");
@@ -64,7 +66,11 @@ namespace Telravex.Stubs.PaymentGateways
                 Soap.WriteFault(context.Response, "wsse:FailedCheck", "Security Data : UsernameToken authentication failed.", Wsse);
                 return;
             }
-            Soap.WriteEnvelope(context.Response, 200, Process(request, merchantId));
+            XElement reply = Process(request, merchantId);
+            // The reply's body member in the form the client wrote its request (Mono's WCF reads it back so).
+            if (request.Name.Namespace == XNamespace.None)
+                reply.Name = reply.Name.LocalName;
+            Soap.WriteEnvelope(context.Response, 200, reply);
         }
 
         /// <summary>The UsernameToken of the Security header, else the HTTP Basic credentials.</summary>

@@ -14,7 +14,9 @@ namespace Telravex.Stubs.PaymentGateways
         private const string Alphanumerics = "0123456789ABCDEFGHJKLMNPQRSTUVWXYZ";
         private const string Digits = "0123456789";
 
-        private int sequence;
+        /// <summary>When this server started: part of every running number, so that ids differ after a restart.</summary>
+        private readonly long started = DateTime.UtcNow.Ticks;
+        private long sequence;
 
         /// <summary>Whether the card number is 12 to 19 digits (spaces and dashes left out) that pass the Luhn check.</summary>
         public static bool IsValidCardNumber(string number)
@@ -71,10 +73,10 @@ namespace Telravex.Stubs.PaymentGateways
             return "XXXX" + (digits.Length > 4 ? digits.Substring(digits.Length - 4) : digits);
         }
 
-        /// <summary>A new number for each request, so that two equal requests get different transactions.</summary>
-        public int Next()
+        /// <summary>A new value for each request, so that two equal requests get different transactions.</summary>
+        public string Next()
         {
-            return Interlocked.Increment(ref sequence);
+            return started.ToString(CultureInfo.InvariantCulture) + "-" + Interlocked.Increment(ref sequence).ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>A code of letters and digits derived from the values.</summary>
