@@ -6,6 +6,8 @@
 // the transaction key) or, where the client's binding sends them at the transport (Mono's WCF has no message
 // security: basicHttpBinding with TransportCredentialOnly/Basic), as HTTP Basic credentials; a request with
 // neither is challenged (401), one whose user name is not its merchantID gets CyberSource's security fault.
+// Mono's WCF writes the requestMessage element without its namespace (its children keep it) and reads the
+// replyMessage back the same way, so the reply's outer element follows the form of the request.
 // A capture, credit or void must give the requestID and requestToken of the transaction it refers to (the token
 // is derived from the id, so a made-up pair is refused). Approval or refusal follows the rule in
 // PaymentGatewayServer.cs: reasonCode 100 accepted, 101 missing field, 102 invalid field, 203 declined,

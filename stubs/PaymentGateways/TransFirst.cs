@@ -38,7 +38,8 @@ namespace Telravex.Stubs.PaymentGateways
                 Soap.WriteFault(context.Response, "soap:Client", "The request is not a SOAP envelope: " + ex.Message);
                 return;
             }
-            string service = path.Length > 1 ? path[1].ToLowerInvariant() : string.Empty;
+            // The service is the last part of the path (transfirst/test/creditcard, or transfirst/creditcard).
+            string service = path.Length > 0 ? path[path.Length - 1].ToLowerInvariant() : string.Empty;
             string operation = call.Name.LocalName;
             XElement result;
             if (call.Name.Namespace == Api && service == "creditcard" && operation == "VerifyAccount")
