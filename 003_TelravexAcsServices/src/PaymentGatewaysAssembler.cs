@@ -17,7 +17,7 @@ namespace Telravex.Acs.Services
                                     {
                                         APIPort = request.ApiPort,
                                         Certificate = request.Certificate,
-                                        Description = request.Certificate,
+                                        Description = request.Description,
                                         LiveUrl = request.LiveUrl,
                                         Login = request.Login,
                                         Name = request.Name,

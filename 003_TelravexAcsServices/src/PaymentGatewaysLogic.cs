@@ -99,5 +99,57 @@ namespace Telravex.Acs.Services
             return gateway;
         }
 
+        /// <summary>
+        /// Stores a new gateway with the status row named by the request's status; returns its id.
+        /// </summary>
+        public static long Create(CreatePaymentGatewayRequest request)
+        {
+            var dataContext = new TelravexCommerceServerDataContext();
+            var gatewayStatus = dataContext.GatewayStatus.Where(s => s.Name == request.Status.ToString()).SingleRecord();
+            var dalPaymentGateway = PaymentGatewaysAssembler.CreateDalPaymentGateway(request, gatewayStatus);
+            dataContext.PaymentGateways.InsertOnSubmit(dalPaymentGateway);
+            dataContext.SubmitChanges();
+            return dalPaymentGateway.PaymentGatewayId;
+        }
+
+        /// <summary>
+        /// Writes every value of the gateway over its row.
+        /// </summary>
+        public static void Update(Dto.PaymentGateways.PaymentGateway gateway)
+        {
+            var dataContext = new TelravexCommerceServerDataContext();
+            if (!dataContext.PaymentGateways.Any(pg => pg.PaymentGatewayId == gateway.Id))
+                throw new RecordNotFoundException<Dto.PaymentGateways.PaymentGateway>(gateway.Id.ToString());
+            var gatewayStatus = dataContext.GatewayStatus.Where(s => s.Name == gateway.Status.ToString()).SingleRecord();
+            var dalPaymentGateway = PaymentGatewaysAssembler.CreateDalPaymentGateway(gateway, gatewayStatus);
+            dataContext.PaymentGateways.Attach(dalPaymentGateway, true);
+            dataContext.SubmitChanges();
+        }
+
+        public static void Delete(long paymentGatewayId)
+        {
+            var dataContext = new TelravexCommerceServerDataContext();
+            var dalPaymentGateway = dataContext.PaymentGateways.Where(pg => pg.PaymentGatewayId == paymentGatewayId).SingleRecord();
+            dataContext.PaymentGateways.DeleteOnSubmit(dalPaymentGateway);
+            dataContext.SubmitChanges();
+        }
+
+        public static Dto.PaymentGateways.PaymentGateway GetPaymentGateway(long paymentGatewayId)
+        {
+            var dataContext = new TelravexCommerceServerDataContext();
+            var dalPaymentGateway = dataContext.PaymentGateways.Where(pg => pg.PaymentGatewayId == paymentGatewayId).SingleRecord();
+            return PaymentGatewaysAssembler.CreatePaymentGateway(dalPaymentGateway);
+        }
+
+        /// <summary>
+        /// The shop's gateway of that name (e.g. "PayPalExpress"), whatever its status.
+        /// </summary>
+        public static Dto.PaymentGateways.PaymentGateway GetPaymentGatewayByName(string name, long shopId)
+        {
+            var dataContext = new TelravexCommerceServerDataContext();
+            var dalPaymentGateway = dataContext.PaymentGateways.Where(pg => pg.Name == name && pg.ShopId == shopId).SingleRecord();
+            return PaymentGatewaysAssembler.CreatePaymentGateway(dalPaymentGateway);
+        }
+
     }
 }

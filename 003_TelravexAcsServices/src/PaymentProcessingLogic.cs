@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.OrderProcessing;
+using Telravex.Acs.Services.Messages.PaymentProcessing;
+using Telravex.Exceptions;
+using Telravex.Logging;
 using Telravex.PaymentGateways;
 using Payment = Telravex.Acs.Dto.OrderProcessing.Payment;
 using CreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
@@ -117,6 +120,51 @@ namespace Telravex.Acs.Services
             return paymentGateway;
 
 
+        }
+
+        /// <summary>
+        /// Runs the request's transaction for the payment through the payment's own gateway, in the
+        /// currency of its order, and stores the authorization code and transaction key the gateway
+        /// gives back; false when the gateway refuses it (its reason is logged).
+        /// </summary>
+        public static ProcessPaymentResponse ProcessPayment(ProcessPaymentRequest request)
+        {
+            Payment payment = GetPayment(request.PaymentId);
+            if (payment == null)
+                throw new RecordNotFoundException<Payment>(request.PaymentId.ToString());
+
+            IPaymentGateway paymentGateway = GetPaymentGateway(request.PaymentId);
+            if (paymentGateway == null)
+                throw new RecordNotFoundException<Dto.PaymentGateways.PaymentGateway>("payment " + request.PaymentId + " has no gateway");
+
+            bool processed = paymentGateway.ProcessPayment(payment, request.OrderId, GetCurrency(request.OrderId), request.TransactionType);
+            if (processed)
+            {
+                UpdateAuthorizationCode(request.PaymentId, paymentGateway.AuthorizationCode);
+                UpdateTransactionKey(request.PaymentId, paymentGateway.TransactionKey);
+            }
+            else
+            {
+                EventLogger.LogEvent(paymentGateway.Error);
+            }
+
+            return new ProcessPaymentResponse { PaymentProcessStatus = processed };
+        }
+
+        /// <summary>
+        /// Sets the transaction key (the processor's transaction id) of a credit card payment.
+        /// </summary>
+        public static void UpdateTransactionKey(long paymentId, string transactionKey)
+        {
+            using (var dataContext = new TelravexCommerceServerDataContext())
+            {
+                Dal.CreditCardPayment cc = dataContext.CreditCardPayments.Where(ccp => ccp.PaymentId == paymentId).FirstOrDefault();
+                if (cc != null)
+                {
+                    cc.TransactionId = transactionKey;
+                    dataContext.SubmitChanges();
+                }
+            }
         }
 
         /// <summary>

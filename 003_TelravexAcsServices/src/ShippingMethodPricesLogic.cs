@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services.Messages.ShippingMethodPrices;
@@ -10,6 +11,37 @@ namespace Telravex.Acs.Services
 {
     public class ShippingMethodPricesLogic
     {
+        #region Add
+        /// <summary>
+        /// Adds the method's price in the currency; the method and the currency must exist, and a
+        /// method has one price per currency.
+        /// </summary>
+        public static AddShippingMethodPriceResponse Add(AddShippingMethodPriceRequest request)
+        {
+            var dc = new TelravexCommerceServerDataContext();
+
+            var currency = dc.Currencies.Where(c => c.Code == request.Currency).FirstOrDefault();
+            if (currency == null)
+                throw new FaultException<ShippingMethodPriceFault>(new ShippingMethodPriceFault { Detail = ShippingMethodPriceFault.FaultDetail.CurrencyNotFound }, "Currency not found: " + request.Currency);
+
+            if (!dc.CustomShippingMethods.Any(s => s.CustomShippingMethodId == request.ShippingMethodId))
+                throw new FaultException<ShippingMethodPriceFault>(new ShippingMethodPriceFault { Detail = ShippingMethodPriceFault.FaultDetail.ShippingMethodNotFound }, "Shipping method not found");
+
+            if (dc.ShippingMethodPrices.Any(s => s.ShippingMethodId == request.ShippingMethodId && s.CurrencyId == currency.CurrencyId))
+                throw new FaultException<ShippingMethodPriceFault>(new ShippingMethodPriceFault { Detail = ShippingMethodPriceFault.FaultDetail.DuplicateShippingMethodPrice }, "The shipping method has a price in " + request.Currency);
+
+            dc.ShippingMethodPrices.InsertOnSubmit(new ShippingMethodPrice
+            {
+                ShippingMethodId = request.ShippingMethodId,
+                CurrencyId = currency.CurrencyId,
+                Amount = request.Amount
+            });
+            dc.SubmitChanges();
+
+            return new AddShippingMethodPriceResponse();
+        }
+        #endregion
+
         #region UpdateByShippingMethodAndCurrency
         public static UpdateShippingMethodPriceByShippingMethodAndCurrencyResponse UpdateByShippingMethodAndCurrency(UpdateShippingMethodPriceByShippingMethodAndCurrencyRequest request)
         {

@@ -152,6 +152,31 @@ namespace Telravex.Acs.Services
             };
         }
 
+        /// <summary>
+        /// The carrier's shown methods, when the carrier is active, that have a price in the
+        /// currency, in their sort order.
+        /// </summary>
+        public static GetShippingMethodsResponse ReadActiveByCarrierAndCurrency(GetActiveShippingMethodsByCarrierAndCurrencyRequest request)
+        {
+            TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
+
+            IEnumerable<CustomShippingMethod> customShippingMethod = (
+                                                from c in db.Carriers
+                                                join cs in db.CustomShippingMethods on c.CarrierId equals cs.CarrierId
+                                                join p in db.ShippingMethodPrices on cs.CustomShippingMethodId equals p.ShippingMethodId
+                                                where c.CarrierId == request.CarrierId && c.Active && !cs.IsHidden && p.Currency.Code == request.Currency
+                                                orderby cs.SortOrder
+                                                select cs
+                                            ).AsEnumerable();
+
+            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(customShippingMethod);
+
+            return new GetShippingMethodsResponse
+            {
+                ShippingMethods = dtoShippingMethods
+            };
+        }
+
         public static GetActiveShippingMethodsByShopWitheShipResponse ReadActiveShippingMethodsByShopWitheShip(GetActiveShippingMethodsByShopWitheShipRequest request)
         {
             TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
