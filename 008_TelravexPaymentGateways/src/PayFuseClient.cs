@@ -41,13 +41,13 @@ namespace Telravex.PaymentGateways
                 outputStream.Write(bytes, 0, bytes.Length);
                 outputStream.Close();
 
-                // The response and its stream are never disposed here.
                 HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
                 Stream inputStream = httpWebResponse.GetResponseStream();
 
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.XmlResolver = null;
                 xmlDocument.Load(inputStream);
+                httpWebResponse.Close();
                 XmlNodeList xmlNodeList;
                 XmlNode xmlNode;
 

@@ -307,7 +307,7 @@ namespace Telravex.PaymentGateways
 				// itself contain '='.
 				if (lines[i].IndexOf(key + "=") == 0)
 				{
-					value = lines[i].Substring(key.Length + 1);
+					value = lines[i].Substring(key.Length + 1).TrimEnd('\r');
 					break;
 				}
 			}
