@@ -84,10 +84,6 @@ namespace Telravex.Acs.Services
                 {
                     throw new AffiliateNotFoundException();
                 }
-                if (CurrenciesLogic.GetCurrency(request.Price.CurrencyCode, dalAffiliate.ShopId.GetValueOrDefault()) == null)
-                {
-                    throw new LookupValueDoesNotExistException<Currency>();
-                }
                 var price = AffiliatePriceAssembler.ConvertToDalAffiliatePrice(request.Price, dalAffiliate.ShopId.GetValueOrDefault());
                 db.AffiliatePrices.DeleteAllOnSubmit(dalAffiliate.AffiliatePrices.Where(ap => ap.CurrencyId == price.CurrencyId).ToList());
                 db.SubmitChanges();

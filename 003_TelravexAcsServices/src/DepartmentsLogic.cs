@@ -142,10 +142,11 @@ namespace Telravex.Acs.Services
         {
             var context = new TelravexCommerceServerDataContext();
             // The key is given by the caller, which an insert through the table would leave to
-            // the database, so the row is written by a command.
-            context.ExecuteCommand("INSERT INTO Departments (DepartmentId, ShopId, ParentId, ImageId, SortOrder, Active, PageName) VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
-                                   request.Id, request.ShopId, request.ParentId.MakeNullIfZero(), request.ImageId.MakeNullIfZero(),
-                                   request.SortOrder, !request.IsHidden, request.PageName);
+            // the database, so the row is written by a command; no parent, no image and no page
+            // name are stored as null.
+            context.ExecuteCommand("INSERT INTO Departments (DepartmentId, ShopId, ParentId, ImageId, SortOrder, Active, PageName) VALUES ({0}, {1}, NULLIF({2}, 0), NULLIF({3}, 0), {4}, {5}, NULLIF({6}, ''))",
+                                   request.Id, request.ShopId, request.ParentId, request.ImageId,
+                                   request.SortOrder, !request.IsHidden, request.PageName ?? string.Empty);
 
             // Single throws when the row was not created.
             var department = context.Departments.Where(d => d.DepartmentId == request.Id).Single();

@@ -118,10 +118,6 @@ namespace Telravex.Acs.Services
 					throw new ProductNotFoundException();
 				}
 				long shopId = context.ProductTranslations.Where(p => p.ProductId == request.ProductId).Select(p => p.ShopId).FirstOrDefault();
-				if (CurrenciesLogic.GetCurrency(request.Price.CurrencyCode, shopId) == null)
-				{
-					throw new LookupValueDoesNotExistException<Currency>();
-				}
 				ProductPrice price = ProductPricesAssembler.ConvertToDalProductPrice(request.Price, shopId);
 				var replaced = product.ProductPrices.Where(pp => pp.CurrencyId == price.CurrencyId
 					&& pp.CustomerGroupId == price.CustomerGroupId && pp.PriceTierId == price.PriceTierId).ToList();

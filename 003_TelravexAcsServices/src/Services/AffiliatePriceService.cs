@@ -94,7 +94,7 @@ namespace Telravex.Acs.EntityServices
                 return (FaultException)exception;
             if (exception is AffiliateNotFoundException)
                 return new FaultException<AffiliatePricesFault>(new AffiliatePricesFault { Detail = AffiliatePricesFault.FaultDetail.AffiliateNotFound }, "Affiliate not found");
-            if (exception is LookupValueDoesNotExistException<Telravex.Acs.Dal.Currency>)
+            if (exception is RecordNotFoundException<Telravex.Acs.Dto.Currencies.Currency>)
                 return new FaultException<AffiliatePricesFault>(new AffiliatePricesFault { Detail = AffiliatePricesFault.FaultDetail.CurrencyNotFound }, "Currency not found");
 
             EventLogger.LogEvent(exception);

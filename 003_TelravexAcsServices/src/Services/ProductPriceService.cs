@@ -106,7 +106,7 @@ namespace Telravex.Acs.EntityServices
                 return (FaultException)exception;
             if (exception is ProductNotFoundException)
                 return new FaultException<ProductPricesFault>(new ProductPricesFault { Detail = ProductPricesFault.FaultDetail.ProductNotFound }, "Product not found");
-            if (exception is LookupValueDoesNotExistException<Telravex.Acs.Dal.Currency>)
+            if (exception is RecordNotFoundException<Telravex.Acs.Dto.Currencies.Currency>)
                 return new FaultException<ProductPricesFault>(new ProductPricesFault { Detail = ProductPricesFault.FaultDetail.CurrencyNotFound }, "Currency not found");
 
             EventLogger.LogEvent(exception);

@@ -66,5 +66,44 @@ namespace Telravex.Acs.Tests.Services.Catalog
             Assert.Equal(productId, synopsis.Id);
             Assert.Equal("brighter", synopsis.Summary);
         }
+
+        [Fact]
+        public void UpdatingAnUnknownProductIsAProductNotFoundFault()
+        {
+            Product product = NewProduct("Ghost");
+            product.Id = long.MaxValue;
+            FaultException<ProductsFault> fault = Assert.Throws<FaultException<ProductsFault>>(
+                () => products.UpdateProduct(new UpdateProductRequest { Product = product }));
+            Assert.Equal(ProductsFault.FaultDetail.ProductNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void AnInvalidProductIsAValidationFaultNamingTheOperation()
+        {
+            Product product = NewProduct("Long model");
+            product.ModelNumber = new string('M', 51);
+            FaultException<ValidationFault> fault = Assert.Throws<FaultException<ValidationFault>>(
+                () => products.CreateProduct(new CreateProductRequest { Product = product }));
+            Assert.Equal("CreateProduct", fault.Detail.OperationName);
+            Assert.NotEmpty(fault.Detail.Errors);
+        }
+
+        [Fact]
+        public void RelatedProductsAreListedUntilTheRelationIsRemoved()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            long parent = Create(products, "Desk " + suffix);
+            long child = Create(products, "Chair " + suffix);
+            products.SetRelatedProducts(new SetRelatedProductsRequest { ProductId = parent, RelatedProductIds = new List<long> { child } });
+            GetRelatedProductsRequest request = new GetRelatedProductsRequest
+            {
+                ProductId = parent, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD", ProductOrdering = new ProductOrdering()
+            };
+
+            Assert.Equal(new[] { child }, products.GetRelatedProducts(request).Products.Select(p => p.Id));
+
+            products.RemoveProductRelation(new RemoveProductRelationRequest { ProductIdA = child, ProductIdB = parent });
+            Assert.Empty(products.GetRelatedProducts(request).Products);
+        }
     }
 }

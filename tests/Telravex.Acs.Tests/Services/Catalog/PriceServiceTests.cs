@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages.AffiliatePrices;
+using Telravex.Acs.Services.Messages.PriceTier;
+using Telravex.Acs.Services.Messages.ProductPrices;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+using DtoAffiliatePrice = Telravex.Acs.Dto.Affiliates.AffiliatePrice;
+using DtoProductPrice = Telravex.Acs.Dto.Products.ProductPrice;
+
+namespace Telravex.Acs.Tests.Services.Catalog
+{
+    /// <summary>Job 12: product prices, price tiers and affiliate prices, as a client calls them.</summary>
+    [Collection("Host")]
+    public class PriceServiceTests
+    {
+        private readonly HostFixture host;
+        private readonly IProductPriceService prices;
+        private readonly IPriceTierService tiers;
+
+        public PriceServiceTests(HostFixture host)
+        {
+            this.host = host;
+            prices = host.Channel<IProductPriceService>("ProductPriceService");
+            tiers = host.Channel<IPriceTierService>("PriceTierService");
+        }
+
+        [Fact]
+        public void ProductPricesAreSetPerCurrencyAndTier()
+        {
+            long productId = ProductServiceTests.Create(host.Channel<IProductService>("ProductService"), "Kettle " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            string tier = "Dozen " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            tiers.CreatePriceTier(new CreatePriceTierRequest { ShopId = 1, Name = tier, StartQuantity = 12 });
+
+            prices.UpdateProductPrice(new UpdateProductPriceRequest
+            {
+                ProductId = productId, ShopId = 1, Prices = new List<DtoProductPrice>
+                {
+                    new DtoProductPrice { CurrencyCode = "USD", List = 30m, Selling = 25m },
+                    new DtoProductPrice { CurrencyCode = "USD", PriceTierName = tier, List = 30m, Selling = 20m }
+                }
+            });
+            prices.UpdateByCurrency(new UpdateProductPriceByCurrencyRequest { ProductId = productId, Price = new DtoProductPrice { CurrencyCode = "USD", List = 30m, Selling = 24m } });
+
+            Assert.Equal(2, prices.ReadProductPrice(new ReadProductPriceRequest { ProductId = productId }).Prices.Count);
+            Assert.Equal(24m, prices.ReadByCurrency(new ReadProductPriceByCurrencyRequest { ProductId = productId, CurrencyCode = "USD" }).Price.Selling);
+            Dto.Products.TieredProductPrice tiered = Assert.Single(prices.GetTieredProductPrices(
+                new GetTieredProductPricesRequest { ProductId = productId, ShopId = 1, Currency = "USD" }).Prices);
+            Assert.Equal(12, tiered.StartQuantity);
+            Assert.Equal(20m, tiered.Price);
+        }
+
+        [Fact]
+        public void APriceInACurrencyTheShopLacksIsACurrencyNotFoundFault()
+        {
+            long productId = ProductServiceTests.Create(host.Channel<IProductService>("ProductService"), "Toaster " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            FaultException<ProductPricesFault> fault = Assert.Throws<FaultException<ProductPricesFault>>(() => prices.UpdateByCurrency(
+                new UpdateProductPriceByCurrencyRequest { ProductId = productId, Price = new DtoProductPrice { CurrencyCode = "EUR", Selling = 1m } }));
+            Assert.Equal(ProductPricesFault.FaultDetail.CurrencyNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void APriceTierNameIsUsedOncePerShop()
+        {
+            string name = "Gross " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            tiers.CreatePriceTier(new CreatePriceTierRequest { ShopId = 1, Name = name, StartQuantity = 144 });
+            Assert.Contains(name, tiers.GetAllPriceTiers(new GetAllPriceTiersRequest { ShopId = 1 }).PriceTiers.Select(t => t.PriceTierName));
+
+            Assert.Throws<FaultException<PriceTiersFault>>(() => tiers.CreatePriceTier(new CreatePriceTierRequest { ShopId = 1, Name = name }));
+        }
+
+        [Fact]
+        public void AffiliatePricesAreReplacedPerCurrency()
+        {
+            long affiliateId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Affiliate affiliate = new Affiliate { ShopId = 1, Name = "Partner", Code = Guid.NewGuid().ToString("N") };
+                db.Affiliates.InsertOnSubmit(affiliate);
+                db.SubmitChanges();
+                affiliateId = affiliate.AffiliateId;
+            }
+            IAffiliatePriceService affiliatePrices = host.Channel<IAffiliatePriceService>("AffiliatePriceService");
+
+            affiliatePrices.AddAffiliatePrice(new AddAffiliatePriceRequest { AffiliateId = affiliateId, Prices = new List<DtoAffiliatePrice> { new DtoAffiliatePrice { CurrencyCode = "USD", Purchase = 5m, Referral = 1m } } });
+            affiliatePrices.UpdateByCurrency(new UpdateAffiliatePriceByCurrencyRequest { AffiliateId = affiliateId, Price = new DtoAffiliatePrice { CurrencyCode = "USD", Purchase = 7m, Referral = 2m } });
+
+            DtoAffiliatePrice price = Assert.Single(affiliatePrices.ReadAffiliatePrice(new ReadAffiliatePriceRequest { AffiliateId = affiliateId }).Prices);
+            Assert.Equal(7m, price.Purchase);
+            Assert.Equal(2m, affiliatePrices.ReadByCurrency(new ReadAffiliatePriceByCurrencyRequest { AffiliateId = affiliateId, CurrencyCode = "USD" }).Price.Referral);
+
+            FaultException<AffiliatePricesFault> fault = Assert.Throws<FaultException<AffiliatePricesFault>>(() => affiliatePrices.UpdateAffiliatePrice(
+                new UpdateAffiliatePriceRequest { AffiliateId = long.MaxValue, Prices = new List<DtoAffiliatePrice>() }));
+            Assert.Equal(AffiliatePricesFault.FaultDetail.AffiliateNotFound, fault.Detail.Detail);
+        }
+    }
+}
