@@ -150,7 +150,9 @@ namespace Telravex.Acs.Services
 		    TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
 			GetTieredProductPricesResponse response = new GetTieredProductPricesResponse();
 			List<Dto.Products.TieredProductPrice> prices = new List<Dto.Products.TieredProductPrice>();
-		    Dto.Currencies.Currency currency = CurrenciesLogic.GetCurrency(request.Currency, request.ShopId);
+		    Dto.Currencies.Currency currency = null;
+		    try { currency = CurrenciesLogic.GetCurrency(request.Currency, request.ShopId); }
+		    catch (RecordNotFoundException) { }
             // An unknown currency becomes id 0, which matches no price row, so the tier list and
             // the response come back empty.
             long currencyId = (currency != null) ? currency.Id : 0;

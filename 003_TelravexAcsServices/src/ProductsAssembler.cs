@@ -60,7 +60,9 @@ namespace Telravex.Acs.Services
         {
             var db = new TelravexCommerceServerDataContext();
             Acs.Dal.ProductPrice productPriceDto = null;
-            var currency = CurrenciesLogic.GetCurrency( currencyCode, shopId );
+            Dto.Currencies.Currency currency = null;
+            try { currency = CurrenciesLogic.GetCurrency( currencyCode, shopId ); }
+            catch ( Telravex.Exceptions.RecordNotFoundException ) { }
             // An unknown currency code falls back to currency id 0 instead of throwing.
             var currencyId = (currency != null) ? currency.Id : 0;
             var price = db.ProductPriceReadByCustomerId( productId, currencyId, customerId ).FirstOrDefault();

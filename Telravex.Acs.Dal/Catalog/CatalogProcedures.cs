@@ -690,8 +690,8 @@ namespace Telravex.Acs.Dal
         {
             var sold = from si in SelectedItems
                        where si.SelectedList.ShopId == shopId && si.SelectedList.Order != null
-                             && (dateStart == null || si.SelectedList.DateCreated >= dateStart.Value)
-                             && (dateEnd == null || si.SelectedList.DateCreated <= dateEnd.Value)
+                             && (dateStart == null || si.SelectedList.DateCreated >= dateStart)
+                             && (dateEnd == null || si.SelectedList.DateCreated <= dateEnd)
                        group si by si.ProductId into g
                        select new { ProductId = g.Key, Quantity = g.Sum(si => si.Quantity) };
             return sold.ToDictionary(s => s.ProductId, s => s.Quantity);

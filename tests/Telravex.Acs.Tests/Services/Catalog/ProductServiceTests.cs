@@ -89,6 +89,17 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         [Fact]
+        public void DetailsAreReadInTheShopLanguageWithNoCurrency()
+        {
+            string name = "Clock " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long productId = Create(products, name);
+
+            GetProductWithDetailsResponse details = products.GetProductWithDetails(new GetProductWithDetailsRequest { ProductId = productId, ShopId = 1 });
+            Assert.Equal(name, details.Product.Name);
+            Assert.Equal(name, Assert.Single(details.Translations).Name);
+        }
+
+        [Fact]
         public void RelatedProductsAreListedUntilTheRelationIsRemoved()
         {
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
