@@ -16,6 +16,7 @@ namespace Telravex.Acs.Host
         public static readonly Assembly[] ServiceAssemblies = new Assembly[]
         {
             typeof(Telravex.Acs.Services.ShopsLogic).Assembly,
+            typeof(Telravex.Acs.Integration.ERPIntegrationService).Assembly,
             typeof(Telravex.Acs.Services.DCGlobals).Assembly,
         };
 

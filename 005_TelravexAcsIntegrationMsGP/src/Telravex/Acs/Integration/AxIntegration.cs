@@ -158,6 +158,11 @@ namespace Telravex.Acs.Integration
 
                 // Check if the order exists
                 Services.SalesOrderService.EntityKey[] order = GetOrder(acsOrder.Summary.Id.ToString());
+                NetworkCredential credentials = new NetworkCredential(_username, _password, _domain);
+                // Identification level lets the server identify the caller but not act as them.
+                service.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Identification;
+                service.ClientCredentials.Windows.AllowNtlm = true;
+                service.ClientCredentials.Windows.ClientCredential = credentials;
                 // A null result also occurs when the lookup itself failed, in which case Error is
                 // already set but creation still proceeds.
                 if (order != null)
@@ -172,8 +177,7 @@ namespace Telravex.Acs.Integration
 
                 // Set order
                 AxdSalesOrder aso = new AxdSalesOrder();
-                // This assumes the generated AxdSalesOrder already holds a SalesTable array with
-                // at least one slot; it is not allocated here.
+                aso.SalesTable = new AxdEntity_SalesTable[1];
                 aso.SalesTable[0] = new AxdEntity_SalesTable();
                 aso.SalesTable[0].ContactPersonId = acsOrder.DefaultBillingContact.Id.ToString();
                 aso.SalesTable[0].CurrencyCode = acsOrder.Summary.OrderCurrency;
@@ -218,11 +222,6 @@ namespace Telravex.Acs.Integration
                 }
 
                 // Create order
-                NetworkCredential credentials = new NetworkCredential(_username, _password, _domain);
-                // Identification level lets the server identify the caller but not act as them.
-                service.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Identification;
-                service.ClientCredentials.Windows.AllowNtlm = true;
-                service.ClientCredentials.Windows.ClientCredential = credentials;
                 order = service.create(aso);
             }
             catch (Exception ex)
@@ -484,7 +483,7 @@ namespace Telravex.Acs.Integration
                 ce[0] = new Services.SalesOrderService.CriteriaElement();
                 // The data source name must match the AX query for the sales order service, and
                 // CustInvoiceId is the field SaveOrder fills with the shop order id.
-                ce[0].DataSourceName = "SalesOrder";
+                ce[0].DataSourceName = "SalesTable";
                 ce[0].FieldName = "CustInvoiceId";
                 ce[0].Operator = Services.SalesOrderService.Operator.Equal;
                 ce[0].Value1 = orderNumber;

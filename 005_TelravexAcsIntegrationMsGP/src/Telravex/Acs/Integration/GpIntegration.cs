@@ -274,9 +274,9 @@ namespace Telravex.Acs.Integration
             salesItem.UofMScheduleKey = uofSchedule;
 
             //Insert the model to Dynamics GP
+            policy = _gpService.GetPolicyByOperation("CreateSalesItem", context);
             if (create)
             {
-                policy = _gpService.GetPolicyByOperation("CreateSalesItem", context);
                 _gpService.CreateSalesItem(salesItem, context, policy);
             }
 

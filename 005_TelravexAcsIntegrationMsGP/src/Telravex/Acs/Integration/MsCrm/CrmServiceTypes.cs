@@ -180,7 +180,19 @@ namespace Telravex.Acs.Integration.MsCrm {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
     public partial class pricelevel : BusinessEntity {
         
+        private string nameField;
+        
         private Key pricelevelidField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
         
         /// <remarks/>
         public Key pricelevelid {
@@ -933,9 +945,21 @@ namespace Telravex.Acs.Integration.MsCrm {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
     public partial class uom : BusinessEntity {
         
+        private string nameField;
+        
         private Key uomidField;
         
         private Lookup uomscheduleidField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
         
         /// <remarks/>
         public Key uomid {
