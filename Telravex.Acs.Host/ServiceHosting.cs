@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading;
 
 namespace Telravex.Acs.Host
 {
@@ -54,6 +55,11 @@ namespace Telravex.Acs.Host
 
         public void Open()
         {
+            // Mono's WCF keeps several pool threads busy for each open endpoint and the pool grows slowly: without
+            // enough workers from the start, the first calls of a host with this many endpoints time out.
+            int workers, ports;
+            ThreadPool.GetMinThreads(out workers, out ports);
+            ThreadPool.SetMinThreads(Math.Max(workers, 512), ports);
             foreach (Type serviceType in ServiceTypes())
             {
                 ServiceHost host = new ServiceHost(serviceType, new Uri(BaseAddress, serviceType.Name));
