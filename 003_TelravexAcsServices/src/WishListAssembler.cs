@@ -41,12 +41,12 @@ namespace Telravex.Acs.Services
         }
         /// <summary>
         /// An item of a wish list with its product and the price the list's customer pays for it in the
-        /// currency.
+        /// currency of the customer's shop.
         /// </summary>
-        public static Dto.WishList.WishListItem ConvertToDtoWishListItem(this Dal.WishListItem wishListItem, string currencyCode, long customerId)
+        public static Dto.WishList.WishListItem ConvertToDtoWishListItem(this Dal.WishListItem wishListItem, string currencyCode, long customerId, long shopId)
         {
             Dal.Product product = new TelravexCommerceServerDataContext().Products.Where(p => p.ProductId == wishListItem.ProductId).SingleRecord();
-            decimal price = GetProductPrice(currencyCode, customerId, product.ProductId, product.ShopId).Selling.GetValueOrDefault();
+            decimal price = GetProductPrice(currencyCode, customerId, product.ProductId, shopId).Selling.GetValueOrDefault();
 
             return new Dto.WishList.WishListItem
             {

@@ -14,8 +14,8 @@ namespace Telravex.Acs.Services
     public static class WishListsLogic
     {
         /// <summary>
-        /// Returns one page of the wish list's items, priced in the currency for the list's customer. A list
-        /// that does not exist raises RecordNotFoundException.
+        /// Returns one page of the wish list's items, priced in the currency for the list's customer in the
+        /// customer's shop. A list that does not exist raises RecordNotFoundException.
         /// </summary>
         public static GetWishListResponse GetWishList(GetWishListRequest request)
         {
@@ -23,9 +23,11 @@ namespace Telravex.Acs.Services
             TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
             Dal.WishList wishList = db.WishListReadById(request.WishListId).SingleRecord();
 
+            long shopId = db.Customers.Where(c => c.CustomerId == wishList.CustomerId).Select(c => c.ShopId).SingleRecord().GetValueOrDefault();
+
             List<Dto.WishList.WishListItem> items = db.WishListItemReadByWishListId(wishList.WishListId, request.PageNumber, request.RowsPerPage, ref totalRowCount)
                 .ToList()
-                .Select(i => i.ConvertToDtoWishListItem(request.CurrencyCode, wishList.CustomerId))
+                .Select(i => i.ConvertToDtoWishListItem(request.CurrencyCode, wishList.CustomerId, shopId))
                 .ToList();
 
             return new GetWishListResponse

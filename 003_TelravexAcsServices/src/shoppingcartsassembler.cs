@@ -868,6 +868,8 @@ namespace Telravex.Acs.Services
 
             itemDiscount = GetTotalItemDiscount(dtoItem.ItemDiscounts);
             dtoItem.ProductDiscount = itemDiscount;
+            // A line with no discounts gets its total here; the loop below sets it otherwise.
+            dtoItem.TotalPrice = boItem.Quantity * (itemTotalDiscountAmount - itemDiscount);
             //format item Total  using one loop, out of the statement
             foreach (LineItemDiscount ite in dtoItem.ItemDiscounts)
             {
@@ -1172,6 +1174,8 @@ namespace Telravex.Acs.Services
 
             itemDiscount = GetTotalItemDiscount(dtoItem.ItemDiscounts);
             dtoItem.ProductDiscount = itemDiscount;
+            // A line with no discounts gets its total here; the loop below sets it otherwise.
+            dtoItem.TotalPrice = boItem.Quantity * (itemTotalDiscountAmount - itemDiscount);
             //format item Total  using one loop, out of the statement
             foreach (LineItemDiscount ite in dtoItem.ItemDiscounts)
             {

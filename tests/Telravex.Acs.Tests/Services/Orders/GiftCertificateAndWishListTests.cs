@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages.GiftCertificates;
+using Telravex.Acs.Services.Messages.ShoppingCarts;
+using Telravex.Acs.Services.Messages.WishList;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+using DtoGiftCertificate = Telravex.Acs.Dto.GiftCertificates.GiftCertificate;
+
+namespace Telravex.Acs.Tests.Services.Orders
+{
+    /// <summary>Jobs 17 and 20: a wish list read and its item copied to a cart; a gift certificate issued and found.</summary>
+    [Collection("Host")]
+    public class GiftCertificateAndWishListTests
+    {
+        private readonly IGiftCertificateService certificates;
+        private readonly IWishListService wishLists;
+        private readonly IShoppingCartService carts;
+        private readonly HostFixture host;
+
+        public GiftCertificateAndWishListTests(HostFixture host)
+        {
+            this.host = host;
+            certificates = host.Channel<IGiftCertificateService>("GiftCertificateService");
+            wishLists = host.Channel<IWishListService>("WishListService");
+            carts = host.Channel<IShoppingCartService>("ShoppingCartService");
+        }
+
+        [Fact]
+        public void GiftCertificateIsIssuedWithAPinAndFoundByAmountUntilDeleted()
+        {
+            decimal amount = 1000m + new Random().Next(100000);
+            long id = certificates.CreateGiftCertificate(new CreateGiftCertificateRequest
+            {
+                GiftCertificate = new DtoGiftCertificate { Amount = amount, CurrencyId = 1, ShopId = 1 }
+            }).GiftCertificateId;
+
+            GetGiftCertificateByAmountRequest byAmount = new GetGiftCertificateByAmountRequest { MinimumAmount = amount, MaximumAmount = amount, ShopId = 1, PageNumber = 1, RowsPerPage = 10 };
+            DtoGiftCertificate found = Assert.Single(certificates.GetGiftCertificateByAmount(byAmount).GiftCertificate);
+            Assert.Equal(id, found.Id);
+            Assert.StartsWith("GFPN", found.Pin);
+            Assert.Equal(amount, found.AvailableAmount);
+
+            certificates.DeleteGiftCertificate(new DeleteGiftCertificateRequest { GiftCertificateId = id });
+            Assert.Empty(certificates.GetGiftCertificateByAmount(byAmount).GiftCertificate);
+        }
+
+        [Fact]
+        public void WishListItemIsPricedAndCopiedToTheCart()
+        {
+            long productId = OrderData.Product(host, 15m);
+            long wishListId, itemId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Customer customer = new Customer { ShopId = 1, UserLogin = "wisher" + productId };
+                db.Customers.InsertOnSubmit(customer);
+                db.SubmitChanges();
+                WishList list = new WishList { CustomerId = customer.CustomerId, Name = "Birthday", Status = "Public", DateCreated = DateTime.Now };
+                db.WishListCreate(list);
+                WishListItem item = new WishListItem { WishListId = list.WishListId, ProductId = productId, QuantityDesired = 3 };
+                db.WishListItemCreate(item);
+                wishListId = list.WishListId;
+                itemId = item.WishListItemId;
+            }
+
+            GetWishListResponse read = wishLists.GetWishList(new GetWishListRequest { WishListId = wishListId, CurrencyCode = "USD", PageNumber = 1, RowsPerPage = 10 });
+            Dto.WishList.WishListItem listed = Assert.Single(read.WishListItems);
+            Assert.Equal(45m, listed.TotalPrice);
+
+            long cartId = carts.CreateShoppingCart(new CreateShoppingCartRequest { ShopId = 1, SessionGuid = Guid.NewGuid() }).ShoppingCartId;
+            wishLists.CopyWishListItemToCart(new CopyWishListItemToCartRequest { WishListItemId = itemId, ShoppingCartId = cartId, Quantity = 2 });
+            wishLists.CopyWishListItemToCart(new CopyWishListItemToCartRequest { WishListItemId = itemId, ShoppingCartId = cartId, Quantity = 1 });
+            Assert.Equal(3, Assert.Single(carts.GetShoppingCartLineItems(new GetShoppingCartFromIdRequest { ShoppingCartId = cartId, CurrencyCode = "USD", LocalCode = "en-US" }, 1)).Quantity);
+
+            wishLists.DeleteWishList(new DeleteWishListRequest { WishListId = wishListId });
+            FaultException<WishListFault> fault = Assert.Throws<FaultException<WishListFault>>(() =>
+                wishLists.GetWishList(new GetWishListRequest { WishListId = wishListId, CurrencyCode = "USD" }));
+            Assert.Equal(WishListFault.FaultDetail.WishListNotFound, fault.Detail.Detail);
+        }
+    }
+}
