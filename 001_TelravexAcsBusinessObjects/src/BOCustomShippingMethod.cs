@@ -128,5 +128,23 @@ namespace Telravex.Acs.BusinessObjects
 				_carrier.Restore();
 			}
 		}
+
+		protected override void Create()
+		{
+			if (Database.CustomShippingMethodCreate(_customShippingMethod) != 0)
+			{
+				IsRestored = true;
+			}
+		}
+
+		protected override void Update()
+		{
+			Database.CustomShippingMethodUpdate(_customShippingMethod);
+		}
+
+		protected override void Delete()
+		{
+			Database.CustomShippingMethodDelete(Id);
+		}
 	}
 }

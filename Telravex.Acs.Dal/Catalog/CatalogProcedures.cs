@@ -378,7 +378,7 @@ namespace Telravex.Acs.Dal
         public ISingleResult<Department> DepartmentReadChildsByParentId(long parentId, int minDepth, int maxDepth, string languageLocalization,
             long? shopId, int? pageNumber, int? rowsPerPage, string sortBy, bool showHidden, out int? totalRowCount)
         {
-            List<Department> all = Departments.Where(d => shopId == null || d.ShopId == shopId.Value).ToList();
+            List<Department> all = Departments.Where(d => shopId == null || d.ShopId == shopId).ToList();
             List<Department> found = new List<Department>();
             List<Department> level = all.Where(d => parentId == 0 ? CatalogIsTopDepartment(d) : d.ParentId == parentId && d.DepartmentId != parentId).ToList();
             int depth = 1;
@@ -468,10 +468,13 @@ namespace Telravex.Acs.Dal
             return CatalogUpdate(department);
         }
 
-        /// <summary>The names of the department and its parents, the top one first, joined by " > ".</summary>
+        /// <summary>
+        /// The names of the department's parents, the top one first, joined by "/" (006 Departments.GetDepartmentByName
+        /// matches HierarchyPath + "/" + Name against a path such as "Men/Shoes").
+        /// </summary>
         public string Department_Hierarchy(long departmentId, long shopId)
         {
-            return string.Join(" > ", CatalogDepartmentPath(departmentId).Select(d => d.Name).ToArray());
+            return string.Join("/", CatalogDepartmentPath(departmentId).Where(d => d.DepartmentId != departmentId).Select(d => d.Name).ToArray());
         }
 
         public ISingleResult<DepartmentTranslation> DepartmentTranslationReadByDepartmentId(long departmentId)

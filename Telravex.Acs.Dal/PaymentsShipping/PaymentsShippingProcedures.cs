@@ -522,6 +522,75 @@ namespace Telravex.Acs.Dal
                     CustomShippingMethods.Where(m => m.CustomShippingMethodId == customShippingMethodId)));
         }
 
+        /// <summary>
+        /// Inserts the method with its amount as its price in the native currency of its carrier's shop;
+        /// the new id is written back into the passed row.
+        /// </summary>
+        public int CustomShippingMethodCreate(ShippingMethodNativeCurrency customShippingMethod)
+        {
+            CustomShippingMethod row = PaymentsShippingCustomShippingMethod(customShippingMethod);
+            PaymentsShippingInsert(row);
+            customShippingMethod.CustomShippingMethodId = row.CustomShippingMethodId;
+            return PaymentsShippingSetNativePrice(customShippingMethod);
+        }
+
+        /// <summary>Updates the method by its key and sets its price in the native currency of its carrier's shop.</summary>
+        public int CustomShippingMethodUpdate(ShippingMethodNativeCurrency customShippingMethod)
+        {
+            long methodId = customShippingMethod.CustomShippingMethodId;
+            if (PaymentsShippingUpdate(PaymentsShippingCustomShippingMethod(customShippingMethod), m => m.CustomShippingMethodId == methodId) == 0)
+            {
+                return 0;
+            }
+            return PaymentsShippingSetNativePrice(customShippingMethod);
+        }
+
+        /// <summary>Deletes the method with its prices.</summary>
+        public int CustomShippingMethodDelete(long customShippingMethodId)
+        {
+            PaymentsShippingDelete<ShippingMethodPrice>(p => p.ShippingMethodId == customShippingMethodId);
+            return PaymentsShippingDelete<CustomShippingMethod>(m => m.CustomShippingMethodId == customShippingMethodId);
+        }
+
+        private static CustomShippingMethod PaymentsShippingCustomShippingMethod(ShippingMethodNativeCurrency method)
+        {
+            return new CustomShippingMethod
+            {
+                CustomShippingMethodId = method.CustomShippingMethodId,
+                CarrierId = method.CarrierId,
+                Name = method.Name,
+                SortOrder = method.SortOrder.GetValueOrDefault(),
+                IsHidden = method.IsHidden
+            };
+        }
+
+        /// <summary>Adds or updates the method's price in the native currency of its carrier's shop (none without one).</summary>
+        private static int PaymentsShippingSetNativePrice(ShippingMethodNativeCurrency method)
+        {
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                long? currencyId = (from c in db.Carriers
+                                    join s in db.Shops on c.ShopId equals s.ShopId
+                                    where c.CarrierId == method.CarrierId
+                                    select (long?)s.NativeCurrencyId).FirstOrDefault();
+                if (currencyId == null)
+                {
+                    return 1;
+                }
+
+                ShippingMethodPrice price = db.ShippingMethodPrices.FirstOrDefault(
+                    p => p.ShippingMethodId == method.CustomShippingMethodId && p.CurrencyId == currencyId.Value);
+                if (price == null)
+                {
+                    price = new ShippingMethodPrice { ShippingMethodId = method.CustomShippingMethodId, CurrencyId = currencyId.Value };
+                    db.ShippingMethodPrices.InsertOnSubmit(price);
+                }
+                price.Amount = method.Amount;
+                db.SubmitChanges();
+                return 1;
+            }
+        }
+
         /// <summary>The methods with the price in the native currency of their carrier's shop (0 when there is none).</summary>
         private List<ShippingMethodNativeCurrency> PaymentsShippingMethodsInNativeCurrency(IQueryable<CustomShippingMethod> methods)
         {

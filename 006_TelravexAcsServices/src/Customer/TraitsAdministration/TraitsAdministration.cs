@@ -218,6 +218,37 @@ namespace Telravex.Acs.Services.Customer.TraitsAdministration
             }
         }
 
+        /// <summary>
+        /// The traits of the customer's own contact (its customer default contact); none when the
+        /// customer has no such contact.
+        /// </summary>
+        public GetTraitsByCustomerResponse GetTraitsByCustomer(GetTraitsByCustomerRequest request)
+        {
+            try
+            {
+                var collection = new DCTraitCollection();
+                var customerContact = new Telravex.Acs.BusinessObjects.BOCustomer(request.CustomerId).Contact;
+                if (customerContact != null)
+                {
+                    collection.GetByContact(customerContact.Id, request.ShopId);
+                }
+
+                return new GetTraitsByCustomerResponse{ Traits = collection.ToList() };
+            }
+            catch (Exception ex)
+            {
+                EventLogger.LogEvent(ex);
+                throw new FaultException
+                    <TraitsAdministrationFault>(
+                        new TraitsAdministrationFault
+                        {
+                            Detail = TraitsAdministrationFault.FaultDetail.Unexpected
+                        }, 
+                        faultReasonUnexpectedException
+                        );
+            }
+        }
+
         public AddTraitToContactResponse AddTraitToContact(AddTraitToContactRequest request)
         {
             try

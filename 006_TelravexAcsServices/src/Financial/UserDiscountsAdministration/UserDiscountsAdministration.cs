@@ -14,6 +14,30 @@ namespace Telravex.Acs.Services.Financial.UserDiscountsAdministration
 		private const string faultReasonReferenceException = "User Discount Code Associated With Order";
 		
 		/// <summary>
+		/// Implementation of the "SetUserDiscount" operation: creates, updates or (DoDelete) deletes the discount.
+		/// </summary>
+		/// <param name="request">The request<see cref="SetUserDiscountRequest"/></param>
+		/// <returns>The <see cref="SetUserDiscountResponse"/></returns>
+		public SetUserDiscountResponse SetUserDiscount(SetUserDiscountRequest request)
+		{
+			try
+			{
+				request.UserDiscount.Store();
+				return new SetUserDiscountResponse { UserDiscount = request.UserDiscount };
+			}
+			catch (Telravex.Exceptions.DuplicateCodeInDateRangeException ex)
+			{
+				var fault = new UserDiscountsAdministrationFault { Detail = UserDiscountsAdministrationFault.FaultDetail.UserDiscountCodeAlreadyExistsInDateRange };
+				throw new FaultException<UserDiscountsAdministrationFault>(fault, new FaultReason(ex.Message));
+			}
+			catch (Exception ex)
+			{
+				EventLogger.LogEvent(ex);
+				throw new FaultException<UserDiscountsAdministrationFault>(new UserDiscountsAdministrationFault(), new FaultReason(faultReasonUnexpectedException));
+			}
+		}
+
+		/// <summary>
 		/// Implementation of the "GetUserDiscount" operation.
 		/// </summary>
 		/// <param name="request">The request<see cref="GetUserDiscountRequest"/></param>

@@ -1,0 +1,42 @@
+using System;
+using System.ServiceModel;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Store.Locations;
+using Telravex.Acs.Services.Store.Locations.Operations;
+using Telravex.Acs.Services.Store.LocationsAdministration;
+using Telravex.Acs.Services.Store.LocationsAdministration.Operations;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+
+namespace Telravex.Acs.Tests.Services.Admin006
+{
+    /// <summary>Job 24 through 006's ILocations and ILocationsAdministration: countries and their states.</summary>
+    [Collection("Host")]
+    public class LocationsTests
+    {
+        private readonly ILocations locations;
+        private readonly ILocationsAdministration administration;
+
+        public LocationsTests(HostFixture host)
+        {
+            locations = host.Channel<ILocations>("Locations");
+            administration = host.Channel<ILocationsAdministration>("LocationsAdministration");
+        }
+
+        [Fact]
+        public void CountryAndItsStatesAreListedAndAStateMayNotTakeAnothersName()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DCCountry country = administration.SetCountry(new SetCountryRequest { Country = new DCCountry { Name = "Land " + suffix, Code = "L" + suffix, SortOrder = 1 } }).Country;
+            DCState north = administration.SetState(new SetStateRequest { State = new DCState { Name = "North " + suffix, Code = "N" + suffix, CountryId = country.Id } }).State;
+            DCState south = administration.SetState(new SetStateRequest { State = new DCState { Name = "South " + suffix, Code = "S" + suffix, CountryId = country.Id } }).State;
+
+            Assert.Contains(locations.GetCountries(new GetCountriesRequest()).Countries, c => c.Id == country.Id && c.Code == "L" + suffix);
+            Assert.Equal(new[] { "North " + suffix, "South " + suffix }, locations.GetStatesByParentId(new GetStatesByParentIdRequest { ParentId = country.Id }).States.ConvertAll(s => s.Name).ToArray());
+
+            south.Name = north.Name;
+            FaultException<LocationsAdministrationFault> fault = Assert.Throws<FaultException<LocationsAdministrationFault>>(() => administration.SetState(new SetStateRequest { State = south }));
+            Assert.Equal("A Duplicate State Already Exists", fault.Reason.ToString());
+        }
+    }
+}

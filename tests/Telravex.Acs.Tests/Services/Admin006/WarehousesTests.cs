@@ -1,0 +1,56 @@
+using System;
+using System.ServiceModel;
+using Telravex.Acs.Dto.Products;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Catalog.Warehouses;
+using Telravex.Acs.Services.Catalog.Warehouses.Operations;
+using Telravex.Acs.Services.Catalog.WarehousesAdministration;
+using Telravex.Acs.Services.Catalog.WarehousesAdministration.Operations;
+using Telravex.Acs.Services.Messages.Products;
+using Telravex.Acs.Tests.Hosting;
+using Telravex.Acs.Tests.Services.Catalog;
+using Xunit;
+
+namespace Telravex.Acs.Tests.Services.Admin006
+{
+    /// <summary>Job 13 through 006's IWarehouses and IWarehousesAdministration: warehouses and a product's stock in them.</summary>
+    [Collection("Host")]
+    public class WarehousesTests
+    {
+        private readonly IWarehouses warehouses;
+        private readonly IWarehousesAdministration administration;
+        private readonly IProductService products;
+
+        public WarehousesTests(HostFixture host)
+        {
+            warehouses = host.Channel<IWarehouses>("Warehouses");
+            administration = host.Channel<IWarehousesAdministration>("WarehousesAdministration");
+            products = host.Channel<IProductService>("ProductService");
+        }
+
+        [Fact]
+        public void ProductsStockIsListedWithItsWarehouseWhoseNameIsItsOwn()
+        {
+            string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
+            Assert.True(warehouse.Id > 0);
+
+            long productId = ProductServiceTests.Create(products, "Crate " + name);
+            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 12, AlertQuantity = 2 } });
+
+            DCInventory stock = Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories);
+            Assert.Equal(12, stock.Quantity);
+            Assert.Equal(name, stock.WarehouseName);
+            DCWarehouse listed = Assert.Single(administration.GetAllWarehousesByName(new GetAllWarehousesByNameRequest { Name = name }).Warehouses);
+            Assert.Equal(1, listed.NumberOfProducts);
+
+            FaultException<WarehousesAdministrationFault> fault = Assert.Throws<FaultException<WarehousesAdministrationFault>>(() => administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }));
+            Assert.Equal(WarehousesAdministrationFault.FaultDetail.DuplicateWarehouseExistsError, fault.Detail.Detail);
+        }
+
+        private static DCWarehouse NewWarehouse(string name)
+        {
+            return new DCWarehouse { Name = name, EmailAddress = "depot@example.com", AddressStreet = "9 Dock Rd", WarehouseCity = "Austin", WarehouseState = "TX", WarehouseCountry = "USA", WarehousePostalCode = "73301", Phone = "555-0300", Fax = "555-0301" };
+        }
+    }
+}
