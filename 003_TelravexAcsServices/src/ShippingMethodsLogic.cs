@@ -101,7 +101,7 @@ namespace Telravex.Acs.Services
                                                 join cs in db.CustomShippingMethods on c.CarrierId equals cs.CarrierId
                                                 where c.ShopId == request.ShopId
                                                 select cs
-                                            ).AsEnumerable();
+                                            ).ToList();
 
             List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(customShippingMethod);
 
@@ -118,7 +118,7 @@ namespace Telravex.Acs.Services
             IQueryable<CustomShippingMethod> customShippingMethod = db.CustomShippingMethods
                                                                                 .Where(c => c.CarrierId == request.CarrierId);
 
-            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(customShippingMethod);
+            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(customShippingMethod.ToList());
 
             return new GetShippingMethodsResponse
             {
@@ -144,7 +144,7 @@ namespace Telravex.Acs.Services
                               ? activeShippingMethods.OrderBy(x => x.cs.SortOrder)
                               : activeShippingMethods.OrderBy(x => x.Amount);
 
-            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(ordered.Select(x => x.cs).AsEnumerable());
+            List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(ordered.Select(x => x.cs).ToList());
 
             return new GetShippingMethodsResponse
             {
@@ -167,7 +167,7 @@ namespace Telravex.Acs.Services
                                                 where c.CarrierId == request.CarrierId && c.Active && !cs.IsHidden && p.Currency.Code == request.Currency
                                                 orderby cs.SortOrder
                                                 select cs
-                                            ).AsEnumerable();
+                                            ).ToList();
 
             List<ShippingMethod> dtoShippingMethods = ShippingMethodsAssembler.ConvertDalCustomShippingMethodsToDtoShippingMethods(customShippingMethod);
 

@@ -320,12 +320,13 @@ namespace Telravex.PaymentGateways
                 {
                     if (
                         (reply.ccAuthReply != null) ||
-                        (reply.ecDebitReply != null)
+                        (reply.ecDebitReply != null) ||
+                        (request.ccCaptureService != null)
                        )
                     {
-                        // Stored as "authCode|requestToken". A bank debit has no auth code, so it
-                        // becomes "|token". Capture, Refund and Void split on '|' and read index
-                        // 1.
+                        // Stored as "authCode|requestToken". A bank debit or a capture has no auth
+                        // code, so it becomes "|token" (a refund refers to the capture's token).
+                        // Capture, Refund and Void split on '|' and read index 1.
                         _authorizationCode = string.Format("{0}|{1}",
                         reply.ccAuthReply != null ? reply.ccAuthReply.authorizationCode : string.Empty,
                         reply.requestToken);
