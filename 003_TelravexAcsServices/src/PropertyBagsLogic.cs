@@ -78,7 +78,7 @@ namespace Telravex.Acs.Services
         /// <summary>
         /// Removes the named items from the bag.
         /// </summary>
-        public static void RemoveProperties(long propertyBagId, IList<string> names)
+        public static void RemoveProperties(long propertyBagId, List<string> names)
         {
             using (var dc = new TelravexCommerceServerDataContext())
             {

@@ -75,6 +75,7 @@ namespace Telravex.Acs.EntityServices.Logic
                                 {
                                     customer.DefaultContact.CustomerId = response.CustomerId;
                                     customer.DefaultContact.ContactType = ContactType.Default;
+                                    customer.DefaultContact.IsCustomerDefault = true;
                                     customer.DefaultContact.Id = ContactsLogic.CreateContact(customer.DefaultContact);
                                     if (customer.IsNewsletterSubscribed)
                                     {
@@ -86,6 +87,7 @@ namespace Telravex.Acs.EntityServices.Logic
                                 {
                                     customer.BillingContact.CustomerId = response.CustomerId;
                                     customer.BillingContact.ContactType = ContactType.Billing;
+                                    customer.BillingContact.IsBillingDefault = true;
                                     ContactsLogic.CreateContact(customer.BillingContact);
                                 }
 
@@ -93,6 +95,7 @@ namespace Telravex.Acs.EntityServices.Logic
                                 {
                                     customer.ShippingContact.CustomerId = response.CustomerId;
                                     customer.ShippingContact.ContactType = ContactType.Shipping;
+                                    customer.ShippingContact.IsShippingDefault = true;
                                     ContactsLogic.CreateContact(customer.ShippingContact);
                                 }
                                 //  =================================================
