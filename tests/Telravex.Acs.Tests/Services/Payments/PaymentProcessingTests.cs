@@ -1,0 +1,128 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages.OrderProcessing;
+using Telravex.Acs.Services.Messages.PaymentProcessing;
+using Telravex.Acs.Tests.Hosting;
+using Telravex.PaymentGateways;
+using Xunit;
+using DalCreditCardPayment = Telravex.Acs.Dal.CreditCardPayment;
+using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
+
+namespace Telravex.Acs.Tests.Services.Payments
+{
+    /// <summary>
+    /// Job 19: a payment's transaction run through its gateway by IPaymentProcessingService, and the authorization
+    /// code and transaction key stored back on the payment.
+    /// </summary>
+    [Collection("Host")]
+    public class PaymentProcessingTests
+    {
+        private const long ManualProcessing = 1, AuthorizeNet = 2, CyberSource = 3, PayFuse = 4;
+
+        private static long lastOrderId = 900000;
+
+        private readonly IPaymentProcessingService processing;
+
+        public PaymentProcessingTests(HostFixture host)
+        {
+            processing = host.Channel<IPaymentProcessingService>("PaymentProcessingService");
+        }
+
+        [Fact]
+        public void ManualGatewayAuthorizesAndTheKeysAreStored()
+        {
+            long paymentId = CreateCardPayment(ManualProcessing, 25m, null, null);
+
+            ProcessPaymentResponse response = processing.ProcessPayment(new ProcessPaymentRequest { PaymentId = paymentId, OrderId = OrderOf(paymentId), TransactionType = PaymentTransactionType.AuthorizeAndCapture });
+
+            Assert.True(response.PaymentProcessStatus);
+            DalCreditCardPayment stored = Stored(paymentId);
+            Assert.False(string.IsNullOrEmpty(stored.AuthorizationCode));
+            Assert.False(string.IsNullOrEmpty(stored.TransactionId));
+        }
+
+        [Theory]
+        [InlineData(AuthorizeNet)]
+        [InlineData(CyberSource)]
+        [InlineData(PayFuse)]
+        public void GatewayCapturesAnEarlierAuthorization(long gatewayId)
+        {
+            IPaymentGateway gateway = Gateway(gatewayId);
+            Assert.True(gateway.ProcessPayment(Card(40m), 1, "USD", PaymentTransactionType.Authorize), gateway.Error);
+            long paymentId = CreateCardPayment(gatewayId, 40m, gateway.TransactionKey, gateway.AuthorizationCode);
+
+            ProcessPaymentResponse response = processing.ProcessPayment(new ProcessPaymentRequest { PaymentId = paymentId, OrderId = OrderOf(paymentId), TransactionType = PaymentTransactionType.Capture });
+
+            Assert.True(response.PaymentProcessStatus);
+            DalCreditCardPayment stored = Stored(paymentId);
+            Assert.False(string.IsNullOrEmpty(stored.AuthorizationCode));
+            Assert.False(string.IsNullOrEmpty(stored.TransactionId));
+        }
+
+        [Fact]
+        public void DeclinedTransactionStoresNothingAndAnUnknownPaymentIsAFault()
+        {
+            IPaymentGateway gateway = Gateway(AuthorizeNet);
+            Assert.True(gateway.ProcessPayment(Card(40m), 1, "USD", PaymentTransactionType.Authorize), gateway.Error);
+            // The issuer declines an amount whose cents are 13.
+            long paymentId = CreateCardPayment(AuthorizeNet, 30.13m, gateway.TransactionKey, gateway.AuthorizationCode);
+
+            ProcessPaymentResponse response = processing.ProcessPayment(new ProcessPaymentRequest { PaymentId = paymentId, OrderId = OrderOf(paymentId), TransactionType = PaymentTransactionType.Capture });
+
+            Assert.False(response.PaymentProcessStatus);
+            Assert.Equal(gateway.AuthorizationCode, Stored(paymentId).AuthorizationCode);
+            Assert.Throws<FaultException<PaymentProcessingFault>>(() => processing.ProcessPayment(new ProcessPaymentRequest { PaymentId = 987654321, OrderId = 1, TransactionType = PaymentTransactionType.Capture }));
+        }
+
+        /// <summary>The seeded gateway row's gateway, as the processing logic builds it.</summary>
+        internal static IPaymentGateway Gateway(long gatewayId)
+        {
+            var db = new TelravexCommerceServerDataContext();
+            return PaymentGatewaysLogic.InstantiateGateway(db.PaymentGateways.Single(g => g.PaymentGatewayId == gatewayId), 1);
+        }
+
+        internal static DtoCreditCardPayment Card(decimal amount)
+        {
+            return new DtoCreditCardPayment
+            {
+                Amount = amount, AccountNumber = "4111111111111111", AccountName = "Ann Lee", Csc = "123", Expiry = new DateTime(2030, 12, 31),
+                Contact = new Telravex.Acs.Dto.Contacts.Contact
+                {
+                    FirstName = "Ann", LastName = "Lee", Email = "ann@example.com", Phone = "5550100",
+                    Address = new Telravex.Acs.Dto.Addresses.Address { Street = "1 Main St", City = "Springfield", State = "IL", StateCode = "IL", PostalCode = "62701", Country = "United States", CountryCode = "US" }
+                }
+            };
+        }
+
+        /// <summary>
+        /// A card payment of a new order in USD, made to the gateway, with the keys of an earlier transaction.
+        /// </summary>
+        private static long CreateCardPayment(long gatewayId, decimal amount, string transactionId, string authorizationCode)
+        {
+            var db = new TelravexCommerceServerDataContext();
+            var order = new Order { OrderId = ++lastOrderId, CurrencyId = 1 };
+            db.Orders.InsertOnSubmit(order);
+            var payment = new Payment { OrderId = order.OrderId, ContactId = 1, StatusId = 1, TypeId = 1, GatewayId = gatewayId, Amount = amount };
+            db.Payments.InsertOnSubmit(payment);
+            var card = new CreditCard { TypeId = 4, ContactId = 1, CardHolderName = "Ann Lee", ExpirationDate = new DateTime(2030, 12, 31) };
+            db.CreditCards.InsertOnSubmit(card);
+            db.SubmitChanges();
+            db.CreditCardPayments.InsertOnSubmit(new DalCreditCardPayment { PaymentId = payment.PaymentId, CreditCardId = card.CreditCardId, TransactionId = transactionId, AuthorizationCode = authorizationCode });
+            db.SubmitChanges();
+            return payment.PaymentId;
+        }
+
+        private static long OrderOf(long paymentId)
+        {
+            return new TelravexCommerceServerDataContext().Payments.Single(p => p.PaymentId == paymentId).OrderId;
+        }
+
+        private static DalCreditCardPayment Stored(long paymentId)
+        {
+            return new TelravexCommerceServerDataContext().CreditCardPayments.Single(c => c.PaymentId == paymentId);
+        }
+    }
+}
