@@ -77,7 +77,7 @@ namespace Telravex.Acs.Services
 
             // A location with no parent is treated as the country itself, so the else branch fills
             // the Country fields from the location.
-            if (iboTaxRate.Location.ParentLocation != null)
+            if (iboTaxRate.Location.ParentLocation != null && iboTaxRate.Location.ParentLocation.Id > 0)
             {
                 if (iboTaxRate.Location.ParentLocation.LocationType.Name == LocationType.Country.ToString())
                 {
@@ -98,14 +98,14 @@ namespace Telravex.Acs.Services
 
                 // The grandparent is always read as the state, whatever the parent's type; its own
                 // parent, if any, then overwrites any Country fields set above.
-                if (iboTaxRate.Location.ParentLocation.ParentLocation != null)
+                if (iboTaxRate.Location.ParentLocation.ParentLocation != null && iboTaxRate.Location.ParentLocation.ParentLocation.Id > 0)
                 {
                     StateId = iboTaxRate.Location.ParentLocation.ParentLocation.Id;
                     StateName = iboTaxRate.Location.ParentLocation.ParentLocation.Name;
                     StateCode = iboTaxRate.Location.ParentLocation.ParentLocation.Code;
 
                     //state must have parent country, if there is one
-                    if (iboTaxRate.Location.ParentLocation.ParentLocation.ParentLocation != null)
+                    if (iboTaxRate.Location.ParentLocation.ParentLocation.ParentLocation != null && iboTaxRate.Location.ParentLocation.ParentLocation.ParentLocation.Id > 0)
                     {
                         CountryId = iboTaxRate.Location.ParentLocation.ParentLocation.ParentLocation.Id;
                         CountryName = iboTaxRate.Location.ParentLocation.ParentLocation.ParentLocation.Name;

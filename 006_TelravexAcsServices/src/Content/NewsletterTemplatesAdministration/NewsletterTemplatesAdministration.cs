@@ -195,7 +195,7 @@ namespace Telravex.Acs.Services.Content.NewsletterTemplatesAdministration
 
                 Emailer emailer = new Emailer(boShop.Id, templateName, tokens);
                 // The sender is the shop's SMTP user name, not the template's FromEmail.
-                emailer.From = boShop.SmtpUserName;
+                emailer.From = boShop.SmtpUserName.Split(',')[0];
                 emailer.To = contact.EmailAddress;
                 emailer.RenderAndSend();                
             }

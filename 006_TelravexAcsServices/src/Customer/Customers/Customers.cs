@@ -75,7 +75,7 @@ namespace Telravex.Acs.Services.Customer.Customers
             try
             {
                 IBOCustomer iboCustomer = BOCustomer.GetCustomer(request.CustomerId);
-                var customer = new DCCustomer(iboCustomer);
+                var customer = new DCCustomer(iboCustomer ?? new BOCustomer());
 
                 if (customer.Id < 1)
                 {

@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.ServiceModel;
+using Telravex.Acs.Dal;
+using Telravex.Acs.Services;
+using Telravex.Acs.Services.Financial.BankAccountTypes;
+using Telravex.Acs.Services.Financial.BankAccountTypes.Operations;
+using Telravex.Acs.Services.Financial.ConfigurationTypesAdministration;
+using Telravex.Acs.Services.Financial.ConfigurationTypesAdministration.Operations;
+using Telravex.Acs.Services.Financial.CreditCardTypes;
+using Telravex.Acs.Services.Financial.CreditCardTypes.Operations;
+using Telravex.Acs.Services.Financial.CreditCardTypesAdministration;
+using Telravex.Acs.Services.Financial.CreditCardTypesAdministration.Operations;
+using Telravex.Acs.Services.Financial.Payments;
+using Telravex.Acs.Services.Financial.Payments.Operations;
+using Telravex.Acs.Services.Financial.PaymentsAdministration;
+using Telravex.Acs.Services.Financial.PaymentsAdministration.Operations;
+using Telravex.Acs.Tests.Hosting;
+using Xunit;
+
+namespace Telravex.Acs.Tests.Services.Entities006
+{
+    /// <summary>
+    /// Job 19 through 006's services: payments of an order, PayPal Express Checkout through the shop's gateway,
+    /// gateway set-up, card, bank account and configuration types.
+    /// </summary>
+    [Collection("Host")]
+    public class PaymentsTests
+    {
+        private readonly IPayments payments;
+        private readonly IPaymentsAdministration administration;
+        private readonly HostFixture host;
+
+        public PaymentsTests(HostFixture host)
+        {
+            this.host = host;
+            payments = host.Channel<IPayments>("Payments");
+            administration = host.Channel<IPaymentsAdministration>("PaymentsAdministration");
+        }
+
+        [Fact]
+        public void PaymentIsStoredForItsOrder()
+        {
+            long orderId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Order order = new Order { CurrencyId = 1, OrderStatusId = 1 };
+                db.Orders.InsertOnSubmit(order);
+                db.SubmitChanges();
+                orderId = order.OrderId;
+            }
+
+            payments.SetPayment(new SetPaymentRequest { Payment = new DCPayment { PaymentType = "GenericPayment", AccountType = "PurchaseOrder", Code = "PO-17", ContactId = 1, Order = orderId, Status = "Completed", Amount = 25m } });
+
+            DCPayment payment = payments.GetPaymentsByOrderId(new GetPaymentsByOrderIdRequest { OrderId = orderId }).Payments.Single();
+            Assert.Equal(25m, payment.Amount);
+            Assert.Equal("Completed", payment.Status);
+            Assert.Equal("PO-17", payment.Code);
+            Assert.Contains("GenericPayment", payments.GetPaymentTypesAll(new GetPaymentTypesAllRequest()).PaymentTypes.Select(t => t.Name));
+        }
+
+        [Fact]
+        public void PayPalExpressCheckoutIsApprovedByTheBuyerAndCaptured()
+        {
+            ProcessPayPalExpressCheckoutResponse checkout = payments.ProcessPayPalExpressCheckout(new ProcessPayPalExpressCheckoutRequest { ShopId = 1, OrderTotal = 12.5m, Currency = "USD", OrderId = 501, BillingContactId = 1, CallbackPage = "PayPalReturn.aspx", CancelPage = "Cart.aspx" });
+            Assert.StartsWith("http://127.0.0.1:8091/paypalexpress/test/webscr?cmd=_express-checkout&token=", checkout.PayPalSubmitUrl);
+            string token = checkout.PayPalSubmitUrl.Substring(checkout.PayPalSubmitUrl.IndexOf("token=", StringComparison.Ordinal) + 6);
+
+            HttpWebRequest buyer = (HttpWebRequest)WebRequest.Create(checkout.PayPalSubmitUrl);
+            buyer.AllowAutoRedirect = false;
+            using (HttpWebResponse approved = (HttpWebResponse)buyer.GetResponse())
+            {
+                Assert.StartsWith("http://127.0.0.1:8080//PayPalReturn.aspx?amt=12.5", approved.Headers["Location"]);
+            }
+
+            Assert.Equal(1, payments.ProcessPayPalTransaction(new ProcessPayPalTransactionRequest { ShopId = 1, PayPalResponseToken = token, OrderAmount = 12.5m }).OrderId);
+        }
+
+        [Fact]
+        public void PayPalCheckoutWithoutATotalIsAPaymentsFault()
+        {
+            Assert.Throws<FaultException<PaymentsFault>>(() => payments.ProcessPayPalExpressCheckout(new ProcessPayPalExpressCheckoutRequest { ShopId = 1, OrderTotal = 0m, Currency = "USD", OrderId = 502 }));
+        }
+
+        [Fact]
+        public void GatewayIsFoundByNameAndIdAndANamelessLookupIsRefused()
+        {
+            GetPaymentGatewayByNameResponse byName = administration.GetPaymentGatewayByName(new GetPaymentGatewayByNameRequest { ShopId = 1, PaymentGatewayName = "PayPalExpress" });
+            Assert.Equal("login", byName.Login);
+            Assert.Contains(byName.PaymentGatewayId, administration.GetPaymentGatewaysAll(new GetPaymentGatewaysAllRequest { ShopId = 1 }).PaymentGateways.Select(g => g.Id));
+            Assert.Equal("PayPalExpress", administration.GetPaymentGateway(new GetPaymentGatewayRequest { PaymentGatewayId = byName.PaymentGatewayId }).PaymentGateway.Name);
+            Assert.Contains("Completed", administration.GetPaymentStatusAll(new GetPaymentStatusAllRequest()).PaymentStatuses.Select(s => s.StatusName));
+
+            FaultException<PaymentsAdministrationFault> fault = Assert.Throws<FaultException<PaymentsAdministrationFault>>(() => administration.GetPaymentGatewayByName(new GetPaymentGatewayByNameRequest { ShopId = 1, PaymentGatewayName = "" }));
+            Assert.Equal("Name Cannot be Null or Empty", fault.Reason.ToString());
+        }
+
+        [Fact]
+        public void CreditCardTypeIsAddedOncePerShopAndShownOnlyWhenVisible()
+        {
+            ICreditCardTypesAdministration cardAdministration = host.Channel<ICreditCardTypesAdministration>("CreditCardTypesAdministration");
+            ICreditCardTypes cards = host.Channel<ICreditCardTypes>("CreditCardTypes");
+            string name = "Card" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DCCreditCardType card = new DCCreditCardType { ShopId = 1, Name = name, SortOrder = 9, IsVisible = false };
+            long cardId = cardAdministration.SetCreditCardType(new SetCreditCardTypeRequest { CreditCardType = card }).CreditCardType.Id;
+
+            Assert.Equal(name, cardAdministration.GetCreditCardType(new GetCreditCardTypeRequest { CreditCardTypeId = cardId }).CreditCardType.Name);
+            Assert.Contains(cardId, cardAdministration.GetCreditCardTypesAll(new GetCreditCardTypesAllRequest { ShopId = 1 }).CreditCardTypes.Select(c => c.Id));
+            Assert.DoesNotContain(cardId, cards.GetCreditCardTypesVisible(new GetCreditCardTypesVisibleRequest { ShopId = 1 }).CreditCardTypes.Select(c => c.Id));
+            Assert.Contains("Visa", cards.GetCreditCardTypesVisible(new GetCreditCardTypesVisibleRequest { ShopId = 1 }).CreditCardTypes.Select(c => c.Name));
+
+            // The contract's fault class is internal to the service: the client reads the reason.
+            FaultException fault = Assert.ThrowsAny<FaultException>(() => cardAdministration.SetCreditCardType(new SetCreditCardTypeRequest { CreditCardType = card }));
+            Assert.Equal("A credit card type with this name already exists.", fault.Reason.ToString());
+        }
+
+        [Fact]
+        public void BankAccountAndConfigurationTypesAreListed()
+        {
+            Assert.Contains("Checking", host.Channel<IBankAccountTypes>("BankAccountTypes").GetBankAccountTypesAll(new GetBankAccountTypesAllRequest()).BankAccountTypes.Select(t => t.Name));
+            Assert.Contains("General", host.Channel<IConfigurationTypesAdministration>("ConfigurationTypesAdministration").GetConfigurationTypeAll(new GetConfigurationTypeAllRequest()).ConfigurationTypes.Select(t => t.Name));
+        }
+    }
+}
