@@ -27,7 +27,8 @@ namespace Telravex.Acs.Tests.Hosting
         public TContract Channel<TContract>(string serviceClassName)
         {
             Uri address = new Uri(hosting.BaseAddress, serviceClassName + "/" + typeof(TContract).Name);
-            BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+            // A host with this many endpoints may answer its first call slowly under Mono.
+            BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, SendTimeout = TimeSpan.FromMinutes(5) };
             return new ChannelFactory<TContract>(binding, new EndpointAddress(address)).CreateChannel();
         }
 
