@@ -58,7 +58,7 @@ namespace Telravex.Acs.Tests.Services.Customers
             string userName = "user" + Guid.NewGuid().ToString("N");
             Contact contact = NewContact("Dora");
             contact.Email = userName + "@localhost";
-            return new Customer { ShopId = 1, UserName = userName, Password = password, IsActive = true, DefaultContact = contact };
+            return new Customer { ShopId = 1, UserName = userName, Password = password, SecretQuestion = "Colour?", SecretAnswer = "Blue", IsActive = true, DefaultContact = contact };
         }
 
         private static Contact NewContact(string firstName)
