@@ -185,7 +185,7 @@ namespace Telravex.Acs.EntityServices
             ValidationException validationException = exception as ValidationException;
             if (null != validationException)
             {
-                return new FaultException<ValidationFault>(new ValidationFault { OperationName = operationName, Errors = validationException.Errors }, validationException.Message);
+                return ValidationFaults.For(validationException, operationName);
             }
 
             if (exception is GiftRegistryItemAlreadyExistsException)

@@ -96,11 +96,7 @@ namespace Telravex.Acs.EntityServices
             ValidationException validationException = exception as ValidationException;
             if (validationException != null)
             {
-                return new FaultException<ValidationFault>(new ValidationFault
-                {
-                    OperationName = operationName,
-                    Errors = new Dictionary<string, List<string>>(validationException.Errors ?? new ValidationErrors())
-                }, validationException.Message);
+                return ValidationFaults.For(validationException, operationName);
             }
             if (exception is FaultException)
                 return (FaultException)exception;

@@ -91,7 +91,7 @@ namespace Telravex.Acs.EntityServices
             }
             catch (ValidationException ex)
             {
-                throw new FaultException<ValidationFault>(new ValidationFault { OperationName = operationName, Errors = new Dictionary<string, List<string>>(ex.Errors) }, ex.Message);
+                throw ValidationFaults.For(ex, operationName);
             }
             catch (RecordNotFoundException ex)
             {
