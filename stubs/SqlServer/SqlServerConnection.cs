@@ -43,11 +43,18 @@ namespace Telravex.Stubs.SqlServer
             get { return connectionString; }
             set
             {
-                connectionString = value ?? string.Empty;
+                // SQLite keeps several readers open on one connection: say so as SQL Server's MARS does, or LINQ to
+                // SQL buffers an open reader (typed by SQLite's Int64) whenever related rows load while it reads.
+                DbConnectionStringBuilder server = new DbConnectionStringBuilder { ConnectionString = value ?? string.Empty };
+                if (server.Count > 0)
+                {
+                    server["MultipleActiveResultSets"] = "True";
+                }
+                connectionString = server.ConnectionString;
                 // Never enlisted in a System.Transactions scope: a second connection of the same scope
                 // would otherwise wait on the first one's write lock ("database is locked").
-                DbConnectionStringBuilder sqlite = new DbConnectionStringBuilder { ConnectionString = connectionString };
-                if (connectionString.Length > 0)
+                DbConnectionStringBuilder sqlite = new DbConnectionStringBuilder { ConnectionString = value ?? string.Empty };
+                if (sqlite.Count > 0)
                 {
                     sqlite["Enlist"] = "N";
                 }

@@ -40,6 +40,8 @@ namespace Telravex.Acs.Tests.Services.Customers
             Assert.Equal("555-0100", read.DefaultContact.Phone);
             Assert.Equal("Springfield", read.DefaultContact.Address.City);
             Assert.Equal(new[] { "Bill", "Dora" }, contacts.GetAllCustomerContacts(new GetCustomerContactsRequest { CustomerId = customerId }).Contacts.Select(c => c.FirstName).OrderBy(n => n));
+            // Active contacts load their related rows while the contacts are read.
+            Assert.Equal(2, contacts.GetCustomerContacts(new GetCustomerContactsRequest { CustomerId = customerId }).Contacts.Count());
         }
 
         [Fact]
