@@ -775,9 +775,10 @@ namespace Telravex.Acs.Dal
             return StoreDeleteById<HomeNews>(homeNewsId);
         }
 
+        /// <summary>The shop's news and the news of no shop (ShopId 0): 001 and 006 carry no shop for news.</summary>
         public ISingleResult<HomeNews> HomeNewsReadAll(long shopId)
         {
-            return new SingleResult<HomeNews>(HomeNews.Where(n => n.ShopId == shopId).OrderBy(n => n.SortOrder).ThenByDescending(n => n.DateCreated));
+            return new SingleResult<HomeNews>(HomeNews.Where(n => n.ShopId == shopId || n.ShopId == 0).OrderBy(n => n.SortOrder).ThenByDescending(n => n.DateCreated));
         }
 
         public ISingleResult<HomeNews> HomeNewsReadById(long homeNewsId)
@@ -925,7 +926,10 @@ namespace Telravex.Acs.Dal
                     .Select(c => StoreLocalize(c, languageLocalization)).ToList());
         }
 
-        /// <summary>Writes the texts of a content into its translation of the culture, adding one where it has none.</summary>
+        /// <summary>
+        /// Writes the texts of a content into its translation of the culture, adding one where it has none; a null
+        /// text (one the caller does not carry) keeps the translation's.
+        /// </summary>
         private void StoreSavePageContentTranslation(PageContent content, string languageLocalization)
         {
             PageContentTranslation text = PageContentTranslations
@@ -936,11 +940,11 @@ namespace Telravex.Acs.Dal
                 text = new PageContentTranslation { PageContentId = content.PageContentId, CultureName = languageLocalization };
                 PageContentTranslations.InsertOnSubmit(text);
             }
-            text.DisplayName = content.DisplayName;
-            text.Html = content.Html;
-            text.MetaTags = content.MetaTags;
-            text.SeoTitle = content.SeoTitle;
-            text.SeoDescription = content.SeoDescription;
+            text.DisplayName = content.DisplayName ?? text.DisplayName;
+            text.Html = content.Html ?? text.Html;
+            text.MetaTags = content.MetaTags ?? text.MetaTags;
+            text.SeoTitle = content.SeoTitle ?? text.SeoTitle;
+            text.SeoDescription = content.SeoDescription ?? text.SeoDescription;
             SubmitChanges();
         }
 
@@ -953,9 +957,24 @@ namespace Telravex.Acs.Dal
             return result;
         }
 
+        /// <summary>Copies the columns the caller of an update carries: a shop of 0 and a null text it does not.</summary>
+        private void StoreCopyCarriedColumns(PageContent source, PageContent target)
+        {
+            foreach (MetaDataMember member in StoreMeta<PageContent>().PersistentDataMembers)
+            {
+                PropertyInfo property = (PropertyInfo)member.Member;
+                object value = property.GetValue(source, null);
+                if (member.IsAssociation || member.IsPrimaryKey || (value == null && member.Type == typeof(string))
+                    || (member.Name == "ShopId" && Equals(value, 0L)))
+                    continue;
+                property.SetValue(target, value, null);
+            }
+        }
+
         /// <summary>
-        /// Updates the content. Without a language all its columns are written; with one, the texts go into that
-        /// culture's translation and the other columns into the content.
+        /// Updates the content. Without a language its columns are written; with one, the texts go into that
+        /// culture's translation and the other columns into the content. Columns the caller does not carry (006's
+        /// DCPageContent has no shop and no display name) keep their stored values.
         /// </summary>
         public int PageContentUpdates(PageContent content, int updateFlag, string languageLocalization)
         {
@@ -965,14 +984,14 @@ namespace Telravex.Acs.Dal
             if (string.IsNullOrEmpty(languageLocalization))
             {
                 if (!ReferenceEquals(row, content))
-                    StoreCopyColumns(content, row, false);
+                    StoreCopyCarriedColumns(content, row);
                 SubmitChanges();
                 return 1;
             }
             PageContent texts = StoreClone(content);
             string displayName = row.DisplayName, html = row.Html, metaTags = row.MetaTags, seoTitle = row.SeoTitle, seoDescription = row.SeoDescription;
             if (!ReferenceEquals(row, content))
-                StoreCopyColumns(content, row, false);
+                StoreCopyCarriedColumns(content, row);
             row.DisplayName = displayName;
             row.Html = html;
             row.MetaTags = metaTags;

@@ -84,6 +84,11 @@ namespace Telravex.Acs.Tests.Services.Entities006
             administration.UpdatePageContent(new UpdatePageContentRequest { Id = contentId, PageContent = content });
             Assert.Equal("<p>Who we are now</p>", pages.GetPageContentByName(new GetPageContentByNameRequest { PageContentName = content.Name, ShopId = 1, LanguageLocalization = "en-US" }).PageContent.Html);
             Assert.Contains(contentId, administration.GetAllPageContents(new GetAllPageContentsRequest { ShopId = 1, LanguageLocalization = "en-US" }).PageContents.Select(c => c.Id));
+
+            // 006's DCPageContent carries no shop and no display name: an update through it keeps both.
+            administration.SetPageContent(new SetPageContentRequest { PageContent = new DCPageContent { Id = contentId, Name = content.Name, Html = "<p>Who we are today</p>", PagePaneId = pane.PagePaneId }, LanguageLocalization = "en-US" });
+            Assert.Equal("<p>Who we are today</p>", administration.GetAllPageContents(new GetAllPageContentsRequest { ShopId = 1, LanguageLocalization = "en-US" }).PageContents.Single(c => c.Id == contentId).Html);
+            Assert.Equal("About us", pages.GetPageContent(new GetPageContentRequest { PageContentId = contentId, LanguageLocalization = "en-US" }).PageContent.DisplayName);
         }
 
         [Fact]
@@ -137,6 +142,8 @@ namespace Telravex.Acs.Tests.Services.Entities006
             string title = Unique("Summer sale ");
             long newsId = news.SetHomeNews(new SetHomeNewsRequest { HomeNews = new DCHomeNews { Title = title, Text = "Half price.", SortOrder = 1 } }).HomeNews.Id;
             Assert.Equal(title, news.GetHomeNews(new GetHomeNewsRequest { HomeNewsId = newsId }).HomeNews.Title);
+            // News set through 006 carries no shop; it is listed for the shop.
+            Assert.Contains(newsId, news.GetAllHomeNews(new GetAllHomeNewsRequest { ShopId = 1 }).HomeNewsList.Select(n => n.Id));
         }
 
         [Fact]
