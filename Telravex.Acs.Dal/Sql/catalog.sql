@@ -213,7 +213,8 @@ CREATE TABLE ProductVariations (
     PriceModifier DECIMAL NOT NULL,
     PropertyBagId INTEGER,
     Quantity INTEGER,
-    SortOrder INTEGER NOT NULL
+    SortOrder INTEGER NOT NULL,
+    UNIQUE (ProductId, VariationId)
 );
 
 CREATE TABLE ProductVariationImages (
@@ -326,6 +327,14 @@ CREATE TABLE TypedProductFieldValues (
     Number INTEGER,
     Decimal DECIMAL
 );
+
+-- A product type's fields, their pick-list values and the values stored for them go with it (SQLite reuses the id).
+CREATE TRIGGER ProductTypes_Delete AFTER DELETE ON ProductTypes
+BEGIN
+    DELETE FROM ProductTypeFieldLookupValues WHERE ProductTypeFieldId IN (SELECT Id FROM ProductTypeFields WHERE ProductTypeId = OLD.Id);
+    DELETE FROM TypedProductFieldValues WHERE ProductTypeId = OLD.Id;
+    DELETE FROM ProductTypeFields WHERE ProductTypeId = OLD.Id;
+END;
 
 CREATE VIEW vDepartmentTranslations AS
     SELECT dt.DepartmentTranslationId, dt.DepartmentId, dt.ShopId, dt.LocaleId, l.Code AS LocaleCode, dt.Name

@@ -115,7 +115,8 @@ CREATE TABLE EmailTemplates (
     Subject TEXT COLLATE NOCASE,
     Content TEXT COLLATE NOCASE,
     ToEmail TEXT COLLATE NOCASE,
-    FromEmail TEXT COLLATE NOCASE
+    FromEmail TEXT COLLATE NOCASE,
+    UNIQUE (ShopId, Name)
 );
 
 CREATE TABLE Faqs (

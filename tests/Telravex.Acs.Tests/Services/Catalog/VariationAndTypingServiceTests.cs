@@ -52,16 +52,19 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         [Fact]
-        public void VariationIsCreatedReadCountedByTypeAndDeleted()
+        public void VariationIsCreatedOncePerProductReadCountedByTypeAndDeleted()
         {
             long productId = NewProduct("Shirt");
             string typeName = "Colour " + Guid.NewGuid().ToString("N").Substring(0, 8);
             long variationId = NewVariation(typeName);
 
-            long id = variations.CreateProductVariation(new CreateProductVariationRequest
+            CreateProductVariationRequest create = new CreateProductVariationRequest
             {
                 ProductVariation = new ProductVariationCore { ProductId = productId, VariationId = variationId, Active = true, Quantity = 3, Prices = new List<ProductVariationPrice>() }
-            }).ProductVariationId;
+            };
+            long id = variations.CreateProductVariation(create).ProductVariationId;
+            FaultException<ProductVariationsFault> duplicate = Assert.Throws<FaultException<ProductVariationsFault>>(() => variations.CreateProductVariation(create));
+            Assert.Equal(ProductVariationsFault.FaultDetail.ProductVariationAlreadyExists, duplicate.Detail.Detail);
 
             ProductVariation read = variations.GetProductVariation(new GetProductVariationRequest { ProductVariationId = id, ShopId = 1, LanguageLocalization = "en-US" }).ProductVariation;
             Assert.Equal(3, read.Quantity);
@@ -74,7 +77,7 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         [Fact]
-        public void ProductTypeValuesAreSavedReadAndGuardTheTypeFromDeletion()
+        public void ProductTypeValuesAreSavedReadAndGuardTheTypeFromDeletionWhichTakesItsFields()
         {
             string typeName = "Book " + Guid.NewGuid().ToString("N").Substring(0, 8);
             typing.CreateProductType(new CreateProductTypeRequest
@@ -98,6 +101,12 @@ namespace Telravex.Acs.Tests.Services.Catalog
             Assert.Contains(typeName, typing.GetProductTypes(new GetProductTypesRequest { ShopId = 1 }).ProductTypes.Select(t => t.Name));
             typing.DeleteProductType(new DeleteProductTypeRequest { ProductTypeId = type.Id, ConfirmDelete = true });
             Assert.DoesNotContain(typeName, typing.GetProductTypes(new GetProductTypesRequest { ShopId = 1 }).ProductTypes.Select(t => t.Name));
+
+            // Its fields go with it: the next type (which may take the freed id) has none of them.
+            string nextName = "Film " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            typing.CreateProductType(new CreateProductTypeRequest { ProductType = new ProductType { ShopId = 1, Name = nextName, Fields = new List<FieldDefinition>() } });
+            long nextId = typing.GetProductTypes(new GetProductTypesRequest { ShopId = 1 }).ProductTypes.Single(t => t.Name == nextName).Id;
+            Assert.Empty(typing.GetProductType(new GetProductTypeRequest { ProductTypeId = nextId }).ProductType.Fields);
         }
     }
 }

@@ -54,13 +54,15 @@ namespace Telravex.Acs.Tests.Services.Entities006
         }
 
         [Fact]
-        public void TemplatedMailIsRenderedAndSent()
+        public void TemplatedMailIsRenderedAndSentAndItsNameTakenOncePerShop()
         {
             string name = "Welcome " + Guid.NewGuid().ToString("N");
             string to = NewAddress();
             EmailTemplate template = new EmailTemplate { ShopId = 1, Name = name, Subject = "Hello {FirstName}", Content = "<p>Dear {FirstName}, your code is {Code}.</p>", FromEmailAddress = "shop@localhost", ToEmailAddress = "{Email}" };
             long templateId = emails.CreateEmailTemplate(new CreateEmailTemplateRequest { EmailTemplate = template }).EmailTemplateId;
             Assert.Equal(name, emails.GetEmailTemplates(new GetEmailTemplatesRequest { ShopId = 1 }).EmailTemplates.Single(t => t.EmailTemplateId == templateId).EmailTemplate.Name);
+            FaultException<EmailsFault> fault = Assert.Throws<FaultException<EmailsFault>>(() => emails.CreateEmailTemplate(new CreateEmailTemplateRequest { EmailTemplate = template }));
+            Assert.Equal(EmailsFault.FaultDetail.TemplateNameAlreadyInUse, fault.Detail.Detail);
 
             Dictionary<string, string> tokens = new Dictionary<string, string> { { "FirstName", "Ada" }, { "Code", "X42" }, { "Email", to } };
             Assert.True(emails.SendTemplatedEmail(new SendTemplatedEmailRequest { ShopId = 1, TemplateName = name, TokenValues = tokens }).EmailSent);
