@@ -1760,10 +1760,15 @@ namespace Telravex.Acs.Dal
             return CatalogUpdate(manufacturer);
         }
 
-        /// <summary>Creates the phone (or updates it when the id names one) and links it to the warehouse.</summary>
+        /// <summary>
+        /// Creates the phone (or updates it when the id names one, or without an id the warehouse's phone of the type:
+        /// a warehouse has one phone of each type) and links it to the warehouse.
+        /// </summary>
         public int WarehouseAddPhone(long warehouseId, long typeId, string countryCode, string number, ref long? phoneId)
         {
             long id = phoneId.GetValueOrDefault();
+            if (id <= 0)
+                id = WarehousePhones.Where(wp => wp.WarehouseId == warehouseId && wp.TypeId == typeId).Select(wp => wp.PhoneId).FirstOrDefault();
             Phone phone = id > 0 ? Phones.FirstOrDefault(p => p.PhoneId == id) : null;
             if (phone == null)
             {

@@ -29,7 +29,7 @@ namespace Telravex.Acs.Tests.Services.Admin006
         }
 
         [Fact]
-        public void ProductsStockIsListedWithItsWarehouseWhoseNameIsItsOwn()
+        public void ProductsStockIsListedWithItsWarehouseWhoseNameAndPhonesAreItsOwn()
         {
             string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
             DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
@@ -43,6 +43,13 @@ namespace Telravex.Acs.Tests.Services.Admin006
             Assert.Equal(name, stock.WarehouseName);
             DCWarehouse listed = Assert.Single(administration.GetAllWarehousesByName(new GetAllWarehousesByNameRequest { Name = name }).Warehouses);
             Assert.Equal(1, listed.NumberOfProducts);
+
+            // A save keeps one phone and one fax (006 sends them without ids).
+            warehouse.Phone = "555-0400";
+            administration.SetWarehouse(new SetWarehouseRequest { Warehouse = warehouse });
+            DCWarehouse saved = Assert.Single(administration.GetAllWarehouses(new GetAllWarehousesRequest()).Warehouses, w => w.Id == warehouse.Id);
+            Assert.Equal("555-0400", saved.Phone);
+            Assert.Equal("555-0301", saved.Fax);
 
             FaultException<WarehousesAdministrationFault> fault = Assert.Throws<FaultException<WarehousesAdministrationFault>>(() => administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }));
             Assert.Equal(WarehousesAdministrationFault.FaultDetail.DuplicateWarehouseExistsError, fault.Detail.Detail);
