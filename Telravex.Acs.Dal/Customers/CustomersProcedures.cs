@@ -912,10 +912,11 @@ namespace Telravex.Acs.Dal
                 .OrderBy(l => l.SortOrder).ThenBy(l => l.Name));
         }
 
+        /// <summary>The shown locations of the type: a deleted location is kept hidden.</summary>
         public ISingleResult<Location> LocationReadByTypeName(string typeName)
         {
             return new SingleResult<Location>(Locations
-                .Where(l => l.LocationType.Name == typeName)
+                .Where(l => l.LocationType.Name == typeName && !l.IsHidden)
                 .OrderBy(l => l.SortOrder).ThenBy(l => l.Name));
         }
 

@@ -24,7 +24,7 @@ namespace Telravex.Acs.Tests.Services.Admin006
         }
 
         [Fact]
-        public void CountryAndItsStatesAreListedAndAStateMayNotTakeAnothersName()
+        public void CountryAndItsStatesAreListedUntilDeletedAndAStateMayNotTakeAnothersName()
         {
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 6);
             DCCountry country = administration.SetCountry(new SetCountryRequest { Country = new DCCountry { Name = "Land " + suffix, Code = "L" + suffix, SortOrder = 1 } }).Country;
@@ -37,6 +37,11 @@ namespace Telravex.Acs.Tests.Services.Admin006
             south.Name = north.Name;
             FaultException<LocationsAdministrationFault> fault = Assert.Throws<FaultException<LocationsAdministrationFault>>(() => administration.SetState(new SetStateRequest { State = south }));
             Assert.Equal("A Duplicate State Already Exists", fault.Reason.ToString());
+
+            // A deleted country is kept hidden and no longer listed.
+            country.DoDelete = true;
+            administration.SetCountry(new SetCountryRequest { Country = country });
+            Assert.DoesNotContain(locations.GetCountries(new GetCountriesRequest()).Countries, c => c.Id == country.Id);
         }
     }
 }
