@@ -352,6 +352,7 @@ namespace Telravex.Acs.Services
                 request.PageSize, request.PageNumber, ref totalCount);
 
             GetUsersBySearchResponse result2 = new GetUsersBySearchResponse();
+            result2.TotalRowCount = totalCount.GetValueOrDefault();
 
             result2.Users = new List<AdministrationUser>();
             foreach (Customer cust in result)
