@@ -226,10 +226,10 @@ namespace Telravex.Acs.Services
             if (this.Id > 0)
             {
                 BODepartmentCollection iboDepartments = new BODepartmentCollection();
-                // This check runs only when Id is above zero. Any department found with this name
-                // in ShopId makes Store throw before anything is written.
+                // This check runs only when Id is above zero. Any other department found with this
+                // name in ShopId makes Store throw before anything is written.
                 iboDepartments.GetByName(this.Name, this.ShopId);
-                if (iboDepartments.Count > 0)
+                if (iboDepartments.Exists(d => d.Id != this.Id))
                 {
                     throw new Exceptions.DuplicateDepartmentException();
                 }
