@@ -1518,8 +1518,8 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
-        /// Inserts a stock row for the product and warehouse when none exists. Errors are rethrown
-        /// as a plain Exception carrying only the message.
+        /// Inserts a stock row for the product and warehouse when none exists, else sets the quantities
+        /// of the existing row. Errors are rethrown as a plain Exception carrying only the message.
         /// </summary>
         public static void UpdateInventory(long productId, Acs.Dto.Products.Inventory dtoInventory)
         {
@@ -1538,6 +1538,11 @@ namespace Telravex.Acs.Services
                         WarehouseId = dtoInventory.WarehouseId
                     };
                     dataContext.Inventories.InsertOnSubmit(dalInventory);
+                }
+                else
+                {
+                    dalInventory.AlertQuantity = dtoInventory.AlertQuantity;
+                    dalInventory.Quantity = dtoInventory.Quantity;
                 }
                 
                 dataContext.SubmitChanges();
