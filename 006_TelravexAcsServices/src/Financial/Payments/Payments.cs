@@ -264,7 +264,8 @@ namespace Telravex.Acs.Services.Financial.Payments
 
               if (doECResponse.Ack == AckCodeType.Success)
               {
-                  orderId = 1;
+                  orderId = orderIdPayPal;
+                  CreatePayPalPayment(doECResponse, request, contactId, orderId);
                   HttpCookie paypalTransaction = new HttpCookie("papalTransaction");
                   paypalTransaction.Values.Add(request.PayPalResponseToken.ToString(),
                       doECResponse.DoExpressCheckoutPaymentResponseDetails.PaymentInfo.TransactionID.ToString());
