@@ -56,12 +56,10 @@ namespace Telravex.Acs.Services
                     }
                     else
                     {
-                        // The transaction id is read through the CreditCardPayment association
-                        // here as well, so a bank payment needs that related row to be present.
                         paymentDto = new BankPayment()
                         {
                             Id = paymentId,
-                            TransactionId = payment.CreditCardPayment.TransactionId,
+                            TransactionId = payment.BankPayment.TransactionId,
                             Amount = payment.Amount.Value
                         };
                     }
