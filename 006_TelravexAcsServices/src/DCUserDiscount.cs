@@ -50,6 +50,7 @@ namespace Telravex.Acs.Services
             iboUserDiscount.Restore();
 
             Id = iboUserDiscount.Id;
+            ShopId = iboUserDiscount.ShopId;
             Code = iboUserDiscount.Code;
             MinimumOrder = iboUserDiscount.MinimumOrder;
             Uses = iboUserDiscount.Uses;
