@@ -388,6 +388,7 @@ namespace Telravex.Acs.Services.Order.WishLists
                         {
                             currentItem.QuantityDesired += item.QuantityDesired;
                             currentItem.Store();
+                            item = currentItem;
                             duplicateExists =  false;
                             break;
                         }
@@ -399,7 +400,7 @@ namespace Telravex.Acs.Services.Order.WishLists
                     item.Store();
                 }
 
-                return new Operations.AddItemToWishListResponse();
+                return new Operations.AddItemToWishListResponse { WishListItemId = item.Id };
             }
             catch (FaultException)
             {
