@@ -9,10 +9,15 @@ using Telravex.Acs.Services.Messages.WishList;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 using DtoGiftCertificate = Telravex.Acs.Dto.GiftCertificates.GiftCertificate;
+using IWishLists = Telravex.Acs.Services.Order.WishLists.IWishLists;
+using WishListsOperations = Telravex.Acs.Services.Order.WishLists.Operations;
 
 namespace Telravex.Acs.Tests.Services.Orders
 {
-    /// <summary>Jobs 17 and 20: a wish list read and its item copied to a cart; a gift certificate issued and found.</summary>
+    /// <summary>
+    /// Jobs 17 and 20: a wish list read and its item copied to a cart, items added to a wish list through 006; a gift
+    /// certificate issued and found.
+    /// </summary>
     [Collection("Host")]
     public class GiftCertificateAndWishListTests
     {
@@ -79,6 +84,42 @@ namespace Telravex.Acs.Tests.Services.Orders
             FaultException<WishListFault> fault = Assert.Throws<FaultException<WishListFault>>(() =>
                 wishLists.GetWishList(new GetWishListRequest { WishListId = wishListId, CurrencyCode = "USD" }));
             Assert.Equal(WishListFault.FaultDetail.WishListNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void ItemAddedToAWishListAnswersItsIdAndAgainTheIdWhoseQuantityGrew()
+        {
+            IWishLists lists = host.Channel<IWishLists>("WishLists");
+            long first = OrderData.Product(host, 12m), second = OrderData.Product(host, 30m);
+            long customerId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Customer customer = new Customer { ShopId = 1, UserLogin = "lister" + first };
+                db.Customers.InsertOnSubmit(customer);
+                db.SubmitChanges();
+                customerId = customer.CustomerId;
+            }
+            long wishListId = lists.CreateWishList(new WishListsOperations.CreateWishListRequest { CustomerId = customerId, Name = "Holiday", Status = Telravex.Acs.Services.Order.WishLists.DataTransferObjects.WishListStatus.Pending }).WishListId;
+
+            long firstItemId = Add(lists, wishListId, first, 2);
+            long secondItemId = Add(lists, wishListId, second, 1);
+            Assert.Equal(firstItemId, Add(lists, wishListId, first, 1));
+
+            Assert.NotEqual(firstItemId, secondItemId);
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Assert.Equal(3, db.WishListItems.Single(i => i.WishListItemId == firstItemId).QuantityDesired);
+                Assert.Equal(second, db.WishListItems.Single(i => i.WishListItemId == secondItemId).ProductId);
+            }
+        }
+
+        private static long Add(IWishLists lists, long wishListId, long productId, int quantity)
+        {
+            return lists.AddItemToWishList(new WishListsOperations.AddItemToWishListRequest
+            {
+                WishListId = wishListId, ProductId = productId, Quantity = quantity, LanguageLocale = "en-US",
+                Variations = new System.Collections.Generic.List<WishListsOperations.AddItemToWishListRequest.Variation>()
+            }).WishListItemId;
         }
     }
 }

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Financial.UserDiscounts;
+using Telravex.Acs.Services.Financial.UserDiscounts.Operations;
+using Telravex.Acs.Services.Financial.UserDiscountsAdministration;
+using Telravex.Acs.Services.Financial.UserDiscountsAdministration.Operations;
 using Telravex.Acs.Services.Messages.Promotions;
 using Telravex.Acs.Services.Messages.ShoppingCarts;
 using Telravex.Acs.Tests.Hosting;
@@ -9,7 +13,10 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Orders
 {
-    /// <summary>Job 15: a promotion code applied to a cart, and the rules of which lines it takes off.</summary>
+    /// <summary>
+    /// Job 15: a promotion code applied to a cart, and the rules of which lines it takes off; a discount code used once
+    /// and found by its code and dates in its shop.
+    /// </summary>
     [Collection("Host")]
     public class PromotionAndDiscountTests
     {
@@ -93,6 +100,26 @@ namespace Telravex.Acs.Tests.Services.Orders
             FaultException<PromotionsFault> missing = Assert.Throws<FaultException<PromotionsFault>>(() =>
                 promotions.ReadPromotion(new ReadPromotionRequest { PromotionId = 987654321 }));
             Assert.Equal(PromotionsFault.FaultDetail.PromotionNotFound, missing.Detail.Detail);
+        }
+
+        [Fact]
+        public void DiscountCodeUsedOnceIsFoundWithinItsDatesInItsShop()
+        {
+            IUserDiscountsAdministration administration = host.Channel<IUserDiscountsAdministration>("UserDiscountsAdministration");
+            IUserDiscounts discounts = host.Channel<IUserDiscounts>("UserDiscounts");
+            string code = "U" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            long id = administration.SetUserDiscount(new SetUserDiscountRequest
+            {
+                UserDiscount = new DCUserDiscount { ShopId = 1, Code = code, Name = "Summer " + code, Amount = 4m, MinimumOrder = 10m, Uses = 2, StartDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30) }
+            }).UserDiscount.Id;
+            discounts.SetUserDiscountUsesRemaining(new SetUserDiscountUsesRemainingRequest { Id = id, Count = 1 });
+
+            DCUserDiscount found = Assert.Single(discounts.GetUserDiscountsByCodeAndDateRange(new GetUserDiscountsByCodeAndDateRangeRequest { Code = code, StartDate = DateTime.Today.AddDays(5), EndDate = DateTime.Today.AddDays(10), ShopId = 1 }).UserDiscounts);
+            Assert.Equal(id, found.Id);
+            Assert.Equal(1, found.ShopId);
+            Assert.Equal(1, found.Uses);
+            Assert.Empty(discounts.GetUserDiscountsByCodeAndDateRange(new GetUserDiscountsByCodeAndDateRangeRequest { Code = code, StartDate = DateTime.Today.AddDays(31), EndDate = DateTime.Today.AddDays(40), ShopId = 1 }).UserDiscounts);
+            Assert.Equal(1, administration.GetUserDiscount(new GetUserDiscountRequest { UserDiscountId = id }).UserDiscount.ShopId);
         }
     }
 }
