@@ -161,20 +161,22 @@ namespace Telravex.Acs.Services
 
         /// <summary>
         /// Projects shops into DTOs in the database: the texts come from the translation of the
-        /// given locale (null when the shop has none), the phones from the shop's phone of each
-        /// type.
+        /// given locale (null when the shop has none, or no locale is given), the phones from the
+        /// shop's phone of each type.
         /// </summary>
         internal static System.Linq.IQueryable<Telravex.Acs.Dto.Shops.Shop> SelectShopDto(this System.Linq.IQueryable<Telravex.Acs.Dal.Shop> shops, Telravex.Acs.Dal.Locale locale, Telravex.Acs.Dal.TelravexCommerceServerDataContext db)
         {
+            long? localeId = locale != null ? locale.LocaleId : (long?)null;
+            string localeCode = locale != null ? locale.Code : null;
             string phone = Telravex.Acs.Dto.Phones.PhoneType.Phone.ToString();
             string mobile = Telravex.Acs.Dto.Phones.PhoneType.Mobile.ToString();
             string fax = Telravex.Acs.Dto.Phones.PhoneType.Fax.ToString();
             return from s in shops
-                   let t = s.ShopTranslations.Where(st => st.LocaleId == locale.LocaleId).FirstOrDefault()
+                   let t = s.ShopTranslations.Where(st => st.LocaleId == localeId).FirstOrDefault()
                    select new Telravex.Acs.Dto.Shops.Shop
                    {
                        Id = s.ShopId,
-                       CurrentLocaleCode = locale.Code,
+                       CurrentLocaleCode = localeCode,
                        Contact = s.Contact.ConvertToDtoContact(),
                        Name = s.Name,
                        DisplayName = t.DisplayName,

@@ -9,10 +9,17 @@ INSERT INTO Currencies (CurrencyId, Code, IsHidden) VALUES (4, 'CAD', 0);
 
 -- SmtpAddress as the Emailer (003) splits it: primary host, port, sender, then the secondary's; user names and
 -- passwords are comma pairs (primary, secondary). Both servers are the SMTP stand-in on this machine.
--- The shop's own contact: the sender of its mails (Emails, Subscriptions, order and warehouse mails).
+-- The shop's own contact: the sender of its mails (Emails, Subscriptions, order and warehouse mails), with the
+-- address that 006 reads of every shop (DCShopLite, ShopLogic.ConvertToDcShopLite) and labels are sent from: the
+-- location chain country, state, city, postal code, as AddressesLogic.CreateAddress stores it.
+INSERT INTO Locations (LocationId, TypeId, ParentId, Name, Code, SortOrder, IsHidden) VALUES (1, 1, NULL, 'United States', 'US', 0, 0);
+INSERT INTO Locations (LocationId, TypeId, ParentId, Name, Code, SortOrder, IsHidden) VALUES (2, 2, 1, 'Ohio', 'OH', 0, 0);
+INSERT INTO Locations (LocationId, TypeId, ParentId, Name, Code, SortOrder, IsHidden) VALUES (3, 3, 2, 'Columbus', NULL, 0, 0);
+INSERT INTO Locations (LocationId, TypeId, ParentId, Name, Code, SortOrder, IsHidden) VALUES (4, 4, 3, '43215', NULL, 0, 0);
+INSERT INTO Addresses (AddressId, Street, Street2, LocationId) VALUES (1, '100 Broad St', NULL, 4);
 INSERT INTO Emails (EmailId, EmailAddress) VALUES (1, 'shop@localhost');
-INSERT INTO Contacts (ContactId, ShopId, EmailId, FirstName, LastName, CustomerDefault, BillingDefault, ShippingDefault, IsHidden)
-    VALUES (1, 1, 1, 'Default', 'Shop', 0, 0, 0, 1);
+INSERT INTO Contacts (ContactId, ShopId, AddressId, EmailId, FirstName, LastName, CustomerDefault, BillingDefault, ShippingDefault, IsHidden)
+    VALUES (1, 1, 1, 1, 'Default', 'Shop', 0, 0, 0, 1);
 INSERT INTO Shops (ShopId, ContactId, DefaultLocaleId, NativeCurrencyId, Name, Url, SslUrl, SslActive, Active, Logo, ActiveTemplate,
                    SmtpAddress, UseSmtpAuthorization, SmtpUserName, SmtpPassword)
     VALUES (1, 1, 1, 1, 'Default', 'http://127.0.0.1:8080/', 'https://127.0.0.1:8443/', 0, 1, 'logo.png', 'Default',
