@@ -474,6 +474,13 @@ namespace Telravex.Acs.BusinessObjects
             if (_phoneNumbers == null)
             {
                 _phoneNumbers = new BOPhoneDictionary();
+                // The shop's stored phones, each under its type; Id is the shop phone's, which
+                // StorePhones passes back to update that row.
+                foreach (ShopPhone phone in Database.ShopPhones.Where(p => p.ShopId == Id).ToList())
+                {
+                    var phoneType = Database.PhoneTypeReadById(phone.TypeId).DefaultIfEmpty(new Dal.PhoneType()).First();
+                    _phoneNumbers.Add(new BOPhone(phoneType, phone.CountryCode, phone.Phone) { Id = phone.ShopPhoneId });
+                }
             }
         }
 

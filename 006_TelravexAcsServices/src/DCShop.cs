@@ -237,7 +237,7 @@ namespace Telravex.Acs.Services
             IBOPhoneDictionary numbers = shopBO.Phones;
 
             this.SetPhone(ref numbers, PhoneType.Phone, string.Empty, this.Phone);
-            this.SetPhone(ref numbers, PhoneType.Cell, string.Empty, this.Mobile);
+            this.SetPhone(ref numbers, PhoneType.Mobile, string.Empty, this.Mobile);
             this.SetPhone(ref numbers, PhoneType.Fax, string.Empty, this.Fax);
             #endregion
 
