@@ -227,6 +227,7 @@ namespace Telravex.Acs.Services
         public static DeleteShopResponse DeleteShop(DeleteShopRequest request)
         {
             var dbContext = new TelravexCommerceServerDataContext();
+            dbContext.ShopDelete(request.ShopId);
 
             return new DeleteShopResponse();
         }
