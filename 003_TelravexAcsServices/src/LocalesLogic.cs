@@ -92,8 +92,7 @@ namespace Telravex.Acs.Services
             return response;
         }
         /// <summary>
-        /// Never inserts anything: an unknown code falls back to a fixed locale that is not read
-        /// from the database.
+        /// An unknown code is created, as CreateLocaleByCode does.
         /// </summary>
         public static LocaleResponse GetOrCreateLocaleByCode(GetOrCreateLocaleByCodeRequest request)
         {
@@ -101,13 +100,9 @@ namespace Telravex.Acs.Services
 
             var locale = GetLocaleByCode(request.LocaleCode);
 
-            if (locale == null) //default to first locale
+            if (locale == null)
             {
-                locale = new Locale
-                             {
-                                 Code = "en-US", //hardcoded: default locale 
-                                 LocaleId = 1L //hardcoded: default locale
-                             };
+                return CreateLocaleByCode(request);
             }
 
             var dtoLocale = locale.ConvertToDtoLocale();
