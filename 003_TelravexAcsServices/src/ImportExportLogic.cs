@@ -114,6 +114,7 @@ namespace Telravex.Acs.Services
                                     newProduct.Breadth = allrows[i][parser.FieldPositions["Breadth"]].ToString();
                                     newProduct.BulkQuantity = allrows[i][parser.FieldPositions["BulkQuantity"]].AsInt();
                                     newProduct.ShopId = import.ShopId;
+                                    newProduct.ShopIds = import.ShopId + ",";
                                     newProduct.ManufacturerId = man.ManufacturerId;
                                     newProduct.StartDate = DateTime.MinValue;
                                     newProduct.EndDate = DateTime.MinValue;
@@ -138,7 +139,7 @@ namespace Telravex.Acs.Services
                                         price.PriceTierName = null;
                                         price.Selling = newProduct.SellingPrice;
                                         prices.Add(price);
-                                        ProductPricesLogic.Update(new Telravex.Acs.Services.Messages.ProductPrices.UpdateProductPriceRequest { Prices = prices, ProductId = newProd.ProductId });
+                                        ProductPricesLogic.Update(new Telravex.Acs.Services.Messages.ProductPrices.UpdateProductPriceRequest { Prices = prices, ProductId = newProd.ProductId, ShopId = import.ShopId });
                                         if (wh != null)
                                         {
                                             Dto.Products.Inventory inventory = new Dto.Products.Inventory();
