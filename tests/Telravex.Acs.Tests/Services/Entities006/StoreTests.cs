@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
@@ -14,18 +15,21 @@ namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
     /// Job 1 through 006's services: shops and their translations (IShopsAdministration) and the shop's languages
-    /// (ILanguagesAdministration).
+    /// (ILanguagesAdministration); issue 32: shop phones through 006 and 002's IShopService, shops listed without a
+    /// language.
     /// </summary>
     [Collection("Host")]
     public class StoreTests
     {
         private readonly IShopsAdministration shops;
         private readonly ILanguagesAdministration languages;
+        private readonly IShopService entityShops;
 
         public StoreTests(HostFixture host)
         {
             shops = host.Channel<IShopsAdministration>("ShopsAdministration");
             languages = host.Channel<ILanguagesAdministration>("LanguagesAdministration");
+            entityShops = host.Channel<IShopService>("ShopService");
         }
 
         private long NewShop(string name)
@@ -49,6 +53,36 @@ namespace Telravex.Acs.Tests.Services.Entities006
             shop.DisplayName = name + " Outlet";
             shops.SetShop(new SetShopRequest { Shop = shop, LanguageLocalization = "en-US" });
             Assert.Equal(name + " Outlet", shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop.DisplayName);
+        }
+
+        [Fact]
+        public void ShopPhonesSetThroughEitherContractReadBackThroughBoth()
+        {
+            string name = "Shop" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            long shopId = NewShop(name);
+
+            DCShop shop = shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop;
+            Assert.Equal("555-0300", shop.Phone);
+            shop.Phone = "555-0301";
+            shop.Mobile = "555-0302";
+            shop.Fax = "555-0303";
+            shops.SetShop(new SetShopRequest { Shop = shop, LanguageLocalization = "en-US" });
+            shop = shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop;
+            Assert.Equal(new[] { "555-0301", "555-0302", "555-0303" }, new[] { shop.Phone, shop.Mobile, shop.Fax });
+            Dto.Shops.Shop entity = entityShops.GetShop(new Acs.Services.Messages.Shops.GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop;
+            Assert.Equal(new[] { "555-0301", "555-0302", "555-0303" }, new[] { entity.Phone, entity.Mobile, entity.Fax });
+
+            entity.Phone = "555-0311";
+            entity.Mobile = "555-0312";
+            entity.Fax = "555-0313";
+            entityShops.UpdateShop(new Acs.Services.Messages.Shops.UpdateShopRequest { Shop = entity });
+            shop = shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "en-US" }).Shop;
+            Assert.Equal(new[] { "555-0311", "555-0312", "555-0313" }, new[] { shop.Phone, shop.Mobile, shop.Fax });
+
+            // Listed without a language: the default shop of the seed and this one.
+            List<DCShopLite> all = shops.GetShopsAll(new GetShopsAllRequest()).Shops;
+            Assert.Contains(all, s => s.Id == 1);
+            Assert.Contains(all, s => s.Id == shopId && s.Name == name && s.Mobile == "555-0312");
         }
 
         [Fact]

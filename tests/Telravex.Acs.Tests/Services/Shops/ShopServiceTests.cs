@@ -9,8 +9,11 @@ using Telravex.Acs.Dto.Addresses;
 using Telravex.Acs.Dto.Contacts;
 using Telravex.Acs.Dto.Shops;
 using Telravex.Acs.Services;
+using Telravex.Acs.Dto.Products;
 using Telravex.Acs.Services.Messages.Currencies;
 using Telravex.Acs.Services.Messages.Locales;
+using Telravex.Acs.Services.Messages.Manufacturers;
+using Telravex.Acs.Services.Messages.Products;
 using Telravex.Acs.Services.Messages.Shops;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
@@ -23,7 +26,8 @@ namespace Telravex.Acs.Tests.Services.Shops
 {
     /// <summary>
     /// Jobs 1 and 2: shops and their settings (IShopService, ICurrencyService, ILocaleService) and the import of
-    /// catalogue files (IShopService.GetImportSampleRows / DoImport).
+    /// catalogue files (IShopService.GetImportSampleRows / DoImport); issue 32: shops listed without a language, new
+    /// locales, deleted shops, imported products.
     /// </summary>
     [Collection("Host")]
     public class ShopServiceTests
@@ -33,12 +37,16 @@ namespace Telravex.Acs.Tests.Services.Shops
         private readonly IShopService shops;
         private readonly ICurrencyService currencies;
         private readonly ILocaleService locales;
+        private readonly IManufacturerService manufacturers;
+        private readonly IProductService products;
 
         public ShopServiceTests(HostFixture host)
         {
             shops = host.Channel<IShopService>("ShopService");
             currencies = host.Channel<ICurrencyService>("CurrencyService");
             locales = host.Channel<ILocaleService>("LocaleService");
+            manufacturers = host.Channel<IManufacturerService>("ManufacturerService");
+            products = host.Channel<IProductService>("ProductService");
         }
 
         [Fact]
@@ -56,10 +64,41 @@ namespace Telravex.Acs.Tests.Services.Shops
         }
 
         [Fact]
+        public void ShopOfANewLocaleIsListedWithoutLanguageChangesLocaleAndIsDeleted()
+        {
+            string name = "Shop " + Guid.NewGuid().ToString("N");
+            Shop shop = NewShop(name);
+            shop.DefaultLocaleCode = shop.CurrentLocaleCode = "fr-FR";
+            long shopId = shops.CreateShop(new CreateShopRequest { Shop = shop }).ShopId;
+            Assert.Equal("fr-FR", shops.GetShop(new GetShopRequest { ShopId = shopId, LanguageLocalization = "fr-FR" }).Shop.DefaultLocaleCode);
+
+            // No language: the shops come without texts.
+            List<Shop> listed = shops.GetShops(new GetShopsRequest { ShopIds = new List<long> { 1, shopId } }).Shops;
+            Assert.Equal(new long[] { 1, shopId }, listed.Select(s => s.Id).OrderBy(id => id));
+            Assert.All(listed, s => Assert.Null(s.DisplayName));
+            Assert.Contains(shops.GetShopsAll(new GetShopsAllRequest()).Shops, s => s.Id == shopId && s.Name == name);
+
+            long french = locales.GetOrCreateLocaleByCode(new GetOrCreateLocaleByCodeRequest { LocaleCode = "fr-FR" }).Locale.Id;
+            long portuguese = shops.ChangeLocale(new ChangeLocaleRequest { ShopId = shopId, OldLocaleId = french, NewLocaleCode = "pt-BR" }).LocaleId;
+            Assert.Equal(new[] { "pt-BR" }, locales.GetLocalesByShop(new GetLocalesByShopRequest { ShopId = shopId }).Locales.Select(l => l.Code));
+            Assert.Equal(portuguese, locales.GetOrCreateLocaleByCode(new GetOrCreateLocaleByCodeRequest { LocaleCode = "pt-BR" }).Locale.Id);
+
+            shops.DeleteShop(new DeleteShopRequest { ShopId = shopId });
+            AssertShopNotFound(shopId);
+        }
+
+        [Fact]
         public void UnknownShopIsAShopNotFoundFault()
         {
-            FaultException<ShopsFault> fault = Assert.Throws<FaultException<ShopsFault>>(() => shops.GetShop(new GetShopRequest { ShopId = 987654 }));
+            AssertShopNotFound(987654);
+        }
+
+        /// <summary>The ShopNotFound fault itself, not the unexpected-exception fault whose default detail is the same.</summary>
+        private void AssertShopNotFound(long shopId)
+        {
+            FaultException<ShopsFault> fault = Assert.Throws<FaultException<ShopsFault>>(() => shops.GetShop(new GetShopRequest { ShopId = shopId }));
             Assert.Equal(ShopsFault.FaultDetail.ShopNotFound, fault.Detail.Detail);
+            Assert.NotEqual("Unexpected exception", fault.Reason.ToString());
         }
 
         [Fact]
@@ -86,7 +125,7 @@ namespace Telravex.Acs.Tests.Services.Shops
                                      "\"Acme, Inc\",\"http://acme/\",,1,false",
                                      "Other,http://other/,,2,false");
 
-            List<string[]> rows = shops.GetImportSampleRows(new GetImportSampleRowsRequest { ShopId = 1, ImportExport = Import(file), NumberOfRows = 2 }).Rows;
+            List<string[]> rows = shops.GetImportSampleRows(new GetImportSampleRowsRequest { ShopId = 1, ImportExport = Import(file, "Manufacturer", new Dictionary<string, string> { { "Name", "Name" } }), NumberOfRows = 2 }).Rows;
 
             Assert.Equal(2, rows.Count);
             Assert.Equal(new[] { "Name", "Url", "Logo", "SortOrder", "IsHidden" }, rows[0]);
@@ -103,7 +142,7 @@ namespace Telravex.Acs.Tests.Services.Shops
             string file = ImportFile("Brand,Picture,Web,Hidden,Rank",
                                      "\"" + name + "\",,http://maker/,false,\n" + "7");
 
-            shops.DoImport(new DoImportRequest { ImportExport = Import(file) });
+            shops.DoImport(new DoImportRequest { ImportExport = Import(file, "Manufacturer", new Dictionary<string, string> { { "Name", "Brand" }, { "Url", "Web" }, { "SortOrder", "Rank" }, { "IsHidden", "Hidden" }, { "Logo", "Picture" } }) });
 
             Manufacturer stored = null;
             for (int i = 0; i < 100 && stored == null; i++)
@@ -118,6 +157,35 @@ namespace Telravex.Acs.Tests.Services.Shops
             Assert.Equal("http://maker/", stored.Url);
             Assert.Equal(7, stored.SortOrder);
             Assert.False(File.Exists(file));
+        }
+
+        [Fact]
+        public void ImportedProductsAreFoundByTheirManufacturer()
+        {
+            UseImportEol();
+            string maker = "Maker " + Guid.NewGuid().ToString("N");
+            long makerId = manufacturers.CreateManufacturer(new CreateManufacturerRequest { Manufacturer = new Telravex.Acs.Dto.Manufacturer.Manufacturer { Name = maker } }).ManufacturerId;
+            string[] columns = { "ProductName", "Manufacturer", "Department", "Warehouse", "Description", "ModelNumber", "ProductDetail", "IsFeatured", "IsHomeFeatured",
+                                 "IsDepartmentFeatured", "IsTaxable", "HasFreeShipping", "IsHidden", "CallForPricing", "AllowBackOrder", "CallMessage", "Url", "UrlLabel",
+                                 "SeoTitle", "SeoDescription", "SeoKeywords", "Weight", "Height", "Length", "Breadth", "BulkQuantity", "ListPrice", "SellingPrice",
+                                 "UnitCost", "BulkPrice", "ProductImage", "Quantity", "AlertQuantity" };
+            string rest = ",,,text,M-1,detail,false,false,false,true,false,false,false,false,,,,,,,1,1,1,1,1,12.50,10.00,5.00,9.00,,1,1";
+            string file = ImportFile(string.Join(",", columns), "Lamp," + maker + rest, "Chair," + maker + rest);
+
+            shops.DoImport(new DoImportRequest { ImportExport = Import(file, "Product", columns.ToDictionary(c => c, c => c)) });
+
+            // DoImport is one-way: the products are looked for until both are there.
+            List<string> found = new List<string>();
+            for (int i = 0; i < 100 && found.Count < 2; i++)
+            {
+                Thread.Sleep(100);
+                found = products.GetProductsByManufacturer(new GetProductsByManufacturerRequest
+                {
+                    ManufacturerId = makerId, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD",
+                    ProductOrdering = new ProductOrdering(), PageNumber = 1, RowsPerPage = 10
+                }).Products.Select(p => p.Name).ToList();
+            }
+            Assert.Equal(new[] { "Chair", "Lamp" }, found.OrderBy(n => n));
         }
 
         private static Shop NewShop(string name)
@@ -151,16 +219,17 @@ namespace Telravex.Acs.Tests.Services.Shops
             return file;
         }
 
-        private static ImportExportDto Import(string file)
+        /// <summary>An import of the file into shop 1: the schema's field names mapped to the file's column names.</summary>
+        private static ImportExportDto Import(string file, string schemaType, Dictionary<string, string> mapping)
         {
             return new ImportExportDto
             {
                 ShopId = 1,
-                SchemaType = "Manufacturer",
+                SchemaType = schemaType,
                 FileContent = file,
                 Delimiter = ',',
                 Qualifier = '"',
-                Mapping = new Dictionary<string, string> { { "Name", "Brand" }, { "Url", "Web" }, { "SortOrder", "Rank" }, { "IsHidden", "Hidden" }, { "Logo", "Picture" } }
+                Mapping = mapping
             };
         }
     }
