@@ -110,7 +110,10 @@ namespace Telravex.Acs.Tests.Services
             string token = checkout.PayPalSubmitUrl.Substring(checkout.PayPalSubmitUrl.IndexOf("token=", StringComparison.Ordinal) + 6);
             HttpWebRequest buyer = (HttpWebRequest)WebRequest.Create(checkout.PayPalSubmitUrl);
             buyer.AllowAutoRedirect = false;
-            buyer.GetResponse().Close();
+            using (HttpWebResponse approved = (HttpWebResponse)buyer.GetResponse())
+            {
+                Assert.StartsWith("http://127.0.0.1:8080//PayPalReturn.aspx?amt=18.4", approved.Headers["Location"]);
+            }
 
             Assert.Equal(orderId, payments.ProcessPayPalTransaction(new ProcessPayPalTransactionRequest { ShopId = 1, PayPalResponseToken = token, OrderAmount = 18.4m }).OrderId);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services;
@@ -58,23 +57,6 @@ namespace Telravex.Acs.Tests.Services.Entities006
             Assert.Equal("Completed", payment.Status);
             Assert.Equal("PO-17", payment.Code);
             Assert.Contains("GenericPayment", payments.GetPaymentTypesAll(new GetPaymentTypesAllRequest()).PaymentTypes.Select(t => t.Name));
-        }
-
-        [Fact]
-        public void PayPalExpressCheckoutIsApprovedByTheBuyerAndCaptured()
-        {
-            ProcessPayPalExpressCheckoutResponse checkout = payments.ProcessPayPalExpressCheckout(new ProcessPayPalExpressCheckoutRequest { ShopId = 1, OrderTotal = 12.5m, Currency = "USD", OrderId = 501, BillingContactId = 1, CallbackPage = "PayPalReturn.aspx", CancelPage = "Cart.aspx" });
-            Assert.StartsWith("http://127.0.0.1:8091/paypalexpress/test/webscr?cmd=_express-checkout&token=", checkout.PayPalSubmitUrl);
-            string token = checkout.PayPalSubmitUrl.Substring(checkout.PayPalSubmitUrl.IndexOf("token=", StringComparison.Ordinal) + 6);
-
-            HttpWebRequest buyer = (HttpWebRequest)WebRequest.Create(checkout.PayPalSubmitUrl);
-            buyer.AllowAutoRedirect = false;
-            using (HttpWebResponse approved = (HttpWebResponse)buyer.GetResponse())
-            {
-                Assert.StartsWith("http://127.0.0.1:8080//PayPalReturn.aspx?amt=12.5", approved.Headers["Location"]);
-            }
-
-            Assert.Equal(1, payments.ProcessPayPalTransaction(new ProcessPayPalTransactionRequest { ShopId = 1, PayPalResponseToken = token, OrderAmount = 12.5m }).OrderId);
         }
 
         [Fact]
