@@ -651,9 +651,19 @@ namespace Telravex.Acs.Dal
                 GatewayConfigurations.Where(g => g.PaymentGatewayId == paymentGatewayId).OrderBy(g => g.GatewayConfigurationId));
         }
 
+        /// <summary>
+        /// One row per status name: 006 saves a gateway with a new status of the name it sends, so a name
+        /// already stored is not added again; that row's id is written back into the given row.
+        /// </summary>
         public int GatewayStatusCreate(GatewayStatus gatewayStatus)
         {
-            return PaymentsShippingInsert(gatewayStatus);
+            GatewayStatus stored = GatewayStatus.Where(s => s.Name == gatewayStatus.Name).FirstOrDefault();
+            if (stored == null)
+            {
+                return PaymentsShippingInsert(gatewayStatus);
+            }
+            gatewayStatus.GatewayStatusId = stored.GatewayStatusId;
+            return 1;
         }
 
         public int GatewayStatusUpdate(GatewayStatus gatewayStatus)

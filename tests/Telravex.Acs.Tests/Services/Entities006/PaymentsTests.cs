@@ -97,6 +97,22 @@ namespace Telravex.Acs.Tests.Services.Entities006
         }
 
         [Fact]
+        public void GatewaySetHereKeepsOneStatusPerNameSoIPaymentGatewayServiceUpdatesIt()
+        {
+            string name = "Gateway" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long id = administration.SetPaymentGateway(new SetPaymentGatewayRequest { PaymentGateway = new DCPaymentGateway { ShopId = 1, Name = name, GatewayStatus = "Inactive", Login = "login" } }).PaymentGateway.Id;
+            administration.SetPaymentGateway(new SetPaymentGatewayRequest { PaymentGateway = new DCPaymentGateway { Id = id, ShopId = 1, Name = name, GatewayStatus = "Active", Login = "login", IsDirty = true } });
+
+            // 002's service looks each status up by its name: one row per name.
+            IPaymentGatewayService gateways = host.Channel<IPaymentGatewayService>("PaymentGatewayService");
+            Dto.PaymentGateways.PaymentGateway read = gateways.GetPaymentGateway(new Telravex.Acs.Services.Messages.PaymentGateways.GetPaymentGatewayRequest { Id = id }).PaymentGateway;
+            Assert.Equal(Dto.PaymentGateways.GatewayStatus.Active, read.Status);
+            read.Status = Dto.PaymentGateways.GatewayStatus.Inactive;
+            gateways.UpdatePaymentGateway(new Telravex.Acs.Services.Messages.PaymentGateways.UpdatePaymentGatewayRequest { PaymentGateway = read });
+            Assert.Equal("Inactive", administration.GetPaymentGateway(new GetPaymentGatewayRequest { PaymentGatewayId = id }).PaymentGateway.GatewayStatus);
+        }
+
+        [Fact]
         public void CreditCardTypeIsAddedOncePerShopAndShownOnlyWhenVisible()
         {
             ICreditCardTypesAdministration cardAdministration = host.Channel<ICreditCardTypesAdministration>("CreditCardTypesAdministration");
