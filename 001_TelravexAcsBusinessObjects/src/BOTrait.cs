@@ -52,7 +52,7 @@ namespace Telravex.Acs.BusinessObjects
         }
 
        /// <summary>
-       /// Held in memory only; the trait row does not include it, so Create and Update do not write
+       /// The contact's value, read with the traits of a contact; Create and Update do not write
        /// it.
        /// </summary>
        public string Value
@@ -85,6 +85,7 @@ namespace Telravex.Acs.BusinessObjects
             : this()
         {
             _trait = attribute;
+            _value = attribute.Value;
             IsRestored = true;
         }
 

@@ -1195,12 +1195,16 @@ namespace Telravex.Acs.Dal
             return CustomersDelete<Trait>(t => t.TraitId == traitId);
         }
 
-        /// <summary>The shop's traits that the contact has.</summary>
+        /// <summary>The shop's traits that the contact has, each with the contact's value of it.</summary>
         public ISingleResult<Trait> TraitReadByContactId(long contactId, long shopId)
         {
-            return new SingleResult<Trait>(Traits
-                .Where(t => t.ShopId == shopId && ContactTraits.Any(ct => ct.TraitId == t.TraitId && ct.ContactId == contactId))
-                .OrderBy(t => t.Name));
+            return new SingleResult<Trait>((
+                from t in Traits
+                join ct in ContactTraits on t.TraitId equals ct.TraitId
+                where t.ShopId == shopId && ct.ContactId == contactId
+                orderby t.Name
+                select new { t.TraitId, t.ShopId, t.Name, ct.Value }).ToList()
+                .Select(r => new Trait { TraitId = r.TraitId, ShopId = r.ShopId, Name = r.Name, Value = r.Value }));
         }
 
         public ISingleResult<Trait> TraitReadById(long traitId)

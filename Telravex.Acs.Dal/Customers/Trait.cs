@@ -15,5 +15,8 @@ namespace Telravex.Acs.Dal
 
         [Column(UpdateCheck = UpdateCheck.Never)]
         public string Name { get; set; }
+
+        /// <summary>A contact's value of the trait (not a column: filled from ContactTraits by TraitReadByContactId).</summary>
+        public string Value { get; set; }
     }
 }

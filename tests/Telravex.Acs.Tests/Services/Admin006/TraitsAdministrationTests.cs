@@ -13,7 +13,7 @@ using Customer = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Cu
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 5 through 006's ITraitsAdministration: a customer's traits are those of its own contact.</summary>
+    /// <summary>Job 5 through 006's ITraitsAdministration: a customer's traits are those of its own contact, with its values.</summary>
     [Collection("Host")]
     public class TraitsAdministrationTests
     {
@@ -44,7 +44,12 @@ namespace Telravex.Acs.Tests.Services.Admin006
 
             DCTrait trait = Assert.Single(traits.GetTraitsByCustomer(new GetTraitsByCustomerRequest { CustomerId = customerId, ShopId = 1 }).Traits);
             Assert.Equal("Height " + name, trait.Name);
+            Assert.Equal("tall", trait.Value);
             Assert.Empty(traits.GetTraitsByCustomer(new GetTraitsByCustomerRequest { CustomerId = 987654, ShopId = 1 }).Traits);
+
+            // The contact's stored value reads back, also after a change.
+            traits.UpdateContactTrait(new UpdateContactTraitRequest { ContactId = contactId, ShopId = 1, TraitName = "Height " + name, Value = "short" });
+            Assert.Equal("short", Assert.Single(traits.GetTraitsByContact(new GetTraitsByContactRequest { ContactId = contactId, ShopId = 1 }).Traits).Value);
         }
     }
 }
