@@ -51,6 +51,7 @@ namespace Telravex.Acs.BusinessObjects
             {
                 IsDirty = true;
                 _emailTemplate = value;
+                _subscription.TemplateId = value.Id;
             }
         }
 
@@ -130,6 +131,11 @@ namespace Telravex.Acs.BusinessObjects
             {
                 IsRestored = true;
             }
+        }
+
+        protected override void Update()
+        {
+            Database.SubscriptionUpdate(_subscription);
         }
 
         protected override void Delete()

@@ -1140,6 +1140,12 @@ namespace Telravex.Acs.Dal
             return CustomersInsert(subscription);
         }
 
+        public int SubscriptionUpdate(Subscription subscription)
+        {
+            long id = subscription.SubscriptionId;
+            return CustomersUpdate(subscription, s => s.SubscriptionId == id);
+        }
+
         /// <summary>Deletes the subscription and the contacts' subscriptions to it.</summary>
         public int SubscriptionDelete(long subscriptionId)
         {
