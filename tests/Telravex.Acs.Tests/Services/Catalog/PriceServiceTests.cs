@@ -7,14 +7,17 @@ using Telravex.Acs.Services;
 using Telravex.Acs.Services.Messages.AffiliatePrices;
 using Telravex.Acs.Services.Messages.PriceTier;
 using Telravex.Acs.Services.Messages.ProductPrices;
+using Telravex.Acs.Services.Messages.ProductVariations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 using DtoAffiliatePrice = Telravex.Acs.Dto.Affiliates.AffiliatePrice;
 using DtoProductPrice = Telravex.Acs.Dto.Products.ProductPrice;
+using ProductVariationCore = Telravex.Acs.Dto.ProductVariations.ProductVariationCore;
+using ProductVariationPrice = Telravex.Acs.Dto.ProductVariations.ProductVariationPrice;
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 12: product prices, price tiers and affiliate prices, as a client calls them.</summary>
+    /// <summary>Job 12: product prices, price tiers, affiliate prices and variation prices, as a client calls them.</summary>
     [Collection("Host")]
     public class PriceServiceTests
     {
@@ -61,6 +64,34 @@ namespace Telravex.Acs.Tests.Services.Catalog
             FaultException<ProductPricesFault> fault = Assert.Throws<FaultException<ProductPricesFault>>(() => prices.UpdateByCurrency(
                 new UpdateProductPriceByCurrencyRequest { ProductId = productId, Price = new DtoProductPrice { CurrencyCode = "EUR", Selling = 1m } }));
             Assert.Equal(ProductPricesFault.FaultDetail.CurrencyNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void AVariationIsPricedInTheCurrencyOfTheShopsItsProductWasCreatedFor()
+        {
+            long productId = ProductServiceTests.Create(host.Channel<IProductService>("ProductService"), "Mug " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            long variationId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                VariationType type = new VariationType { ShopId = 1, Name = "Size " + Guid.NewGuid().ToString("N").Substring(0, 8) };
+                db.GetTable<VariationType>().InsertOnSubmit(type);
+                db.SubmitChanges();
+                Variation variation = new Variation { TypeId = type.VariationTypeId, Name = "Large" };
+                db.GetTable<Variation>().InsertOnSubmit(variation);
+                db.SubmitChanges();
+                variationId = variation.VariationId;
+            }
+            IProductVariationService variations = host.Channel<IProductVariationService>("ProductVariationService");
+
+            long id = variations.CreateProductVariation(new CreateProductVariationRequest
+            {
+                ProductVariation = new ProductVariationCore { ProductId = productId, VariationId = variationId, Active = true, Quantity = 1,
+                    Prices = new List<ProductVariationPrice> { new ProductVariationPrice { CurrencyCode = "USD", ListModifier = 2m, SellingModifier = 1.5m } } }
+            }).ProductVariationId;
+
+            ProductVariationPrice price = Assert.Single(variations.GetProductVariation(new GetProductVariationRequest { ProductVariationId = id, ShopId = 1, LanguageLocalization = "en-US" }).ProductVariation.Prices);
+            Assert.Equal("USD", price.CurrencyCode);
+            Assert.Equal(1.5m, price.SellingModifier);
         }
 
         [Fact]

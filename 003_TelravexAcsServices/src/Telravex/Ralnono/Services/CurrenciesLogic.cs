@@ -161,22 +161,17 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
-        /// Lists the currencies of the shop that sells the product, hidden ones included.
+        /// Lists the currencies of the shops that sell the product, each once, hidden ones included:
+        /// the shops of its translations (where product creation puts them, from ShopIds) and its own
+        /// ShopId when one is set.
         /// </summary>
         public static List<Dal.Currency> GetAvailableCurrencies(long productId)
         {
             TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext();
             var currencies = db.Currencies
-                                .Join(db.ShopCurrencies,
-                                    c => c.CurrencyId,
-                                    sc => sc.CurrencyId,
-                                    (c, sc) => new { c, sc })
-                                .Join(db.Products,
-                                    h => h.sc.ShopId,
-                                    p => p.ShopId,
-                                    (h, p) => new { h.c, p })
-                                .Where(h => h.p.ProductId == productId)
-                                .Select(h => h.c);
+                                .Where(c => db.ShopCurrencies.Any(sc => sc.CurrencyId == c.CurrencyId
+                                    && (db.ProductTranslations.Any(pt => pt.ProductId == productId && pt.ShopId == sc.ShopId)
+                                        || db.Products.Any(p => p.ProductId == productId && p.ShopId == sc.ShopId))));
             return currencies.ToList();
         }
     }
