@@ -88,6 +88,10 @@ INSERT INTO EmailTemplates (EmailTemplateId, ShopId, Name, Subject, Content, ToE
 INSERT INTO EmailTemplates (EmailTemplateId, ShopId, Name, Subject, Content, ToEmail, FromEmail) VALUES (5, 1, 'EmailSubscriptionConfirmation', 'Your subscription', '<p>Your subscription is confirmed.</p>', '', 'shop@localhost');
 INSERT INTO EmailTemplates (EmailTemplateId, ShopId, Name, Subject, Content, ToEmail, FromEmail) VALUES (6, 1, 'NewsletterConfirmation', 'Your newsletter subscription', '<p>You are subscribed to our newsletter.</p>', '', 'shop@localhost');
 
+-- The shop's page panes, one of each type (006 IPagePanesAdministration: "Html" panes hold HTML, the others text).
+INSERT INTO PagePanes (PagePaneId, ShopId, Name, Description, IsHtml, AllowedSize) VALUES (1, 1, 'Content', 'HTML content', 1, NULL);
+INSERT INTO PagePanes (PagePaneId, ShopId, Name, Description, IsHtml, AllowedSize) VALUES (2, 1, 'Text', 'Plain text', 0, NULL);
+
 -- The administration sitemap; "Home" always gets every right (003 ShopsLogic.UpdateSitemapRoles).
 INSERT INTO Sitemaps (SitemapId, ParentId, Name, DisplayName, Description, Url, SortOrder, IsHidden, IsVisibleOnMenu) VALUES (1, NULL, 'Home', 'Home', 'Home', '/Default.aspx', 1, 0, 1);
 INSERT INTO Sitemaps (SitemapId, ParentId, Name, DisplayName, Description, Url, SortOrder, IsHidden, IsVisibleOnMenu) VALUES (2, 1, 'Shops', 'Shops', 'Shops', '/Shops.aspx', 2, 0, 1);
