@@ -12,8 +12,8 @@ namespace Telravex.Acs.Dal
 
         public Department()
         {
-            _DepartmentTranslations = new EntitySet<DepartmentTranslation>(item => item.Department = this, null);
-            _DepartmentProducts = new EntitySet<DepartmentProduct>(item => item.Department = this, null);
+            _DepartmentTranslations = new EntitySet<DepartmentTranslation>(item => item.Department = this, item => item.Department = null);
+            _DepartmentProducts = new EntitySet<DepartmentProduct>(item => item.Department = this, item => item.Department = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

@@ -23,7 +23,7 @@ namespace Telravex.Acs.Dal
         public Department Department
         {
             get { return _Department.Entity; }
-            set { _Department.Entity = value; if (value != null) DepartmentId = value.DepartmentId; }
+            set { Associations.SetParent(this, ref _Department, value, v => v.DepartmentProducts, v => DepartmentId = v.DepartmentId); }
         }
 
         [Association(Storage = "_Product", ThisKey = "ProductId", OtherKey = "ProductId", IsForeignKey = true)]

@@ -44,7 +44,7 @@ namespace Telravex.Acs.Dal
         public Department Department
         {
             get { return _Department.Entity; }
-            set { _Department.Entity = value; if (value != null) DepartmentId = value.DepartmentId; }
+            set { Associations.SetParent(this, ref _Department, value, v => v.DepartmentTranslations, v => DepartmentId = v.DepartmentId); }
         }
 
         [Association(Storage = "_Locale", ThisKey = "LocaleId", OtherKey = "LocaleId", IsForeignKey = true)]

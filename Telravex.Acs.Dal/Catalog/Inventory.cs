@@ -13,7 +13,7 @@ namespace Telravex.Acs.Dal
 
         public Inventory()
         {
-            _InventoryVariations = new EntitySet<InventoryVariation>(item => item.Inventory = this, null);
+            _InventoryVariations = new EntitySet<InventoryVariation>(item => item.Inventory = this, item => item.Inventory = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

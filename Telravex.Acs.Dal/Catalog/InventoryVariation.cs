@@ -28,7 +28,7 @@ namespace Telravex.Acs.Dal
         public Inventory Inventory
         {
             get { return _Inventory.Entity; }
-            set { _Inventory.Entity = value; if (value != null) InventoryId = value.InventoryId; }
+            set { Associations.SetParent(this, ref _Inventory, value, v => v.InventoryVariations, v => InventoryId = v.InventoryId); }
         }
     }
 }

@@ -15,10 +15,10 @@ namespace Telravex.Acs.Dal
 
         public Product()
         {
-            _ProductImages = new EntitySet<ProductImage>(item => item.Product = this, null);
-            _ProductPrices = new EntitySet<ProductPrice>(item => item.Product = this, null);
-            _ProductTranslations = new EntitySet<ProductTranslation>(item => item.Product = this, null);
-            _ProductVariations = new EntitySet<ProductVariation>(item => item.Product = this, null);
+            _ProductImages = new EntitySet<ProductImage>(item => item.Product = this, item => item.Product = null);
+            _ProductPrices = new EntitySet<ProductPrice>(item => item.Product = this, item => item.Product = null);
+            _ProductTranslations = new EntitySet<ProductTranslation>(item => item.Product = this, item => item.Product = null);
+            _ProductVariations = new EntitySet<ProductVariation>(item => item.Product = this, item => item.Product = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

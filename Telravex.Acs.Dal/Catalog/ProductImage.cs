@@ -26,7 +26,7 @@ namespace Telravex.Acs.Dal
         public Product Product
         {
             get { return _Product.Entity; }
-            set { _Product.Entity = value; if (value != null) ProductId = value.ProductId; }
+            set { Associations.SetParent(this, ref _Product, value, v => v.ProductImages, v => ProductId = v.ProductId); }
         }
 
         [Association(Storage = "_Image", ThisKey = "ImageId", OtherKey = "ImageId", IsForeignKey = true)]

@@ -46,7 +46,7 @@ namespace Telravex.Acs.Dal
         public Product Product
         {
             get { return _Product.Entity; }
-            set { _Product.Entity = value; if (value != null) ProductId = value.ProductId; }
+            set { Associations.SetParent(this, ref _Product, value, v => v.ProductPrices, v => ProductId = v.ProductId); }
         }
 
         [Association(Storage = "_Currency", ThisKey = "CurrencyId", OtherKey = "CurrencyId", IsForeignKey = true)]

@@ -30,7 +30,7 @@ namespace Telravex.Acs.Dal
         public Product Product
         {
             get { return _Product.Entity; }
-            set { _Product.Entity = value; if (value != null) ProductId = value.ProductId; }
+            set { Associations.SetParent(this, ref _Product, value, v => v.ProductTranslations, v => ProductId = v.ProductId); }
         }
 
         [Association(Storage = "_Locale", ThisKey = "LocaleId", OtherKey = "LocaleId", IsForeignKey = true)]

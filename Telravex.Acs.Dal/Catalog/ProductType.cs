@@ -11,7 +11,7 @@ namespace Telravex.Acs.Dal
 
         public ProductType()
         {
-            _ProductTypeFields = new EntitySet<ProductTypeField>(item => item.ProductType = this, null);
+            _ProductTypeFields = new EntitySet<ProductTypeField>(item => item.ProductType = this, item => item.ProductType = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

@@ -13,7 +13,7 @@ namespace Telravex.Acs.Dal
 
         public ProductTypeField()
         {
-            _ProductTypeFieldLookupValues = new EntitySet<ProductTypeFieldLookupValue>(item => item.ProductTypeField = this, null);
+            _ProductTypeFieldLookupValues = new EntitySet<ProductTypeFieldLookupValue>(item => item.ProductTypeField = this, item => item.ProductTypeField = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
@@ -32,7 +32,7 @@ namespace Telravex.Acs.Dal
         public ProductType ProductType
         {
             get { return _ProductType.Entity; }
-            set { _ProductType.Entity = value; if (value != null) ProductTypeId = value.Id; }
+            set { Associations.SetParent(this, ref _ProductType, value, v => v.ProductTypeFields, v => ProductTypeId = v.Id); }
         }
 
         [Association(Storage = "_FieldType", ThisKey = "FieldTypeId", OtherKey = "Id", IsForeignKey = true)]

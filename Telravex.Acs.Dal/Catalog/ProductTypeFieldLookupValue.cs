@@ -22,7 +22,7 @@ namespace Telravex.Acs.Dal
         public ProductTypeField ProductTypeField
         {
             get { return _ProductTypeField.Entity; }
-            set { _ProductTypeField.Entity = value; if (value != null) ProductTypeFieldId = value.Id; }
+            set { Associations.SetParent(this, ref _ProductTypeField, value, v => v.ProductTypeFieldLookupValues, v => ProductTypeFieldId = v.Id); }
         }
     }
 }

@@ -14,8 +14,8 @@ namespace Telravex.Acs.Dal
 
         public ProductVariation()
         {
-            _ProductVariationImages = new EntitySet<ProductVariationImage>(item => item.ProductVariation = this, null);
-            _ProductVariationPrices = new EntitySet<ProductVariationPrice>(item => item.ProductVariation = this, null);
+            _ProductVariationImages = new EntitySet<ProductVariationImage>(item => item.ProductVariation = this, item => item.ProductVariation = null);
+            _ProductVariationPrices = new EntitySet<ProductVariationPrice>(item => item.ProductVariation = this, item => item.ProductVariation = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
@@ -49,7 +49,7 @@ namespace Telravex.Acs.Dal
         public Product Product
         {
             get { return _Product.Entity; }
-            set { _Product.Entity = value; if (value != null) ProductId = value.ProductId; }
+            set { Associations.SetParent(this, ref _Product, value, v => v.ProductVariations, v => ProductId = v.ProductId); }
         }
 
         [Association(Storage = "_Variation", ThisKey = "VariationId", OtherKey = "VariationId", IsForeignKey = true)]

@@ -26,7 +26,7 @@ namespace Telravex.Acs.Dal
         public ProductVariation ProductVariation
         {
             get { return _ProductVariation.Entity; }
-            set { _ProductVariation.Entity = value; if (value != null) ProductVariationId = value.ProductVariationId; }
+            set { Associations.SetParent(this, ref _ProductVariation, value, v => v.ProductVariationImages, v => ProductVariationId = v.ProductVariationId); }
         }
 
         [Association(Storage = "_Image", ThisKey = "ImageId", OtherKey = "ImageId", IsForeignKey = true)]

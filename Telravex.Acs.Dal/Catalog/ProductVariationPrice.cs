@@ -29,7 +29,7 @@ namespace Telravex.Acs.Dal
         public ProductVariation ProductVariation
         {
             get { return _ProductVariation.Entity; }
-            set { _ProductVariation.Entity = value; if (value != null) ProductVariationId = value.ProductVariationId; }
+            set { Associations.SetParent(this, ref _ProductVariation, value, v => v.ProductVariationPrices, v => ProductVariationId = v.ProductVariationId); }
         }
 
         [Association(Storage = "_Currency", ThisKey = "CurrencyId", OtherKey = "CurrencyId", IsForeignKey = true)]

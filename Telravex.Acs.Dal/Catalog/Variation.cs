@@ -12,7 +12,7 @@ namespace Telravex.Acs.Dal
 
         public Variation()
         {
-            _VariationTranslations = new EntitySet<VariationTranslation>(item => item.Variation = this, null);
+            _VariationTranslations = new EntitySet<VariationTranslation>(item => item.Variation = this, item => item.Variation = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

@@ -26,7 +26,7 @@ namespace Telravex.Acs.Dal
         public Variation Variation
         {
             get { return _Variation.Entity; }
-            set { _Variation.Entity = value; if (value != null) VariationId = value.VariationId; }
+            set { Associations.SetParent(this, ref _Variation, value, v => v.VariationTranslations, v => VariationId = v.VariationId); }
         }
 
         [Association(Storage = "_Locale", ThisKey = "LocaleId", OtherKey = "LocaleId", IsForeignKey = true)]

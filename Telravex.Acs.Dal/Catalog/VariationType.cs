@@ -11,7 +11,7 @@ namespace Telravex.Acs.Dal
 
         public VariationType()
         {
-            _VariationTypeTranslations = new EntitySet<VariationTypeTranslation>(item => item.VariationType = this, null);
+            _VariationTypeTranslations = new EntitySet<VariationTypeTranslation>(item => item.VariationType = this, item => item.VariationType = null);
         }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]

@@ -29,7 +29,7 @@ namespace Telravex.Acs.Dal
         public VariationType VariationType
         {
             get { return _VariationType.Entity; }
-            set { _VariationType.Entity = value; if (value != null) VariationTypeId = value.VariationTypeId; }
+            set { Associations.SetParent(this, ref _VariationType, value, v => v.VariationTypeTranslations, v => VariationTypeId = v.VariationTypeId); }
         }
 
         [Association(Storage = "_Locale", ThisKey = "LocaleId", OtherKey = "LocaleId", IsForeignKey = true)]

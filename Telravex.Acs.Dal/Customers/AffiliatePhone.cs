@@ -26,7 +26,7 @@ namespace Telravex.Acs.Dal
         public Affiliate Affiliate
         {
             get { return _Affiliate.Entity; }
-            set { _Affiliate.Entity = value; if (value != null) AffiliateId = value.AffiliateId; }
+            set { Associations.SetParent(this, ref _Affiliate, value, v => v.AffiliatePhones, v => AffiliateId = v.AffiliateId); }
         }
 
         [Association(Name = "PhoneType_AffiliatePhone", Storage = "_PhoneType", ThisKey = "TypeId", OtherKey = "PhoneTypeId", IsForeignKey = true)]

@@ -29,7 +29,7 @@ namespace Telravex.Acs.Dal
         public Affiliate Affiliate
         {
             get { return _Affiliate.Entity; }
-            set { _Affiliate.Entity = value; if (value != null) AffiliateId = value.AffiliateId; }
+            set { Associations.SetParent(this, ref _Affiliate, value, v => v.AffiliatePrices, v => AffiliateId = v.AffiliateId); }
         }
 
         [Association(Name = "Currency_AffiliatePrice", Storage = "_Currency", ThisKey = "CurrencyId", OtherKey = "CurrencyId", IsForeignKey = true)]

@@ -69,7 +69,7 @@ namespace Telravex.Acs.Dal
         public Customer Customer
         {
             get { return _Customer.Entity; }
-            set { _Customer.Entity = value; if (value != null) CustomerId = value.CustomerId; }
+            set { Associations.SetParent(this, ref _Customer, value, v => v.Contacts, v => CustomerId = v.CustomerId); }
         }
 
         [Association(Name = "Email_Contact", Storage = "_Email", ThisKey = "EmailId", OtherKey = "EmailId", IsForeignKey = true)]

@@ -27,7 +27,7 @@ namespace Telravex.Acs.Dal
         public Contact Contact
         {
             get { return _Contact.Entity; }
-            set { _Contact.Entity = value; if (value != null) ContactId = value.ContactId; }
+            set { Associations.SetParent(this, ref _Contact, value, v => v.ContactPhones, v => ContactId = v.ContactId); }
         }
 
         [Association(Name = "Phone_ContactPhone", Storage = "_Phone", ThisKey = "PhoneId", OtherKey = "PhoneId", IsForeignKey = true)]

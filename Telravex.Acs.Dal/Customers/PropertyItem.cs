@@ -25,7 +25,7 @@ namespace Telravex.Acs.Dal
         public PropertyBag PropertyBag
         {
             get { return _PropertyBag.Entity; }
-            set { _PropertyBag.Entity = value; if (value != null) PropertyBagId = value.PropertyBagId; }
+            set { Associations.SetParent(this, ref _PropertyBag, value, v => v.PropertyItems, v => PropertyBagId = v.PropertyBagId); }
         }
     }
 }

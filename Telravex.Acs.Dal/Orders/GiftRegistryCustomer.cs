@@ -23,24 +23,7 @@ namespace Telravex.Acs.Dal
         public GiftRegistry GiftRegistry
         {
             get { return _GiftRegistry.Entity; }
-            set
-            {
-                GiftRegistry previous = _GiftRegistry.Entity;
-                if (previous != value || !_GiftRegistry.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _GiftRegistry.Entity = null;
-                        previous.GiftRegistryCustomers.Remove(this);
-                    }
-                    _GiftRegistry.Entity = value;
-                    if (value != null)
-                    {
-                        value.GiftRegistryCustomers.Add(this);
-                        GiftRegistryId = value.GiftRegistryId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _GiftRegistry, value, v => v.GiftRegistryCustomers, v => GiftRegistryId = v.GiftRegistryId); }
         }
     }
 }

@@ -35,24 +35,7 @@ namespace Telravex.Acs.Dal
         public GiftRegistry GiftRegistry
         {
             get { return _GiftRegistry.Entity; }
-            set
-            {
-                GiftRegistry previous = _GiftRegistry.Entity;
-                if (previous != value || !_GiftRegistry.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _GiftRegistry.Entity = null;
-                        previous.GiftRegistryItems.Remove(this);
-                    }
-                    _GiftRegistry.Entity = value;
-                    if (value != null)
-                    {
-                        value.GiftRegistryItems.Add(this);
-                        GiftRegistryId = value.GiftRegistryId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _GiftRegistry, value, v => v.GiftRegistryItems, v => GiftRegistryId = v.GiftRegistryId); }
         }
 
         [Association(Name = "GiftRegistryItem_GiftRegistryItemVariation", Storage = "_GiftRegistryItemVariations", ThisKey = "GiftRegitryItemId", OtherKey = "GiftRegistryItemId")]

@@ -23,24 +23,7 @@ namespace Telravex.Acs.Dal
         public GiftRegistryItem GiftRegistryItem
         {
             get { return _GiftRegistryItem.Entity; }
-            set
-            {
-                GiftRegistryItem previous = _GiftRegistryItem.Entity;
-                if (previous != value || !_GiftRegistryItem.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _GiftRegistryItem.Entity = null;
-                        previous.GiftRegistryItemVariations.Remove(this);
-                    }
-                    _GiftRegistryItem.Entity = value;
-                    if (value != null)
-                    {
-                        value.GiftRegistryItemVariations.Add(this);
-                        GiftRegistryItemId = value.GiftRegitryItemId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _GiftRegistryItem, value, v => v.GiftRegistryItemVariations, v => GiftRegistryItemId = v.GiftRegitryItemId); }
         }
     }
 }

@@ -26,24 +26,7 @@ namespace Telravex.Acs.Dal
         public GiftRegistry GiftRegistry
         {
             get { return _GiftRegistry.Entity; }
-            set
-            {
-                GiftRegistry previous = _GiftRegistry.Entity;
-                if (previous != value || !_GiftRegistry.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _GiftRegistry.Entity = null;
-                        previous.GiftRegistryRegistrants.Remove(this);
-                    }
-                    _GiftRegistry.Entity = value;
-                    if (value != null)
-                    {
-                        value.GiftRegistryRegistrants.Add(this);
-                        GiftRegistryId = value.GiftRegistryId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _GiftRegistry, value, v => v.GiftRegistryRegistrants, v => GiftRegistryId = v.GiftRegistryId); }
         }
     }
 }

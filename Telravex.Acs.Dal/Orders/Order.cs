@@ -13,12 +13,13 @@ namespace Telravex.Acs.Dal
         private EntitySet<OrderDetail> _OrderDetails;
         private EntitySet<OrderAdditionalCharge> _OrderAdditionalCharges;
         private EntityRef<Currency> _Currency;
-        private EntitySet<Payment> _Payments = new EntitySet<Payment>();
+        private EntitySet<Payment> _Payments;
 
         public Order()
         {
             _OrderDetails = new EntitySet<OrderDetail>(attach_OrderDetails, detach_OrderDetails);
             _OrderAdditionalCharges = new EntitySet<OrderAdditionalCharge>(attach_OrderAdditionalCharges, detach_OrderAdditionalCharges);
+            _Payments = new EntitySet<Payment>(attach_Payments, detach_Payments);
         }
 
         [Column(IsPrimaryKey = true, UpdateCheck = UpdateCheck.Never)]
@@ -52,48 +53,14 @@ namespace Telravex.Acs.Dal
         public SelectedList SelectedList
         {
             get { return _SelectedList.Entity; }
-            set
-            {
-                SelectedList previous = _SelectedList.Entity;
-                if (previous != value || !_SelectedList.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _SelectedList.Entity = null;
-                        previous.Order = null;
-                    }
-                    _SelectedList.Entity = value;
-                    if (value != null)
-                    {
-                        value.Order = this;
-                        OrderId = value.SelectedListId;
-                    }
-                }
-            }
+            set { Associations.SetOneToOne(this, ref _SelectedList, value, (v, self) => v.Order = self, v => OrderId = v.SelectedListId); }
         }
 
         [Association(Name = "OrderStatus_Order", Storage = "_OrderStatus", ThisKey = "OrderStatusId", OtherKey = "OrderStatusId", IsForeignKey = true)]
         public OrderStatus OrderStatus
         {
             get { return _OrderStatus.Entity; }
-            set
-            {
-                OrderStatus previous = _OrderStatus.Entity;
-                if (previous != value || !_OrderStatus.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _OrderStatus.Entity = null;
-                        previous.Orders.Remove(this);
-                    }
-                    _OrderStatus.Entity = value;
-                    if (value != null)
-                    {
-                        value.Orders.Add(this);
-                        OrderStatusId = value.OrderStatusId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _OrderStatus, value, v => v.Orders, v => OrderStatusId = v.OrderStatusId); }
         }
 
         [Association(Name = "Order_OrderDetail", Storage = "_OrderDetails", ThisKey = "OrderId", OtherKey = "OrderId")]
@@ -140,6 +107,16 @@ namespace Telravex.Acs.Dal
         }
 
         private void detach_OrderAdditionalCharges(OrderAdditionalCharge entity)
+        {
+            entity.Order = null;
+        }
+
+        private void attach_Payments(Payment entity)
+        {
+            entity.Order = this;
+        }
+
+        private void detach_Payments(Payment entity)
         {
             entity.Order = null;
         }

@@ -27,24 +27,7 @@ namespace Telravex.Acs.Dal
         public Order Order
         {
             get { return _Order.Entity; }
-            set
-            {
-                Order previous = _Order.Entity;
-                if (previous != value || !_Order.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _Order.Entity = null;
-                        previous.OrderAdditionalCharges.Remove(this);
-                    }
-                    _Order.Entity = value;
-                    if (value != null)
-                    {
-                        value.OrderAdditionalCharges.Add(this);
-                        OrderId = value.OrderId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _Order, value, v => v.OrderAdditionalCharges, v => OrderId = v.OrderId); }
         }
 
         [Association(Storage = "_AdditionalChargeType", ThisKey = "AdditionalChargeTypeId", OtherKey = "AdditionalChargeTypeId", IsForeignKey = true)]

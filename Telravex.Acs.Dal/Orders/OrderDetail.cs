@@ -44,48 +44,14 @@ namespace Telravex.Acs.Dal
         public OrderStatus OrderStatus
         {
             get { return _OrderStatus.Entity; }
-            set
-            {
-                OrderStatus previous = _OrderStatus.Entity;
-                if (previous != value || !_OrderStatus.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _OrderStatus.Entity = null;
-                        previous.OrderDetails.Remove(this);
-                    }
-                    _OrderStatus.Entity = value;
-                    if (value != null)
-                    {
-                        value.OrderDetails.Add(this);
-                        OrderDetailStatusId = value.OrderStatusId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _OrderStatus, value, v => v.OrderDetails, v => OrderDetailStatusId = v.OrderStatusId); }
         }
 
         [Association(Name = "Order_OrderDetail", Storage = "_Order", ThisKey = "OrderId", OtherKey = "OrderId", IsForeignKey = true)]
         public Order Order
         {
             get { return _Order.Entity; }
-            set
-            {
-                Order previous = _Order.Entity;
-                if (previous != value || !_Order.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _Order.Entity = null;
-                        previous.OrderDetails.Remove(this);
-                    }
-                    _Order.Entity = value;
-                    if (value != null)
-                    {
-                        value.OrderDetails.Add(this);
-                        OrderId = value.OrderId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _Order, value, v => v.OrderDetails, v => OrderId = v.OrderId); }
         }
 
         [Association(Storage = "_SelectedItem", ThisKey = "OrderDetailId", OtherKey = "SelectedItemId", IsForeignKey = true)]

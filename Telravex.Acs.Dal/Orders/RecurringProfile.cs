@@ -44,24 +44,7 @@ namespace Telravex.Acs.Dal
         public DurationModifier DurationModifier
         {
             get { return _DurationModifier.Entity; }
-            set
-            {
-                DurationModifier previous = _DurationModifier.Entity;
-                if (previous != value || !_DurationModifier.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _DurationModifier.Entity = null;
-                        previous.RecurringProfiles.Remove(this);
-                    }
-                    _DurationModifier.Entity = value;
-                    if (value != null)
-                    {
-                        value.RecurringProfiles.Add(this);
-                        DurationModifierId = value.DurationModifierId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _DurationModifier, value, v => v.RecurringProfiles, v => DurationModifierId = v.DurationModifierId); }
         }
     }
 }

@@ -56,24 +56,7 @@ namespace Telravex.Acs.Dal
         public DurationModifier DurationModifier
         {
             get { return _DurationModifier.Entity; }
-            set
-            {
-                DurationModifier previous = _DurationModifier.Entity;
-                if (previous != value || !_DurationModifier.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _DurationModifier.Entity = null;
-                        previous.RecurringSelectedItems.Remove(this);
-                    }
-                    _DurationModifier.Entity = value;
-                    if (value != null)
-                    {
-                        value.RecurringSelectedItems.Add(this);
-                        DurationModifierId = value.DurationModifierId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _DurationModifier, value, v => v.RecurringSelectedItems, v => DurationModifierId = v.DurationModifierId); }
         }
     }
 }

@@ -36,24 +36,7 @@ namespace Telravex.Acs.Dal
         public SelectedList SelectedList
         {
             get { return _SelectedList.Entity; }
-            set
-            {
-                SelectedList previous = _SelectedList.Entity;
-                if (previous != value || !_SelectedList.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _SelectedList.Entity = null;
-                        previous.SelectedItems.Remove(this);
-                    }
-                    _SelectedList.Entity = value;
-                    if (value != null)
-                    {
-                        value.SelectedItems.Add(this);
-                        SelectedListId = value.SelectedListId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _SelectedList, value, v => v.SelectedItems, v => SelectedListId = v.SelectedListId); }
         }
 
         [Association(Name = "SelectedItem_SelectedItemVariation", Storage = "_SelectedItemVariations", ThisKey = "SelectedItemId", OtherKey = "SelectedItemId")]

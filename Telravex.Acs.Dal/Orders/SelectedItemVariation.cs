@@ -29,24 +29,7 @@ namespace Telravex.Acs.Dal
         public SelectedItem SelectedItem
         {
             get { return _SelectedItem.Entity; }
-            set
-            {
-                SelectedItem previous = _SelectedItem.Entity;
-                if (previous != value || !_SelectedItem.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _SelectedItem.Entity = null;
-                        previous.SelectedItemVariations.Remove(this);
-                    }
-                    _SelectedItem.Entity = value;
-                    if (value != null)
-                    {
-                        value.SelectedItemVariations.Add(this);
-                        SelectedItemId = value.SelectedItemId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _SelectedItem, value, v => v.SelectedItemVariations, v => SelectedItemId = v.SelectedItemId); }
         }
     }
 }

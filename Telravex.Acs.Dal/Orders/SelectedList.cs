@@ -42,23 +42,7 @@ namespace Telravex.Acs.Dal
         public Order Order
         {
             get { return _Order.Entity; }
-            set
-            {
-                Order previous = _Order.Entity;
-                if (previous != value || !_Order.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _Order.Entity = null;
-                        previous.SelectedList = null;
-                    }
-                    _Order.Entity = value;
-                    if (value != null)
-                    {
-                        value.SelectedList = this;
-                    }
-                }
-            }
+            set { Associations.SetOneToOne(this, ref _Order, value, (v, self) => v.SelectedList = self, null); }
         }
 
         private void attach_SelectedItems(SelectedItem entity)

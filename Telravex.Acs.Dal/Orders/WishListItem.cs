@@ -29,24 +29,7 @@ namespace Telravex.Acs.Dal
         public WishList WishList
         {
             get { return _WishList.Entity; }
-            set
-            {
-                WishList previous = _WishList.Entity;
-                if (previous != value || !_WishList.HasLoadedOrAssignedValue)
-                {
-                    if (previous != null)
-                    {
-                        _WishList.Entity = null;
-                        previous.WishListItems.Remove(this);
-                    }
-                    _WishList.Entity = value;
-                    if (value != null)
-                    {
-                        value.WishListItems.Add(this);
-                        WishListId = value.WishListId;
-                    }
-                }
-            }
+            set { Associations.SetParent(this, ref _WishList, value, v => v.WishListItems, v => WishListId = v.WishListId); }
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Telravex.Acs.Dal
         public Payment Payment
         {
             get { return _Payment.Entity; }
-            set { _Payment.Entity = value; if (value != null) PaymentId = value.PaymentId; }
+            set { Associations.SetOneToOne(this, ref _Payment, value, (v, self) => v.BankPayment = self, v => PaymentId = v.PaymentId); }
         }
     }
 }

@@ -9,7 +9,12 @@ namespace Telravex.Acs.Dal
     public partial class GiftCertificate
     {
         private EntityRef<Currency> _Currency;
-        private EntitySet<GiftCertificatePayment> _GiftCertificatePayments = new EntitySet<GiftCertificatePayment>();
+        private EntitySet<GiftCertificatePayment> _GiftCertificatePayments;
+
+        public GiftCertificate()
+        {
+            _GiftCertificatePayments = new EntitySet<GiftCertificatePayment>(item => item.GiftCertificate = this, item => item.GiftCertificate = null);
+        }
 
         [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, UpdateCheck = UpdateCheck.Never)]
         public long GiftCertificateId { get; set; }

@@ -21,14 +21,14 @@ namespace Telravex.Acs.Dal
         public GiftCertificate GiftCertificate
         {
             get { return _GiftCertificate.Entity; }
-            set { _GiftCertificate.Entity = value; if (value != null) GiftCertificateId = value.GiftCertificateId; }
+            set { Associations.SetParent(this, ref _GiftCertificate, value, v => v.GiftCertificatePayments, v => GiftCertificateId = v.GiftCertificateId); }
         }
 
         [Association(Name = "Payment_GiftCertificatePayment", Storage = "_Payment", ThisKey = "PaymentId", OtherKey = "PaymentId", IsForeignKey = true)]
         public Payment Payment
         {
             get { return _Payment.Entity; }
-            set { _Payment.Entity = value; if (value != null) PaymentId = value.PaymentId; }
+            set { Associations.SetOneToOne(this, ref _Payment, value, (v, self) => v.GiftCertificatePayment = self, v => PaymentId = v.PaymentId); }
         }
     }
 }

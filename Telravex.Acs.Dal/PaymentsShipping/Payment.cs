@@ -46,7 +46,7 @@ namespace Telravex.Acs.Dal
         public Order Order
         {
             get { return _Order.Entity; }
-            set { _Order.Entity = value; if (value != null) OrderId = value.OrderId; }
+            set { Associations.SetParent(this, ref _Order, value, v => v.Payments, v => OrderId = v.OrderId); }
         }
 
         [Association(Name = "Contact_Payment", Storage = "_Contact", ThisKey = "ContactId", OtherKey = "ContactId", IsForeignKey = true)]
@@ -81,28 +81,28 @@ namespace Telravex.Acs.Dal
         public BankPayment BankPayment
         {
             get { return _BankPayment.Entity; }
-            set { _BankPayment.Entity = value; }
+            set { Associations.SetOneToOne(this, ref _BankPayment, value, (v, self) => v.Payment = self, null); }
         }
 
         [Association(Name = "Payment_CreditCardPayment", Storage = "_CreditCardPayment", ThisKey = "PaymentId", OtherKey = "PaymentId", IsUnique = true, IsForeignKey = false)]
         public CreditCardPayment CreditCardPayment
         {
             get { return _CreditCardPayment.Entity; }
-            set { _CreditCardPayment.Entity = value; }
+            set { Associations.SetOneToOne(this, ref _CreditCardPayment, value, (v, self) => v.Payment = self, null); }
         }
 
         [Association(Name = "Payment_GenericPayment", Storage = "_GenericPayment", ThisKey = "PaymentId", OtherKey = "PaymentId", IsUnique = true, IsForeignKey = false)]
         public GenericPayment GenericPayment
         {
             get { return _GenericPayment.Entity; }
-            set { _GenericPayment.Entity = value; }
+            set { Associations.SetOneToOne(this, ref _GenericPayment, value, (v, self) => v.Payment = self, null); }
         }
 
         [Association(Name = "Payment_GiftCertificatePayment", Storage = "_GiftCertificatePayment", ThisKey = "PaymentId", OtherKey = "PaymentId", IsUnique = true, IsForeignKey = false)]
         public GiftCertificatePayment GiftCertificatePayment
         {
             get { return _GiftCertificatePayment.Entity; }
-            set { _GiftCertificatePayment.Entity = value; }
+            set { Associations.SetOneToOne(this, ref _GiftCertificatePayment, value, (v, self) => v.Payment = self, null); }
         }
     }
 }

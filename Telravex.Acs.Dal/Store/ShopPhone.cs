@@ -28,7 +28,7 @@ namespace Telravex.Acs.Dal
         public Shop Shop
         {
             get { return _Shop.Entity; }
-            set { _Shop.Entity = value; if (value != null) ShopId = value.ShopId; }
+            set { Associations.SetParent(this, ref _Shop, value, v => v.ShopPhones, v => ShopId = v.ShopId); }
         }
     }
 }

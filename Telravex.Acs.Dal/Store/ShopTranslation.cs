@@ -38,7 +38,7 @@ namespace Telravex.Acs.Dal
         public Shop Shop
         {
             get { return _Shop.Entity; }
-            set { _Shop.Entity = value; if (value != null) ShopId = value.ShopId; }
+            set { Associations.SetParent(this, ref _Shop, value, v => v.ShopTranslations, v => ShopId = v.ShopId); }
         }
 
         [Association(Name = "Locale_ShopTranslation", Storage = "_Locale", ThisKey = "LocaleId", OtherKey = "LocaleId", IsForeignKey = true)]
