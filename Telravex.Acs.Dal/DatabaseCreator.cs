@@ -53,6 +53,9 @@ namespace Telravex.Acs.Dal
         public static void Recreate()
         {
             File.Delete(DatabaseFile);
+            // A log left beside the file would be replayed into the new database.
+            File.Delete(DatabaseFile + "-wal");
+            File.Delete(DatabaseFile + "-shm");
             Create();
         }
 
