@@ -416,10 +416,23 @@ namespace Telravex.Acs.Dal
 
         #region Order
 
-        /// <summary>Saves the order row under the Id of its selected list: inserts it, or updates it when it exists.</summary>
+        /// <summary>
+        /// Saves the order row under the Id of its selected list: inserts it, or updates it when it exists. An
+        /// order saved again without its currency, parent, external id or promotion (as the business object
+        /// saves a changed status, notes or tax rate) keeps the stored ones.
+        /// </summary>
         public int OrderCreate(Order order)
         {
             long id = order.OrderId;
+            Order stored = Orders.FirstOrDefault(o => o.OrderId == id);
+            if (stored != null && !ReferenceEquals(stored, order))
+            {
+                order.CurrencyId = order.CurrencyId ?? stored.CurrencyId;
+                order.ParentId = order.ParentId ?? stored.ParentId;
+                order.ExternalId = order.ExternalId ?? stored.ExternalId;
+                order.PromotionCode = order.PromotionCode ?? stored.PromotionCode;
+                order.PromotionSavings = order.PromotionSavings ?? stored.PromotionSavings;
+            }
             return OrdersSave(order, o => o.OrderId == id);
         }
 
@@ -574,11 +587,20 @@ namespace Telravex.Acs.Dal
 
         #region OrderDetail
 
-        /// <summary>Inserts the detail under the Id of its selected item.</summary>
+        /// <summary>
+        /// Inserts the detail under the Id of its selected item, or updates it when the line is already ordered (an
+        /// order set again from its list); a line saved without a status or tax keeps the stored ones.
+        /// </summary>
         public int OrderDetailCreate(OrderDetail orderDetail)
         {
-            OrdersInsertCopy(orderDetail);
-            return 1;
+            long id = orderDetail.OrderDetailId;
+            OrderDetail stored = OrderDetails.FirstOrDefault(d => d.OrderDetailId == id);
+            if (stored != null && !ReferenceEquals(stored, orderDetail))
+            {
+                orderDetail.OrderDetailStatusId = orderDetail.OrderDetailStatusId == 0 ? stored.OrderDetailStatusId : orderDetail.OrderDetailStatusId;
+                orderDetail.Tax = orderDetail.Tax ?? stored.Tax;
+            }
+            return OrdersSave(orderDetail, d => d.OrderDetailId == id);
         }
 
         public int OrderDetailUpdate(OrderDetail orderDetail)
