@@ -623,7 +623,7 @@ namespace Telravex.Acs.Services
             {
                 Orders = orders.Cast<BusinessObjects.BOOrder>()
                     .Where(o => o.DateCreated >= request.StartDate && o.DateCreated < endDate)
-                    .Select(o => OrdersAssembler.Dto_Order(o, GetCurrencyCode(o.CurrencyId)))
+                    .Select(o => GetOrderSummary(o))
                     .ToList()
             };
         }
@@ -644,9 +644,21 @@ namespace Telravex.Acs.Services
 
             return new GetOrdersBySearchResponse
             {
-                Orders = orders.Cast<BusinessObjects.BOOrder>().Select(o => OrdersAssembler.Dto_Order(o, GetCurrencyCode(o.CurrencyId))).ToList(),
+                Orders = orders.Cast<BusinessObjects.BOOrder>().Select(o => GetOrderSummary(o)).ToList(),
                 TotalRowCount = totalRowCount.GetValueOrDefault()
             };
+        }
+
+        /// <summary>
+        /// Gets the summary of a listed order with its total, as GetOrderDetail sums it
+        /// </summary>
+        /// <param name="order">The order</param>
+        /// <returns>The summary of the order</returns>
+        private static Dto.Orders.OrderSummary GetOrderSummary(BusinessObjects.BOOrder order)
+        {
+            Dto.Orders.OrderSummary summary = OrdersAssembler.Dto_Order(order, GetCurrencyCode(order.CurrencyId));
+            summary.OrderTotal = GetOrderTotal(order.Id);
+            return summary;
         }
 
         /// <summary>
@@ -714,8 +726,9 @@ namespace Telravex.Acs.Services
         /// Submits the payments of an order placed from the cart. Each payment is recorded on the order with its
         /// billing contact; a card or bank payment is first run through the shop's active gateway with the
         /// request's transaction type, and is recorded Completed when captured, Processing when only authorized
-        /// and Cancelled when declined, with the gateway, authorization code and transaction key. The success
-        /// e-mail template goes out, or the error one when a gateway declined, whose message is then thrown back.
+        /// and Cancelled when declined, with the gateway, authorization code and transaction key. With no payment
+        /// declined the order and its lines become New. The success e-mail template goes out, or the error one
+        /// when a gateway declined, whose message is then thrown back.
         /// </summary>
         /// <param name="request">The order, its payments, currency, transaction type and e-mail templates</param>
         public static void SubmitOrder(Messages.OrderProcessing.SubmitOrderRequest request)
@@ -750,6 +763,11 @@ namespace Telravex.Acs.Services
                 }
             }
 
+            if (null == error)
+            {
+                SetOrderStatus(request.OrderId, BusinessObjects.OrderStatus.New.ToString());
+            }
+
             string templateName = null == error ? request.PaymentSuccessEmailTemplate : request.PaymentErrorEmailTemplate;
             if (!string.IsNullOrEmpty(templateName))
             {
@@ -765,6 +783,31 @@ namespace Telravex.Acs.Services
             if (null != error)
             {
                 throw new System.ServiceModel.FaultException<Messages.OrderProcessing.OrderProcessingFault>(new Messages.OrderProcessing.OrderProcessingFault(), error);
+            }
+        }
+
+        /// <summary>
+        /// Sets the status of an order and of its lines, and nothing else (UpdateOrder moves stock and payments too):
+        /// an order placed from the cart is NotSet until its payments are submitted
+        /// </summary>
+        /// <param name="orderId">The id of the order</param>
+        /// <param name="statusName">The name of the status</param>
+        private static void SetOrderStatus(long orderId, string statusName)
+        {
+            using (Dal.TelravexCommerceServerDataContext dalContext = new Dal.TelravexCommerceServerDataContext())
+            {
+                Dal.Order order = dalContext.OrderReadById(orderId).FirstOrDefault();
+                if (order != null)
+                {
+                    Dal.OrderStatus status = dalContext.OrderStatusReadByName(statusName).SingleRecord();
+                    order.OrderStatus = status;
+                    foreach (Dal.OrderDetail detail in order.OrderDetails)
+                    {
+                        detail.OrderStatus = status;
+                    }
+
+                    dalContext.SubmitChanges();
+                }
             }
         }
 

@@ -442,11 +442,13 @@ namespace Telravex.Acs.Services
 
         /// <summary>
         /// Returns the recurring items of the customer's orders in the shop; only the active ones (with a next
-        /// order date) unless cancelled ones are asked for too, as the administration does.
+        /// order date) unless cancelled ones are asked for too, as the administration does. Products are named in
+        /// the shop's default language.
         /// </summary>
         public static List<RecurringItem> GetRecurringItemsByCustomer(long customerId, long shopId, bool includeCancelled)
         {
             List<RecurringItem> result = new List<RecurringItem>();
+            string languageCode = ShopsLogic.GetDefaultLocaleCode(shopId);
 
             using (TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext())
             {
@@ -465,7 +467,10 @@ namespace Telravex.Acs.Services
                         CustomerId = customerId,
                         OrderId = item.od.OrderId,
                         ProductId = item.od.SelectedItem.ProductId,
-                        ProductName = item.od.SelectedItem.Product.Name,
+                        ProductName = (from pt in context.ProductTranslations
+                                       join pat in context.ProductAdditionalTranslations on pt.ProductAdditionalTransId equals pat.ProductAdditionalTransId
+                                       where pt.ProductId == item.od.SelectedItem.ProductId && pt.ShopId == shopId && pt.Locale.Code == languageCode
+                                       select pat.Name).FirstOrDefault(),
                         Duration = item.ri.Duration,
                         DurationModifierId = item.ri.DurationModifierId,
                         DurationModifier = item.ri.DurationModifier.Name,
