@@ -2308,7 +2308,7 @@ namespace Telravex.Acs.Services
             {
                 Dal.Currency currency = dalContext.Currency_ReadById(order.CurrencyId.GetValueOrDefault()).SingleRecord();
 
-                DateTime orderDate = default(DateTime);
+                DateTime orderDate = order.SelectedList.DateCreated;
 
                 if (order.Payments.Count > 0 && order.Payments[0].GenericPayment != null)
                 {

@@ -218,9 +218,8 @@ namespace Telravex.Acs.Services
       this.ShippingCharge = 0;
       this.CustomerPrice = 0;
       this.BulkQuantity = 0;
-      // This assumes the product has at least one inventory entry; an empty Inventories list
-      // throws here.
-      this.BulkQuantity = iboOrderDetail.Product.Inventories[0].BulkQuantity;
+      // A product without inventory entries has no bulk quantity.
+      this.BulkQuantity = iboOrderDetail.Product.Inventories.Count > 0 ? iboOrderDetail.Product.Inventories[0].BulkQuantity : 0;
 
       // The charges are summed over the whole order, not this line. Types other than Shipping,
       // Handling and Custom are ignored.
