@@ -7,28 +7,28 @@ using Telravex.Acs.Integration.MsCrm;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Messages.ERPIntegrations;
 using Telravex.Acs.Tests.Hosting;
+using Telravex.Acs.Tests.Services.Orders;
 using Telravex.Stubs.Erp;
 using Xunit;
-using DtoAddress = Telravex.Acs.Dto.Addresses.Address;
-using DtoContact = Telravex.Acs.Dto.Contacts.Contact;
-using DtoProduct = Telravex.Acs.Dto.Products.Product;
-using ProductRequest = Telravex.Acs.Services.Messages.Products.CreateProductRequest;
 
 namespace Telravex.Acs.Tests.Services.Erp
 {
     /// <summary>
-    /// Job 25: a shop's contact, product and order sent by IERPIntegrationService to Dynamics GP, AX and CRM (their
-    /// stand-ins), each as that ERP's integration class sends it.
+    /// Job 25: a shop's contact, products and an order placed from the cart (IOrderService) sent by
+    /// IERPIntegrationService to Dynamics GP, AX and CRM (their stand-ins), each as that ERP's integration class sends it.
     /// </summary>
     [Collection("Host")]
     public class ErpIntegrationTests
     {
         private readonly IERPIntegrationService erp;
-        private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-        private long contactId, productId, orderId;
+        private readonly HostFixture host;
+        private OrderServiceTests.PlacedOrder sale;
+        private long contactId;
+        private string[] modelNumbers;
 
         public ErpIntegrationTests(HostFixture host)
         {
+            this.host = host;
             erp = host.Channel<IERPIntegrationService>("ERPIntegrationService");
             ErpStore.Clear();
             // The reference data the integration classes look up by name (the shop settings name them).
@@ -39,71 +39,75 @@ namespace Telravex.Acs.Tests.Services.Erp
 
         private string Email
         {
-            get { return "ann." + tag + "@example.com"; }
+            get { return sale.Email; }
         }
 
-        private string ModelNumber
+        private long OrderId
         {
-            get { return "M-" + tag; }
+            get { return sale.OrderId; }
         }
 
         [Fact]
-        public void GpGetsTheCustomerTheItemAndTheSalesOrder()
+        public void GpGetsTheCustomerTheItemsAndTheSalesOrder()
         {
             SendAll(ERPDestination.GP, ErpStore.Gp, () => ErpStore.Gp.Customers.ContainsKey(Email),
-                () => ErpStore.Gp.Items.ContainsKey(ModelNumber), () => ErpStore.Gp.SalesOrders.ContainsKey(orderId.ToString()));
+                () => modelNumbers.All(ErpStore.Gp.Items.ContainsKey), () => ErpStore.Gp.SalesOrders.ContainsKey(OrderId.ToString()));
 
             Assert.Equal("PRIMARY", ErpStore.Gp.Customers[Email].DefaultAddressKey.Id);
-            Telravex.Acs.Integration.MsGP.SalesOrder order = ErpStore.Gp.SalesOrders[orderId.ToString()];
+            Telravex.Acs.Integration.MsGP.SalesOrder order = ErpStore.Gp.SalesOrders[OrderId.ToString()];
             Assert.Equal(Email, order.CustomerKey.Id, StringComparer.OrdinalIgnoreCase);
-            Assert.Equal(ModelNumber, order.Lines.Single().ItemKey.Id);
-            Assert.Equal(2m, order.Lines.Single().Quantity.Value);
+            Assert.Equal(modelNumbers, order.Lines.Select(l => l.ItemKey.Id));
+            Assert.Equal(new[] { 2m, 1m }, order.Lines.Select(l => l.Quantity.Value));
         }
 
         [Fact]
-        public void AxGetsTheCustomerTheItemAndTheSalesOrderAndAnOrderSentAgainReplacesIt()
+        public void AxGetsTheCustomerTheItemsAndTheSalesOrderAndAnOrderSentAgainReplacesIt()
         {
-            Func<bool> orderArrived = () => ErpStore.Ax.SalesOrders.Values.Any(o => o.CustInvoiceId == orderId.ToString());
+            Func<bool> orderArrived = () => ErpStore.Ax.SalesOrders.Values.Any(o => o.CustInvoiceId == OrderId.ToString());
             SendAll(ERPDestination.AX, ErpStore.Ax, () => ErpStore.Ax.Customers.Values.Any(c => c.Email == Email),
-                () => ErpStore.Ax.Items.ContainsKey(ModelNumber), orderArrived);
+                () => modelNumbers.All(ErpStore.Ax.Items.ContainsKey), orderArrived);
 
             Assert.Equal("ACS", ErpStore.Ax.Customers.Values.Single(c => c.Email == Email).CustGroup);
-            Assert.Equal(ModelNumber, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Single().ItemId);
+            Assert.Equal(modelNumbers, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.ItemId));
+            Assert.Equal("USD", ErpStore.Ax.SalesOrders.Values.Single().CurrencyCode);
 
             string first = ErpStore.Ax.SalesOrders.Keys.Single();
-            erp.CreateOrder(new CreateOrderRequest { OrderId = orderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
+            erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
             Until(ErpStore.Ax, () => !ErpStore.Ax.SalesOrders.ContainsKey(first) && orderArrived());
             Assert.Single(ErpStore.Ax.SalesOrders);
         }
 
         [Fact]
-        public void CrmGetsTheContactTheProductAndTheSalesOrderWithItsLine()
+        public void CrmGetsTheContactTheProductsAndTheSalesOrderWithItsLines()
         {
             SendAll(ERPDestination.CRM, ErpStore.Crm, () => ErpStore.Crm.All<contact>().Any(c => c.emailaddress1 == Email),
-                () => ErpStore.Crm.All<product>().Any(p => p.productnumber == ModelNumber),
-                () => ErpStore.Crm.All<salesorderdetail>().Any());
+                () => modelNumbers.All(m => ErpStore.Crm.All<product>().Any(p => p.productnumber == m)),
+                () => ErpStore.Crm.All<salesorderdetail>().Count() == 2);
 
-            salesorder order = ErpStore.Crm.All<salesorder>().Single(o => o.ordernumber == orderId.ToString());
+            salesorder order = ErpStore.Crm.All<salesorder>().Single(o => o.ordernumber == OrderId.ToString());
             Assert.Equal(ErpStore.Crm.All<pricelevel>().Single().pricelevelid.Value, order.pricelevelid.Value);
             Assert.Equal(ErpStore.Crm.All<contact>().Single().contactid.Value, order.customerid.Value);
-            salesorderdetail line = ErpStore.Crm.All<salesorderdetail>().Single();
-            Assert.Equal(ErpStore.Crm.All<product>().Single().productid.Value, line.productid.Value);
-            Assert.Equal(ErpStore.Crm.All<uom>().Single().uomid.Value, line.uomid.Value);
+            Assert.Equal(80m, order.totalamount.Value + order.freightamount.Value);
+            Assert.Equal(ErpStore.Crm.All<product>().Select(p => p.productid.Value).OrderBy(id => id), ErpStore.Crm.All<salesorderdetail>().Select(l => l.productid.Value).OrderBy(id => id));
+            Assert.All(ErpStore.Crm.All<salesorderdetail>(), l => Assert.Equal(ErpStore.Crm.All<uom>().Single().uomid.Value, l.uomid.Value));
         }
 
         /// <summary>
-        /// Sends the contact, then the product, then the order (of that contact and product) to the destination,
-        /// each one-way call followed by a wait until it has reached the stand-in.
+        /// Sends the customer's contact, then the products, then the order (of that customer and those products) to the
+        /// destination, each one-way call followed by a wait until it has reached the stand-in.
         /// </summary>
-        private void SendAll(ERPDestination destination, object store, Func<bool> contactArrived, Func<bool> productArrived, Func<bool> orderArrived)
+        private void SendAll(ERPDestination destination, object store, Func<bool> contactArrived, Func<bool> productsArrived, Func<bool> orderArrived)
         {
             CreateSale();
             ERPDestination[] destinations = { destination };
             erp.CreateContact(new CreateContactRequest { ContactId = contactId, ShopId = 1, ERPDestinations = destinations });
             Until(store, contactArrived);
-            erp.CreateProduct(new CreateProductRequest { ProductId = productId, ShopId = 1, ERPDestinations = destinations });
-            Until(store, productArrived);
-            erp.CreateOrder(new CreateOrderRequest { OrderId = orderId, ShopId = 1, ERPDestinations = destinations });
+            foreach (long productId in sale.ProductIds)
+            {
+                erp.CreateProduct(new CreateProductRequest { ProductId = productId, ShopId = 1, ERPDestinations = destinations });
+            }
+            Until(store, productsArrived);
+            erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = destinations });
             Until(store, orderArrived);
         }
 
@@ -123,42 +127,15 @@ namespace Telravex.Acs.Tests.Services.Erp
             }
         }
 
-        /// <summary>A contact, a product and an order of two of that product, paid and shipped to that contact.</summary>
+        /// <summary>An order placed and paid from the cart (2 of one product, 1 of another), and the customer's contact.</summary>
         private void CreateSale()
         {
-            contactId = ContactsLogic.CreateContact(new DtoContact
+            sale = OrderServiceTests.PlaceOrder(host);
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
-                FirstName = "Ann", LastName = "Lee", Email = Email, Phone = "5550100", ShopId = 1,
-                Address = new DtoAddress { Street = "1 Main St", City = "Springfield", State = "Illinois", StateCode = "IL", PostalCode = "62701", Country = "United States", CountryCode = "US" }
-            });
-
-            var db = new TelravexCommerceServerDataContext();
-            var manufacturer = new Manufacturer { Name = "Maker " + tag };
-            db.Manufacturers.InsertOnSubmit(manufacturer);
-            db.SubmitChanges();
-            productId = ProductsLogic.Create(new ProductRequest
-            {
-                Product = new DtoProduct
-                {
-                    Name = "Lamp " + tag, Summary = "A lamp", LanguageLocalization = "en-US", ShopId = 1, ShopIds = "1,", ModelNumber = ModelNumber,
-                    Active = true, Weight = "2.5", Cost = 8m, SellingPrice = 12.5m, ManufacturerId = manufacturer.ManufacturerId
-                }
-            }).ProductId;
-
-            var list = new SelectedList { ShopId = 1, DateCreated = DateTime.Now };
-            var shipment = new Shipment { ContactId = contactId };
-            db.SelectedLists.InsertOnSubmit(list);
-            db.Shipments.InsertOnSubmit(shipment);
-            db.SubmitChanges();
-            orderId = list.SelectedListId;
-            long newStatus = db.OrderStatus.Single(s => s.StatusName == "New").OrderStatusId;
-            db.Orders.InsertOnSubmit(new Order { OrderId = orderId, CurrencyId = 1, OrderStatusId = newStatus });
-            var item = new SelectedItem { SelectedListId = orderId, ProductId = productId, Quantity = 2 };
-            db.SelectedItems.InsertOnSubmit(item);
-            db.Payments.InsertOnSubmit(new Payment { OrderId = orderId, ContactId = contactId, StatusId = 1, TypeId = 3, Amount = 25m });
-            db.SubmitChanges();
-            db.OrderDetails.InsertOnSubmit(new OrderDetail { OrderDetailId = item.SelectedItemId, OrderId = orderId, OrderDetailStatusId = newStatus, ShipmentId = shipment.ShipmentId, Price = 25m });
-            db.SubmitChanges();
+                contactId = db.Contacts.Single(c => c.CustomerId == sale.CustomerId && c.CustomerDefault).ContactId;
+                modelNumbers = sale.ProductIds.Select(id => db.Products.Single(p => p.ProductId == id).ModelNumber).ToArray();
+            }
         }
     }
 }

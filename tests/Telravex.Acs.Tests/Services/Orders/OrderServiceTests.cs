@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
@@ -11,23 +12,24 @@ using OrderDetail = Telravex.Acs.Dto.Orders.OrderDetail;
 using ShippingInfo = Telravex.Acs.Dto.Orders.ShippingInfo;
 using Payment = Telravex.Acs.Dal.Payment;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Messages.Customers;
 using Telravex.Acs.Services.Messages.OrderProcessing;
 using Telravex.Acs.Services.Messages.Orders;
 using Telravex.Acs.Services.Messages.ShoppingCarts;
 using Telravex.Acs.Tests.Hosting;
+using Telravex.Acs.Tests.Services.Customers;
 using Xunit;
-using DtoAddress = Telravex.Acs.Dto.Addresses.Address;
 using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
+using DtoCustomer = Telravex.Acs.Dto.Customers.Customer;
 
 namespace Telravex.Acs.Tests.Services.Orders
 {
-    /// <summary>Jobs 16 and 18: a cart filled and priced, an order placed from it, paid and read back.</summary>
+    /// <summary>Jobs 16 and 18: a cart filled and priced, an order placed from it, paid, read back, changed and mailed.</summary>
     [Collection("Host")]
     public class OrderServiceTests
     {
         private readonly IShoppingCartService carts;
         private readonly IOrderService orders;
-        private readonly IOrderProcessingService processing;
         private readonly HostFixture host;
 
         public OrderServiceTests(HostFixture host)
@@ -35,51 +37,86 @@ namespace Telravex.Acs.Tests.Services.Orders
             this.host = host;
             carts = host.Channel<IShoppingCartService>("ShoppingCartService");
             orders = host.Channel<IOrderService>("OrderService");
-            processing = host.Channel<IOrderProcessingService>("OrderProcessingService");
         }
 
-        private static Contact Contact(string lastName)
+        /// <summary>An order placed through the host, as <see cref="PlaceOrder"/> places it.</summary>
+        internal sealed class PlacedOrder
         {
-            return new Contact
+            public DtoCustomer Customer;
+            public long CustomerId;
+            public long[] ProductIds;
+            public long[] ItemIds;
+            public decimal SubTotal;
+            public long OrderId;
+
+            public string Email
             {
-                FirstName = "Ann", LastName = lastName, Email = lastName.ToLower() + "@example.com", ShopId = 1, ContactType = ContactType.None,
-                Address = new DtoAddress { Street = "1 Main St", City = "Springfield", State = "IL", PostalCode = "62701", Country = "US" }
-            };
+                get { return Customer.DefaultContact.Email; }
+            }
         }
 
-        [Fact]
-        public void OrderPlacedFromTheCartIsPaidAndReadBack()
+        /// <summary>
+        /// An order placed as a new customer of shop 1 places one: a cart of 2 of the first product and 1 of the second
+        /// (by default a product at 20 and one at 35 USD, each with its maker), priced, ordered from the cart with its
+        /// line totals, 5 shipping, an external id and a promotion code, each line shipped to the customer, and paid in
+        /// full by card through the seeded manual gateway. beforeOrder marks the cart's lines before the order is placed.
+        /// </summary>
+        internal static PlacedOrder PlaceOrder(HostFixture host, long[] productIds = null, Action<PlacedOrder> beforeOrder = null)
         {
-            long productId = OrderData.Product(host, 12.50m);
-            long cartId = carts.CreateShoppingCart(new CreateShoppingCartRequest { ShopId = 1, SessionGuid = Guid.NewGuid() }).ShoppingCartId;
-            long itemId = OrderData.AddToCart(cartId, productId, 2);
+            IShoppingCartService carts = host.Channel<IShoppingCartService>("ShoppingCartService");
+            PlacedOrder placed = new PlacedOrder { Customer = CustomerServiceTests.NewCustomer("secret1") };
+            placed.CustomerId = host.Channel<ICustomerService>("CustomerService").CreateCustomer(new CreateCustomerRequest { Customer = placed.Customer }).CustomerId;
+            placed.ProductIds = productIds ?? new[] { OrderData.Product(host, 20m), OrderData.Product(host, 35m) };
 
-            GetShoppingCartFromIdResponse cart = carts.GetShoppingCartFromId(new GetShoppingCartFromIdRequest { ShoppingCartId = cartId, CurrencyCode = "USD", LocalCode = "en-US" }, 1);
-            Assert.Equal(25m, cart.ShoppingCart.SubTotal);
-            Assert.Equal(itemId, Assert.Single(cart.ShoppingCart.LineItems).LineItemId);
+            long cartId = carts.CreateShoppingCart(new CreateShoppingCartRequest { ShopId = 1, CustomerId = placed.CustomerId, SessionGuid = Guid.NewGuid() }).ShoppingCartId;
+            placed.ItemIds = new[] { OrderData.AddToCart(cartId, placed.ProductIds[0], 2), OrderData.AddToCart(cartId, placed.ProductIds[1], 1) };
+            if (beforeOrder != null)
+            {
+                beforeOrder(placed);
+            }
 
-            string lastName = "Buyer" + cartId;
-            long orderId = orders.CreateOrder(new CreateOrderRequest
+            Dto.ShoppingCarts.ShoppingCartInfo cart = carts.GetShoppingCartFromId(new GetShoppingCartFromIdRequest { ShoppingCartId = cartId, CurrencyCode = "USD", LocalCode = "en-US" }, 1).ShoppingCart;
+            placed.SubTotal = cart.SubTotal;
+            placed.OrderId = host.Channel<IOrderService>("OrderService").CreateOrder(new CreateOrderRequest
             {
                 Order = new Order
                 {
-                    ShopId = 1, ShoppingCartId = cartId, Currency = "USD", ShippingCharge = 5m,
-                    OrderLineItems = new List<OrderLineItem> { new OrderLineItem { Id = itemId, ProductId = productId, Quantity = 2, Price = 12.50m } },
-                    ShippingInfo = new List<ShippingInfo> { new ShippingInfo { LineItemId = itemId, Contact = Contact(lastName), CarrierId = 1, ShippingTypeCode = "GND", ShippingTypeName = "Ground" } },
+                    ShopId = 1, CustomerId = placed.CustomerId, ShoppingCartId = cartId, Currency = "USD", ShippingCharge = 5m,
+                    ExternalId = "X-" + cartId, PromotionCode = "SPRING", Notes = "Leave at the door",
+                    OrderLineItems = cart.LineItems.Select(l => new OrderLineItem { Id = l.LineItemId, ProductId = l.ProductId, Quantity = l.Quantity, Price = l.TotalPrice }).ToList(),
+                    ShippingInfo = cart.LineItems.Select(l => new ShippingInfo { LineItemId = l.LineItemId, Contact = placed.Customer.DefaultContact, CarrierId = 1, ShippingTypeCode = "GND", ShippingTypeName = "Ground" }).ToList(),
                     OrderDiscounts = new List<Dto.ShoppingCarts.CartDiscount>(), ItemDiscounts = new List<Dto.ShoppingCarts.LineItemDiscount>()
                 }
             }).OrderId;
-            Assert.Equal(cartId, orderId);
 
-            processing.SubmitOrder(new SubmitOrderRequest
+            host.Channel<IOrderProcessingService>("OrderProcessingService").SubmitOrder(new SubmitOrderRequest
             {
-                ShopId = 1, OrderId = orderId, Currency = "USD", TransactionType = PaymentTransactionType.AuthorizeAndCapture,
+                ShopId = 1, OrderId = placed.OrderId, Currency = "USD", TransactionType = PaymentTransactionType.AuthorizeAndCapture,
                 Payments = new List<Dto.OrderProcessing.Payment>
                 {
-                    new DtoCreditCardPayment { Amount = 30m, AccountNumber = "4111111111111111", AccountName = "Ann " + lastName, CardType = Dto.OrderProcessing.CreditCardPaymentType.Visa, Expiry = DateTime.Today.AddYears(2), Contact = Contact(lastName) }
-                },
-                PaymentSuccessEmailTemplate = "OrderEmail", EmailTemplateTokenValues = new Dictionary<string, string> { { "OrderId", orderId.ToString() } }
+                    new DtoCreditCardPayment
+                    {
+                        Amount = placed.SubTotal + 5m, AccountNumber = "4111111111111111", AccountName = "Dora Tester", CardType = Dto.OrderProcessing.CreditCardPaymentType.Visa,
+                        Expiry = DateTime.Today.AddYears(2), Contact = placed.Customer.DefaultContact
+                    }
+                }
             });
+
+            return placed;
+        }
+
+        /// <summary>The one message the SMTP stand-in stored for the recipient.</summary>
+        internal static string MailTo(string recipient)
+        {
+            return Directory.GetFiles(Path.GetFullPath("mail"), "*.eml").Select(File.ReadAllText).Single(m => m.Contains("X-Receiver: " + recipient));
+        }
+
+        [Fact]
+        public void OrderPlacedFromTheCartIsStoredPaidReadBackAndChanged()
+        {
+            PlacedOrder placed = PlaceOrder(host);
+            long orderId = placed.OrderId;
+            Assert.Equal(75m, placed.SubTotal);
 
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
@@ -91,12 +128,48 @@ namespace Telravex.Acs.Tests.Services.Orders
 
             OrderDetail detail = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = orderId, Language = "en-US" }).OrderDetail;
             Assert.Equal(orderId, detail.Summary.Id);
+            Assert.Equal(placed.CustomerId, detail.Summary.CustomerId);
+            Assert.Equal("USD", detail.Summary.OrderCurrency);
+            Assert.Equal("X-" + orderId, detail.Summary.ExternalId);
+            Assert.Equal("SPRING", detail.Summary.PromotionCode);
+            Assert.Equal("New", detail.Summary.OrderStatus);
+            Assert.Equal(DateTime.Today, detail.Summary.OrderDate.Date);
+            Assert.Equal(75m, detail.Summary.OrderAmount);
+            Assert.Equal(80m, detail.Summary.OrderTotal);
             Assert.Equal(5m, detail.ShippingCharge);
-            Assert.Equal(2, Assert.Single(detail.LineItems).Quantity);
+            Assert.Equal(placed.Email, detail.DefaultBillingContact.Email);
+            Assert.Equal(new[] { 2, 1 }, detail.LineItems.Select(l => l.Quantity));
+            Assert.Equal(new[] { 20m, 35m }, detail.LineItems.Select(l => l.UnitSalePrice));
+            Assert.Equal(new[] { 40m, 35m }, detail.LineItems.Select(l => l.TotalPrice));
 
-            OrderSummary found = Assert.Single(orders.GetOrdersBySearch(new GetOrdersBySearchRequest { ShopId = 1, BillingLastName = lastName, PageNumber = 1, RowsPerPage = 10 }).Orders);
+            List<LineItem> lines = orders.GetOrderLineItems(new GetOrderLineItemsRequest { OrderId = orderId, Language = "en-US" }).OrderLineItems;
+            Assert.Equal(placed.ProductIds, lines.Select(l => l.ProductId));
+            Assert.All(lines, l => Assert.Equal("Maker", l.ManufacturerName));
+            Assert.Equal("Springfield", lines[0].ShippingInfo.Contact.Address.City);
+
+            Assert.Equal(orderId, orders.GetOrderByIdAndEmail(new GetOrderByIdAndEmailRequest { OrderId = orderId, EmailAddress = placed.Email, Language = "en-US" }).OrderDetail.Summary.Id);
+            Assert.Null(orders.GetOrderByIdAndEmail(new GetOrderByIdAndEmailRequest { OrderId = orderId, EmailAddress = "someone@example.com", Language = "en-US" }).OrderDetail);
+
+            OrderSummary listed = Assert.Single(orders.GetOrders(new GetOrdersRequest { CustomerId = placed.CustomerId, ShopId = 1 }).Orders);
+            Assert.Equal("New", listed.OrderStatus);
+            Assert.Equal(80m, listed.OrderTotal);
+            OrderSummary found = Assert.Single(orders.GetOrdersBySearch(new GetOrdersBySearchRequest { ShopId = 1, BillingLastName = "Tester", EmailAddress = placed.Email, PageNumber = 1, RowsPerPage = 10 }).Orders);
             Assert.Equal(orderId, found.Id);
-            Assert.Equal(30m, found.OrderAmount);
+            Assert.Equal(80m, found.OrderTotal);
+
+            orders.UpdateOrder(new UpdateOrderRequest { OrderId = orderId, OrderStatus = "Processing", Notes = "Packed" });
+            detail = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = orderId, Language = "en-US" }).OrderDetail;
+            Assert.Equal("Processing", detail.Summary.OrderStatus);
+            Assert.Equal("Packed", detail.Summary.Notes);
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Assert.All(db.OrderDetails.Where(d => d.OrderId == orderId).ToList(), d => Assert.Equal("Processing", d.OrderStatus.StatusName));
+            }
+
+            orders.SendOrderEmail(new SendOrderEmailRequest { OrderId = orderId, ShopId = 1, Language = "en-US" });
+            string mail = MailTo(placed.Email);
+            Assert.Contains("Subject: Your order " + orderId + " at Default Shop", mail);
+            Assert.Contains("Total: 80.00 USD", mail);
         }
 
         [Fact]
