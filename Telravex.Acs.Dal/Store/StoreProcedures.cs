@@ -28,14 +28,16 @@ namespace Telravex.Acs.Dal
             return Mapping.GetMetaType(typeof(T));
         }
 
-        private void StoreCopyColumns<T>(T source, T target, bool withKey)
+        private void StoreCopyColumns<T>(T source, T target, bool withKey, Func<MetaDataMember, object, bool> carried = null)
         {
             foreach (MetaDataMember member in StoreMeta<T>().PersistentDataMembers)
             {
                 if (member.IsAssociation || (member.IsPrimaryKey && !withKey))
                     continue;
                 PropertyInfo property = (PropertyInfo)member.Member;
-                property.SetValue(target, property.GetValue(source, null), null);
+                object value = property.GetValue(source, null);
+                if (carried == null || carried(member, value))
+                    property.SetValue(target, value, null);
             }
         }
 
@@ -960,15 +962,8 @@ namespace Telravex.Acs.Dal
         /// <summary>Copies the columns the caller of an update carries: a shop of 0 and a null text it does not.</summary>
         private void StoreCopyCarriedColumns(PageContent source, PageContent target)
         {
-            foreach (MetaDataMember member in StoreMeta<PageContent>().PersistentDataMembers)
-            {
-                PropertyInfo property = (PropertyInfo)member.Member;
-                object value = property.GetValue(source, null);
-                if (member.IsAssociation || member.IsPrimaryKey || (value == null && member.Type == typeof(string))
-                    || (member.Name == "ShopId" && Equals(value, 0L)))
-                    continue;
-                property.SetValue(target, value, null);
-            }
+            StoreCopyColumns(source, target, false, (member, value) =>
+                !(value == null && member.Type == typeof(string)) && !(member.Name == "ShopId" && Equals(value, 0L)));
         }
 
         /// <summary>
