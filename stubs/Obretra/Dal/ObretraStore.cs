@@ -1,10 +1,10 @@
 // Stands in for the Obretra subsystem's own database: what Obretra keeps beside the shop's database (which it
 // reads through Telravex.Acs.Dal). Held in memory for the life of the process; the stand-in service and the
-// logic classes used in-process read and write the same store, and a test fills it to give Obretra's answers.
+// logic classes used in-process read and write the same store. What nothing here writes stays empty, and Obretra
+// answers as for a shop that keeps none of it.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Obretra.Dal.CompleteOrder;
 using Obretra.Dal.CouponManagement;
 using Obretra.Dal.ManualOrder;
 using Obretra.Logic;
@@ -75,9 +75,6 @@ namespace Obretra.Dal
         /// <summary>Contributed amount by selected item id.</summary>
         public static readonly ConcurrentDictionary<long, decimal> Contributions = new ConcurrentDictionary<long, decimal>();
 
-        /// <summary>Order discounts by order id.</summary>
-        public static readonly ConcurrentDictionary<long, List<GetOrderDiscount_Result>> OrderDiscounts = new ConcurrentDictionary<long, List<GetOrderDiscount_Result>>();
-
         /// <summary>Manual-order rows by selected item id.</summary>
         public static readonly ConcurrentDictionary<long, InsertManualOrderLookup> ManualOrders = new ConcurrentDictionary<long, InsertManualOrderLookup>();
 
@@ -92,9 +89,6 @@ namespace Obretra.Dal
 
         /// <summary>Astrologer answers by order detail id.</summary>
         public static readonly ConcurrentDictionary<long, AstrologerAnwer> AstrologerAnswers = new ConcurrentDictionary<long, AstrologerAnwer>();
-
-        /// <summary>Gift certificates paid on Obretra by order id.</summary>
-        public static readonly ConcurrentDictionary<long, List<GiftCertificateOnObretra>> GiftCertificates = new ConcurrentDictionary<long, List<GiftCertificateOnObretra>>();
 
         /// <summary>Start date of a recurring product by (recurring profile id, product id).</summary>
         public static readonly ConcurrentDictionary<Tuple<long, long>, DateTime> RecurringStartDates = new ConcurrentDictionary<Tuple<long, long>, DateTime>();

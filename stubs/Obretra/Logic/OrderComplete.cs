@@ -1,6 +1,7 @@
 // Stands in for the Obretra subsystem's order-completion logic (Obretra.Logic.OrderComplete), behind the
 // OrderComplete channel and used in-process by 003's shoppingcartsassembler and OrdersLogic. Order discounts
-// and memberships from ObretraStore (none unless set); discount rules from the shop's discount rule tables.
+// from the shop's order discount rows; memberships from ObretraStore (none unless set); discount rules from the
+// shop's discount rule tables.
 using System.Collections.Generic;
 using System.Linq;
 using Obretra.Dal;
@@ -12,10 +13,18 @@ namespace Obretra.Logic
 {
     public class OrderComplete : IOrderComplete
     {
+        /// <summary>The order's discount rows, each with the name of its discount's type.</summary>
         public List<GetOrderDiscount_Result> GetOrderDiscount(long orderId)
         {
-            List<GetOrderDiscount_Result> discounts;
-            return ObretraStore.OrderDiscounts.TryGetValue(orderId, out discounts) ? discounts.ToList() : new List<GetOrderDiscount_Result>();
+            using (var db = new Acs.TelravexCommerceServerDataContext())
+            {
+                return (from od in db.OrderDiscounts
+                        join d in db.Discounts on od.DiscountId equals d.DiscountId
+                        join t in db.DiscountTypes on d.TypeId equals t.DiscountTypeId
+                        where od.OrderId == orderId
+                        orderby od.OrderDiscountId
+                        select new GetOrderDiscount_Result { OrderId = od.OrderId, Type = t.Name, DiscountAmount = od.Amount }).ToList();
+            }
         }
 
         /// <summary>The customer's membership discount on the sale price; no name when the customer holds no membership.</summary>

@@ -1,14 +1,15 @@
 // Stands in for the Obretra subsystem's order-side logic classes behind the ManualOrder, NadiOrders, Video,
 // InstantInsight, PaymentService and RecurringService channels (Obretra.Logic.ManualOrder, Nadi, VideoService,
-// PrasnaService, PaymentService, RecurringService), also used in-process by 003. They answer from what
-// ObretraStore holds for the ids asked: nothing stored gives no lookup, an empty reading or answer, no video,
-// no gift certificates.
+// PrasnaService, PaymentService, RecurringService), also used in-process by 003. The gift certificates of an
+// order come from its payments in the shop's database; the rest from what ObretraStore holds for the ids asked:
+// nothing stored gives no lookup, an empty reading or answer, no video.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Obretra.Dal;
 using Obretra.Dal.ManualOrder;
 using Obretra.Services;
+using Acs = Telravex.Acs.Dal;
 
 namespace Obretra.Logic
 {
@@ -71,10 +72,18 @@ namespace Obretra.Logic
 
     public class PaymentService : IPaymentService
     {
+        /// <summary>The gift certificates paid with on the order: its gift certificate payments not cancelled.</summary>
         public List<GiftCertificateOnObretra> GetGiftCertificateByOrderId(long orderId)
         {
-            List<GiftCertificateOnObretra> certificates;
-            return ObretraStore.GiftCertificates.TryGetValue(orderId, out certificates) ? certificates.ToList() : new List<GiftCertificateOnObretra>();
+            using (var db = new Acs.TelravexCommerceServerDataContext())
+            {
+                return (from p in db.Payments
+                        join gp in db.GiftCertificatePayments on p.PaymentId equals gp.PaymentId
+                        join gc in db.GiftCertificates on gp.GiftCertificateId equals gc.GiftCertificateId
+                        where p.OrderId == orderId && p.PaymentType.Name == "GiftCertificate" && p.PaymentStatus.StatusName != "Cancelled"
+                        orderby p.PaymentId
+                        select new GiftCertificateOnObretra { OrderId = p.OrderId, Code = gc.Pin, Amount = p.Amount }).ToList();
+            }
         }
     }
 
