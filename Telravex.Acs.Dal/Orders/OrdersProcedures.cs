@@ -474,7 +474,8 @@ namespace Telravex.Acs.Dal
         /// <summary>
         /// One page of the orders that match every filter given (null or empty filters are left
         /// out; a shop of 0 means every shop). Names and e-mail match in part; dateTo takes in its
-        /// whole day. totalRowCount receives the number of matches over all pages.
+        /// whole day; a product matches by its name or a translated one. totalRowCount receives
+        /// the number of matches over all pages.
         /// </summary>
         public ISingleResult<Order> OrderReadBySearch(long? orderNumber, long shopId, string billingLastName, string emailAddress, string trackingNumber, string orderStatusName, string productName, DateTime? dateFrom, DateTime? dateTo, string sortBy, string sortOrder, int pageNumber, int rowsPerPage, ref int? totalRowCount)
         {
@@ -508,7 +509,8 @@ namespace Telravex.Acs.Dal
             }
             if (!string.IsNullOrEmpty(productName))
             {
-                orders = orders.Where(o => o.OrderDetails.Any(d => d.SelectedItem.Product.Name.Contains(productName)));
+                orders = orders.Where(o => o.OrderDetails.Any(d => d.SelectedItem.Product.Name.Contains(productName)
+                    || d.SelectedItem.Product.ProductTranslations.Any(pt => pt.ProductAdditionalTranslation.Name.Contains(productName))));
             }
             if (dateFrom.HasValue)
             {

@@ -12,7 +12,10 @@ using OrderDetail = Telravex.Acs.Dto.Orders.OrderDetail;
 using ShippingInfo = Telravex.Acs.Dto.Orders.ShippingInfo;
 using Payment = Telravex.Acs.Dal.Payment;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Financial.OrderDiscounts;
+using Telravex.Acs.Services.Financial.OrderDiscounts.Operations;
 using Telravex.Acs.Services.Messages.Customers;
+using Telravex.Acs.Services.Messages.GiftCertificates;
 using Telravex.Acs.Services.Messages.OrderProcessing;
 using Telravex.Acs.Services.Messages.Orders;
 using Telravex.Acs.Services.Messages.ShoppingCarts;
@@ -170,6 +173,50 @@ namespace Telravex.Acs.Tests.Services.Orders
             string mail = MailTo(placed.Email);
             Assert.Contains("Subject: Your order " + orderId + " at Default Shop", mail);
             Assert.Contains("Total: 80.00 USD", mail);
+        }
+
+        [Fact]
+        public void OrderDiscountsAndGiftCertificatePaymentsLowerItsTotalAndItIsFoundByItsProductsName()
+        {
+            PlacedOrder placed = PlaceOrder(host);
+            long orderId = placed.OrderId;
+            // Two discounts on the order and a gift certificate paid with (a cancelled payment with it doesn't count).
+            host.Channel<IOrderDiscounts>("OrderDiscounts").SetOrderDiscounts(new SetOrderDiscountsRequest
+            {
+                OrderDiscounts = new List<DCOrderDiscount>
+                {
+                    new DCOrderDiscount { OrderId = orderId, Name = "Loyalty", Amount = 3m },
+                    new DCOrderDiscount { OrderId = orderId, Name = "Loyalty", Amount = 1.5m }
+                }
+            });
+            long certificateId = host.Channel<IGiftCertificateService>("GiftCertificateService").CreateGiftCertificate(new CreateGiftCertificateRequest
+            {
+                GiftCertificate = new Dto.GiftCertificates.GiftCertificate { Amount = 50m, CurrencyId = 1, ShopId = 1 }
+            }).GiftCertificateId;
+            string pin;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                pin = db.GiftCertificates.Single(c => c.GiftCertificateId == certificateId).Pin;
+            }
+            host.Channel<IOrderProcessingService>("OrderProcessingService").SubmitOrder(new SubmitOrderRequest
+            {
+                ShopId = 1, OrderId = orderId, Currency = "USD",
+                Payments = new List<Dto.OrderProcessing.Payment>
+                {
+                    new Dto.OrderProcessing.GiftCardPayment { Amount = 10m, AccountNumber = pin, Contact = placed.Customer.DefaultContact },
+                    new Dto.OrderProcessing.GiftCardPayment { Amount = 20m, AccountNumber = pin, Contact = placed.Customer.DefaultContact, Status = "Cancelled" }
+                }
+            });
+
+            OrderDetail detail = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = orderId, Language = "en-US" }).OrderDetail;
+            Assert.Equal(new[] { 3m, 1.5m }, detail.Discounts.Select(d => d.Amount));
+            Assert.All(detail.Discounts, d => Assert.Equal("OrderDiscount", d.Name));
+            Assert.Equal(10m, detail.GiftCardDiscount);
+            Assert.Equal(80m - 4.5m - 10m, detail.Summary.OrderTotal);
+
+            OrderSummary found = Assert.Single(orders.GetOrdersBySearch(new GetOrdersBySearchRequest { ShopId = 1, ProductName = detail.LineItems[1].ProductName, PageNumber = 1, RowsPerPage = 10 }).Orders);
+            Assert.Equal(orderId, found.Id);
+            Assert.Equal(65.5m, found.OrderTotal);
         }
 
         [Fact]
