@@ -896,19 +896,20 @@ namespace Telravex.Acs.Dal
             return new SingleResult<Location>(Locations.Where(l => l.ParentId == parentId && l.Name == name).OrderBy(l => l.LocationId));
         }
 
+        /// <summary>The shown locations of the type under the parent: a deleted location is kept hidden.</summary>
         public ISingleResult<Location> LocationReadByParentIdAndTypeName(long parentId, string typeName)
         {
             return new SingleResult<Location>(Locations
-                .Where(l => l.ParentId == parentId && l.LocationType.Name == typeName)
+                .Where(l => l.ParentId == parentId && l.LocationType.Name == typeName && !l.IsHidden)
                 .OrderBy(l => l.SortOrder).ThenBy(l => l.Name));
         }
 
-        /// <summary>Locations of the type whose name or code starts with the search text.</summary>
+        /// <summary>The shown locations of the type whose name or code starts with the search text.</summary>
         public ISingleResult<Location> LocationReadBySearchString(string typeName, string searchText)
         {
             string text = searchText ?? string.Empty;
             return new SingleResult<Location>(Locations
-                .Where(l => l.LocationType.Name == typeName && (l.Name.StartsWith(text) || l.Code.StartsWith(text)))
+                .Where(l => l.LocationType.Name == typeName && !l.IsHidden && (l.Name.StartsWith(text) || l.Code.StartsWith(text)))
                 .OrderBy(l => l.SortOrder).ThenBy(l => l.Name));
         }
 

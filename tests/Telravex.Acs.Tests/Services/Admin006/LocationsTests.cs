@@ -32,6 +32,8 @@ namespace Telravex.Acs.Tests.Services.Admin006
             DCState south = administration.SetState(new SetStateRequest { State = new DCState { Name = "South " + suffix, Code = "S" + suffix, CountryId = country.Id } }).State;
 
             Assert.Contains(locations.GetCountries(new GetCountriesRequest()).Countries, c => c.Id == country.Id && c.Code == "L" + suffix);
+            GetCountriesBySearchStringRequest search = new GetCountriesBySearchStringRequest { SearchTerm = "Land " + suffix };
+            Assert.Contains(administration.GetCountriesBySearchString(search).Countries, c => c.Id == country.Id);
             Assert.Equal(new[] { "North " + suffix, "South " + suffix }, locations.GetStatesByParentId(new GetStatesByParentIdRequest { ParentId = country.Id }).States.ConvertAll(s => s.Name).ToArray());
 
             south.Name = north.Name;
@@ -42,6 +44,12 @@ namespace Telravex.Acs.Tests.Services.Admin006
             country.DoDelete = true;
             administration.SetCountry(new SetCountryRequest { Country = country });
             Assert.DoesNotContain(locations.GetCountries(new GetCountriesRequest()).Countries, c => c.Id == country.Id);
+            Assert.DoesNotContain(administration.GetCountriesBySearchString(search).Countries, c => c.Id == country.Id);
+
+            // So is a deleted state.
+            north.DoDelete = true;
+            administration.SetState(new SetStateRequest { State = north });
+            Assert.DoesNotContain(locations.GetStatesByParentId(new GetStatesByParentIdRequest { ParentId = country.Id }).States, s => s.Id == north.Id);
         }
     }
 }
