@@ -77,12 +77,10 @@ namespace Obretra.Logic
         {
             using (var db = new Acs.TelravexCommerceServerDataContext())
             {
-                return (from p in db.Payments
-                        join gp in db.GiftCertificatePayments on p.PaymentId equals gp.PaymentId
-                        join gc in db.GiftCertificates on gp.GiftCertificateId equals gc.GiftCertificateId
-                        where p.OrderId == orderId && p.PaymentType.Name == "GiftCertificate" && p.PaymentStatus.StatusName != "Cancelled"
-                        orderby p.PaymentId
-                        select new GiftCertificateOnObretra { OrderId = p.OrderId, Code = gc.Pin, Amount = p.Amount }).ToList();
+                return db.GiftCertificatePayments
+                    .Where(gp => gp.Payment.OrderId == orderId && gp.Payment.PaymentStatus.StatusName != "Cancelled")
+                    .OrderBy(gp => gp.PaymentId)
+                    .Select(gp => new GiftCertificateOnObretra { OrderId = orderId, Code = gp.GiftCertificate.Pin, Amount = gp.Payment.Amount }).ToList();
             }
         }
     }
