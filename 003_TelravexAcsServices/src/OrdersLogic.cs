@@ -1638,8 +1638,8 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
-        /// Gets the order total: the items plus the additional charges, less the discounts and the
-        /// gift cards, as GetOrderDetail sums it (never below 0)
+        /// Gets the order total: the items less their lines' discounts, plus the additional charges, less the
+        /// order's discounts and the gift cards, as GetOrderDetail sums it (never below 0)
         /// </summary>
         /// <param name="orderId">The order id</param>
         /// <returns>Total order</returns>
@@ -1652,7 +1652,8 @@ namespace Telravex.Acs.Services
                 return 0m;
             }
 
-            decimal total = GetItemTotal(order.OrderDetails) + GetTotalAdditionalCharges(GetOrderAdditionalCharges(orderId)) -
+            decimal total = GetItemTotal(order.OrderDetails) - order.OrderDetails.Sum(d => GetItemDiscount(d.OrderDetailId) * d.SelectedItem.Quantity) +
+                GetTotalAdditionalCharges(GetOrderAdditionalCharges(orderId)) -
                 GetTotalDiscount(GetOrderDiscounts(orderId)) - GetGIftCardDiscountByorderId(orderId);
 
             return 0 > total ? 0 : total;

@@ -1,7 +1,7 @@
 // Stands in for the Obretra subsystem's order-completion logic (Obretra.Logic.OrderComplete), behind the
 // OrderComplete channel and used in-process by 003's shoppingcartsassembler and OrdersLogic. Order discounts
-// from the shop's order discount rows; memberships from ObretraStore (none unless set); discount rules from the
-// shop's discount rule tables.
+// from the shop's order discount rows that are not a line's; memberships from ObretraStore (none unless set);
+// discount rules from the shop's discount rule tables.
 using System.Collections.Generic;
 using System.Linq;
 using Obretra.Dal;
@@ -13,7 +13,10 @@ namespace Obretra.Logic
 {
     public class OrderComplete : IOrderComplete
     {
-        /// <summary>The order's discount rows, each with the name of its discount's type.</summary>
+        /// <summary>
+        /// The order's own discount rows (no line's: OrderDetailId null or 0), each with the name of its discount's type;
+        /// a line's discount is taken off the line itself.
+        /// </summary>
         public List<GetOrderDiscount_Result> GetOrderDiscount(long orderId)
         {
             using (var db = new Acs.TelravexCommerceServerDataContext())
@@ -21,7 +24,7 @@ namespace Obretra.Logic
                 return (from od in db.OrderDiscounts
                         join d in db.Discounts on od.DiscountId equals d.DiscountId
                         join t in db.DiscountTypes on d.TypeId equals t.DiscountTypeId
-                        where od.OrderId == orderId
+                        where od.OrderId == orderId && (od.OrderDetailId == null || od.OrderDetailId == 0)
                         orderby od.OrderDiscountId
                         select new GetOrderDiscount_Result { OrderId = od.OrderId, Type = t.Name, DiscountAmount = od.Amount }).ToList();
             }

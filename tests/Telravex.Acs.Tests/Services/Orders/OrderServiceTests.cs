@@ -180,12 +180,14 @@ namespace Telravex.Acs.Tests.Services.Orders
         {
             PlacedOrder placed = PlaceOrder(host);
             long orderId = placed.OrderId;
-            // Two discounts on the order and a gift certificate paid with (a cancelled payment with it doesn't count).
+            // Two discounts on the order, one on a unit of its first line and a gift certificate paid with (a cancelled
+            // payment with it doesn't count).
             host.Channel<IOrderDiscounts>("OrderDiscounts").SetOrderDiscounts(new SetOrderDiscountsRequest
             {
                 OrderDiscounts = new List<DCOrderDiscount>
                 {
                     new DCOrderDiscount { OrderId = orderId, Name = "Loyalty", Amount = 3m },
+                    new DCOrderDiscount { OrderId = orderId, OrderDetailId = placed.ItemIds[0], Name = "Loyalty", Amount = 4m },
                     new DCOrderDiscount { OrderId = orderId, Name = "Loyalty", Amount = 1.5m }
                 }
             });
@@ -212,11 +214,12 @@ namespace Telravex.Acs.Tests.Services.Orders
             Assert.Equal(new[] { 3m, 1.5m }, detail.Discounts.Select(d => d.Amount));
             Assert.All(detail.Discounts, d => Assert.Equal("OrderDiscount", d.Name));
             Assert.Equal(10m, detail.GiftCardDiscount);
-            Assert.Equal(80m - 4.5m - 10m, detail.Summary.OrderTotal);
+            Assert.Equal(32m, detail.LineItems[0].TotalPrice);
+            Assert.Equal(80m - 8m - 4.5m - 10m, detail.Summary.OrderTotal);
 
             OrderSummary found = Assert.Single(orders.GetOrdersBySearch(new GetOrdersBySearchRequest { ShopId = 1, ProductName = detail.LineItems[1].ProductName, PageNumber = 1, RowsPerPage = 10 }).Orders);
             Assert.Equal(orderId, found.Id);
-            Assert.Equal(65.5m, found.OrderTotal);
+            Assert.Equal(57.5m, found.OrderTotal);
         }
 
         [Fact]
