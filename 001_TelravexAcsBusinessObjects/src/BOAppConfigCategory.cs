@@ -27,8 +27,8 @@ namespace Telravex.Acs.BusinessObjects {
                 this.RestoreParentCatagory();
                 return this._parent;
             }
-            // The parent set here is not written to ParentId by Create or Update.
-            set { this.IsDirty = true; this._parent = value; }
+            // The parent set here is written to ParentId, which Create and Update store.
+            set { this.IsDirty = true; this._parent = value; this._appConfigCategory.ParentId = value == null ? (long?)null : value.Id; }
         }
 
         public override long Id {
