@@ -20,8 +20,8 @@ namespace Telravex.Acs.BusinessObjects
         {
             get
             {
-                // Restores the held account on every read. The account's Id is only set from the
-                // row in Restore, so before that it stays 0.
+                // Restores the held account on every read. The account's Id is set from the row in
+                // Restore or when built from a bank payment row; before that it stays 0.
                 RestoreBankAccount();
                 return _bankAccount;
             }
@@ -93,6 +93,7 @@ namespace Telravex.Acs.BusinessObjects
         {
             InitializeFields();
             Id = id;
+            base.Id = id;
         }
 
         /// <summary>
@@ -106,6 +107,7 @@ namespace Telravex.Acs.BusinessObjects
             // them with fresh empty objects again.
             InitializeFields();
             _bankPayment = bankPayment;
+            _bankAccount.Id = _bankPayment.BankAccountId;
             // Reads the PaymentId of the given row and pushes it into the base so that
             // base.Restore loads the matching Payment.
             base.Id = Id;
@@ -149,6 +151,8 @@ namespace Telravex.Acs.BusinessObjects
                 // reads never see null.
                 _bankPayment = Database.BankPaymentReadByPaymentId(Id).DefaultIfEmpty(new BankPayment()).First();
                 _bankAccount.Id = _bankPayment.BankAccountId;
+                base.Id = Id;
+                base.Restore();
                 IsRestored = true;
             }
         }
