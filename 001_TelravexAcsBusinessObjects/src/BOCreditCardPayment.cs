@@ -78,6 +78,7 @@ namespace Telravex.Acs.BusinessObjects
         {
             InitializeFields();
             _creditCardPayment = creditCardPayment;
+            _creditCard.Id = _creditCardPayment.CreditCardId;
             // Copies the id from the wrapped row into the base so the base can load the matching
             // shared payment row.
             base.Id = Id;
@@ -158,6 +159,8 @@ namespace Telravex.Acs.BusinessObjects
             // updated.
             base.Id = _creditCardPayment.PaymentId;
             base.Update();
+            _creditCard.Store();
+            _creditCardPayment.CreditCardId = _creditCard.Id;
             Database.CreditCardPaymentUpdate(_creditCardPayment);
         }
 
