@@ -229,13 +229,14 @@ namespace Telravex.Acs.BusinessObjects
         private void UpdateCustomerDiscount()
         {
             // Compares each in-memory discount against the stored ones by all value fields and
-            // rewrites the stored set when any pair differs.
+            // rewrites the stored set when the counts differ or any in-memory discount has no match.
             IBOCustomerDiscountCollection dbCustomerDiscounts = new BOCustomerDiscountCollection(); // Database Discount
             IBOCustomerDiscount dbCustomerDiscount = new BOCustomerDiscount(); // extra bo  object
             dbCustomerDiscounts.GetByCustomerId(Id);
-            bool hasDiscountChanged = true;
+            bool hasDiscountChanged = Discounts.Count != dbCustomerDiscounts.Count;
             foreach (BOCustomerDiscount customerDiscount in Discounts)
             {
+                bool hasMatch = false;
                 foreach (BOCustomerDiscount dbCustomerDiscount2 in dbCustomerDiscounts)
                 {
                     if (customerDiscount.Percentage == dbCustomerDiscount2.Percentage
@@ -244,16 +245,15 @@ namespace Telravex.Acs.BusinessObjects
                         && customerDiscount.StartDate == dbCustomerDiscount2.StartDate
                         && customerDiscount.EndDate == dbCustomerDiscount2.EndDate)
                     {
-                        hasDiscountChanged = false;
+                        hasMatch = true;
                         dbCustomerDiscount = customerDiscount; // bo object
-                    }
-                    else
-                    {
-                        // Any mismatch ends the inner loop; a later outer item may reset the flag
-                        // to false, so only the last comparison decides.
-                        hasDiscountChanged = true;
                         break;
                     }
+                }
+                // A discount with no stored match marks the set as changed.
+                if (!hasMatch)
+                {
+                    hasDiscountChanged = true;
                 }
             }
             if (hasDiscountChanged)
@@ -261,7 +261,6 @@ namespace Telravex.Acs.BusinessObjects
                 // Stored customer discounts are cleared first so the re-create below does not
                 // duplicate them.
                 Database.CustomerRemoveDiscount(Id, 0);
-                Discounts.Remove(dbCustomerDiscount);
                 CreateCustomerDiscount(); // add the new discount
             }
         }
@@ -333,11 +332,12 @@ namespace Telravex.Acs.BusinessObjects
             catch (SqlException sqlException)
             {
                 // A unique key clash on the customer row is reported as a duplicate user name to
-                // the membership layer; other SQL errors are swallowed and saving continues.
+                // the membership layer; other SQL errors are rethrown.
                 if (sqlException.Number == DbHelpers.SQL_UNIQUE_KEY_CONTRAINT_VIOLATION)
                 {
                     throw new UserRegistrationFailedException(MembershipCreateStatus.DuplicateUserName);
                 }
+                throw;
             }
             if (_contacts != null)
             {
@@ -374,6 +374,7 @@ namespace Telravex.Acs.BusinessObjects
                 {
                     throw new UserRegistrationFailedException(MembershipCreateStatus.DuplicateUserName);
                 }
+                throw;
             }        
             if (Contacts != null)
             {
