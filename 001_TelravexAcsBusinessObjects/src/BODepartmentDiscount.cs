@@ -35,13 +35,14 @@ namespace Telravex.Acs.BusinessObjects
 		}
 
 		/// <summary>
-		/// A discount loaded from the database starts with a blank link and department until
-		/// RestoreDepartment runs.
+		/// A discount loaded from the database reads its link row at once and starts with a blank
+		/// department until RestoreDepartment runs.
 		/// </summary>
 		internal BODepartmentDiscount(Discount discount)
 			: base(discount)
 		{
 			InitializeFields();
+			_departmentDiscount = Database.DepartmentDiscountReadById(Id).DefaultIfEmpty(new DepartmentDiscount()).First();
 			IsRestored = true;
 		}
 
