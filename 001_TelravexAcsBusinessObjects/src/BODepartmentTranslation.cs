@@ -115,6 +115,7 @@ namespace Telravex.Acs.BusinessObjects
         public BODepartmentTranslation()
             : base()
         {
+            _departmentTranslation = new DepartmentTranslation();
         }
 
         /// <summary>
