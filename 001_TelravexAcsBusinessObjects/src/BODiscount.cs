@@ -51,13 +51,14 @@ namespace Telravex.Acs.BusinessObjects
                         // current thread even needs to load or if a previous thread  has already done it
                         if (_discountTypes == null || _discountTypes.Count == 0)
                         {
-                            _discountTypes = new Dictionary<string, DiscountType>();
+                            var loadedTypes = new Dictionary<string, DiscountType>();
                             var discountTypes = Database.DiscountTypeReadAll();
                             foreach (var discountType in discountTypes)
                             {
                                 // Dictionary.Add throws if two types share a name.
-                                _discountTypes.Add(discountType.Name, discountType);
+                                loadedTypes.Add(discountType.Name, discountType);
                             }
+                            _discountTypes = loadedTypes;
                         }
                     }
                 }
