@@ -27,6 +27,7 @@ namespace Telravex.Acs.BusinessObjects
             set
             {
                 IsDirty = true;
+                RestoreName();
                 _appConfig.Name = value;
             }
         }
@@ -41,6 +42,7 @@ namespace Telravex.Acs.BusinessObjects
             set
             {
                 IsDirty = true;
+                RestoreValue();
                 _appConfig.Value = value;
             }
         }
