@@ -85,6 +85,7 @@ namespace Telravex.Acs.BusinessObjects
 
             InitializeFields();
             _genericPayment = genericPayment;
+            _genericPaymentType.Id = _genericPayment.TypeId;
             base.Id = Id;
             base.Restore();
             IsRestored = true;
