@@ -72,6 +72,7 @@ namespace Telravex.Acs.BusinessObjects
           
             InitializeFields();
             _giftCertificatePayment = giftCertificatePayment;
+            _giftCertificate.Id = _giftCertificatePayment.GiftCertificateId;
             base.Id = Id;
             base.Restore();
             IsRestored = true;
