@@ -45,7 +45,7 @@ namespace Telravex.Acs.BusinessObjects
             {
                 IsDirty = true;
                 _manufacturer.ImageId = value.MakeNullIfZero();
-                if (Image.Id != _manufacturer.ImageId)
+                if (Image.Id != ImageId)
                 {
                     Image = new BOImage(_manufacturer.ImageId.GetValueOrDefault());
                 }
