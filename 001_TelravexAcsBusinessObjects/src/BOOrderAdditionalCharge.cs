@@ -60,6 +60,7 @@ namespace Telravex.Acs.BusinessObjects
                 IBOAdditionalChargeType iboAdditionalChargeType = new BOAdditionalChargeType(value.ToString());
                 iboAdditionalChargeType.Restore();
                 _orderAdditionalCharge.AdditionalChargeTypeId = iboAdditionalChargeType.Id;
+                _iboAdditionalChargeType = iboAdditionalChargeType;
             }
         }
         public decimal Amount
