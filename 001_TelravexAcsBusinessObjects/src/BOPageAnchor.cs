@@ -108,6 +108,10 @@ namespace Telravex.Acs.BusinessObjects
 		/// </summary>
 		protected override void Update(string languageLocalization)
 		{
+			// Only a child neither read nor set is loaded; one given through a setter keeps its values.
+			if (_pageContent.Id == 0) { RestorePageContent(); }
+			if (_pageTitle.Id == 0) { RestorePageTitle(); }
+
 			((IBOBase)_pageContent).Store(languageLocalization);
 			((IBOBase)_pageTitle).Store(languageLocalization);
 
@@ -291,10 +295,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.ActivationDate;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.ActivationDate = value;
 			}
@@ -304,10 +310,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.ExpirationDate;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.ExpirationDate = value;
 			}
@@ -317,10 +325,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.Priority;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.Priority = value;
 			}
@@ -330,10 +340,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.PageOwner;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.PageOwner = value;
 			}
@@ -343,10 +355,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.PageOwnerId;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.PageOwnerId = value;
 			}
@@ -356,10 +370,12 @@ namespace Telravex.Acs.BusinessObjects
 		{
 			get
 			{
+				RestorePageContent();
 				return _pageContent.IsApproved;
 			}
 			set
 			{
+				RestorePageContent();
 				IsDirty = true;
 				_pageContent.IsApproved = value;
 			}
