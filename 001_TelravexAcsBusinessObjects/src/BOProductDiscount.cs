@@ -50,7 +50,7 @@ namespace Telravex.Acs.BusinessObjects
         internal BOProductDiscount(Discount discount) : base(discount)
         {
             InitializeFields();
-            _productDiscount.DiscountId = base.Id;
+            _productDiscount = Database.ProductDiscountReadById(base.Id).DefaultIfEmpty(new ProductDiscount()).First();
             Id = base.Id;
             IsRestored = true;
         }
@@ -65,6 +65,8 @@ namespace Telravex.Acs.BusinessObjects
             if(!IsRestored && Id > 0)
             {
                 _productDiscount = Database.ProductDiscountReadById(Id).DefaultIfEmpty(new ProductDiscount()).First();
+                base.Id = Id;
+                base.Restore();
                 IsRestored = true;
             }
         }
