@@ -403,8 +403,8 @@ namespace Telravex.Acs.BusinessObjects
         }
 
         /// <summary>
-        /// _contact stays null until the Contact getter or setter runs. CreateAndPopulate, Save and
-        /// Update call _contact directly, so one of them must run first or a NullReferenceException
+        /// _contact stays null until the Contact getter or setter runs. CreateAndPopulate calls
+        /// _contact directly, so one of them must run first or a NullReferenceException
         /// is thrown.
         /// </summary>
         public BOShop()
@@ -526,6 +526,7 @@ namespace Telravex.Acs.BusinessObjects
         protected override void Update(string languageLocalization)
         {
             // The contact is stored before the shop row so the row carries its current Id.
+            RestoreContact();
             _contact.Shop = this;
             _contact.Store();
             _shop.ContactId = _contact.Id;
@@ -541,6 +542,7 @@ namespace Telravex.Acs.BusinessObjects
         private void Save(ShopSaveDelegate saveMethod)
         {
             // Store contact first so we can use the ID
+            RestoreContact();
             _contact.Store();
             _shop.ContactId = _contact.Id;
             saveMethod(_shop);
