@@ -155,7 +155,12 @@ namespace Telravex.Acs.BusinessObjects
         {
             // Restores at most once, relying on the shop's own IsRestored flag.
             if (!_Shop.IsRestored)
+            {
+                Restore();
+                if (_Shop.Id == 0)
+                    ((BOShop)_Shop).Id = _ShopActivityLog.ShopId;
                 _Shop.Restore();
+            }
         }
         #endregion
 
