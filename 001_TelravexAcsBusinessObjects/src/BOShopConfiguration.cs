@@ -97,6 +97,7 @@ namespace Telravex.Acs.BusinessObjects
             : this()
         {
             Name = name;
+            _shopConfiguration.ShopId = shopId;
             // Reading Shop here triggers RestoreShop, which builds and restores a shop from the
             // current ShopId before its Id is overwritten.
             Shop.Id = shopId;
