@@ -104,6 +104,7 @@ namespace Telravex.Acs.BusinessObjects
         public BOShopTranslation()
             : base()
         {
+            _shopTranslation = new ShopTranslation();
         }
 
         /// <summary>
