@@ -146,9 +146,10 @@ namespace Telravex.Acs.BusinessObjects
             catch (System.Exception ex)
             {
 
-                // Any other non-SQL failure is logged and swallowed, so the caller sees no error
+                // Any other non-SQL failure is logged and rethrown to the caller,
                 // and IsRestored stays false.
                 EventLogger.LogEvent(ex);
+                throw;
             }
 
         }
