@@ -102,6 +102,9 @@ namespace Telravex.Acs.BusinessObjects
 
         internal BOUserDiscount(Discount discount) : base(discount)
         {
+            UserDiscount = Database.UserDiscountReadById(base.Id).DefaultIfEmpty(new UserDiscount()).First();
+            Id = base.Id;
+
             IsRestored = true;
         }
         
