@@ -80,7 +80,7 @@ namespace Telravex.Acs.BusinessObjects
         {
             get 
             {
-                // Re-reads the email on every get.
+                // Reads the stored email only when it is not loaded yet.
                 RestoreEmailAddress();
 
                 // A null email reads as an empty string.
@@ -90,6 +90,7 @@ namespace Telravex.Acs.BusinessObjects
             {
                 IsDirty = true;
 
+                RestoreEmailAddress();
                 _email.EmailAddress = value;
             }
         }
@@ -328,7 +329,7 @@ namespace Telravex.Acs.BusinessObjects
         }
         public void RestoreEmailAddress()
         {
-            if (_email != null && _warehouse.EmailId >= 0)
+            if (_email != null && _warehouse.EmailId > 0 && _email.EmailId != _warehouse.EmailId)
             {
                 // If the email row is missing, an empty Email replaces the field.
                 _email = Database.EmailReadById(_warehouse.EmailId).DefaultIfEmpty(new Email()).First();
