@@ -93,9 +93,10 @@ namespace Telravex.Acs.BusinessObjects
             Id = productImage.ImageId;
             base.Restore();
             _productImage = productImage ?? new ProductImage();
-            // Passing a null product leads to an exception in the setter, since it reads the Id at
-            // once.
-            Product = iboProduct;
+            // A null product is not passed to the setter, since it reads the Id at once; the
+            // product is then loaded later from the stored ProductId.
+            if (iboProduct != null)
+                Product = iboProduct;
             IsRestored = true;
         }
         #endregion
