@@ -98,6 +98,7 @@ namespace Telravex.Acs.BusinessObjects
             // Built from parts rather than read from a row, so it counts as unsaved.
             IsDirty = true;
             _specification = specificaion;
+            _productSpecification.SpecificationId = specificaion.SpecificationId;
             _productSpecification.ProductId = productId;
             _productSpecification.Value = value;
         }
