@@ -221,7 +221,10 @@ namespace Telravex.Acs.BusinessObjects
         public override void Restore()
         {
             if (!IsRestored && Id > 0)
+            {
                 _wishList = Database.WishListReadById( Id ).DefaultIfEmpty( new DataAccessLayer.WishList() ).First();
+                IsRestored = true;
+            }
         }
 
         protected override void Create()
