@@ -128,6 +128,15 @@ namespace Telravex.Acs.BusinessObjects
         protected override void Update()
         {
             Database.WishListItemUpdate(_wishListItem);
+
+            if (_variations != null)
+            {
+                foreach (WishListItemVariation variation in _variations)
+                {
+                    variation.SelectedItem = new BOSelectedItem(this.Id);
+                    variation.Store();
+                }
+            }
         }
 
         protected override void Delete()
