@@ -25,7 +25,7 @@ namespace Telravex.Acs.BusinessObjects
         public void GetByWishListId(long wishListId, string languageLocale, int pageNumber, int rowsPerPage)
         {
             // Queries only when the list, page or page size changes. A changed locale alone does
-            // not reload, and new rows are appended to the items already present.
+            // not reload, and new rows replace the items already present.
             if (_wishListId != wishListId || _pageNumber != pageNumber || _rowsPerPage != rowsPerPage)
             {
                 _wishListId = wishListId;
@@ -37,6 +37,7 @@ namespace Telravex.Acs.BusinessObjects
                  ISingleResult<Dal.WishListItem> wishListDal =
                               Database.WishListItemReadByWishListId(_wishListId, _pageNumber, _rowsPerPage, ref _totalRowCount);
 
+                Clear();
                 foreach (var wishItem in wishListDal)
                 {
                     Add(new BusinessObjects.WishListItem(wishItem, languageLocale));
