@@ -8,7 +8,7 @@ namespace Telravex.Acs.Dto.OrderProcessing {
         /// Every member here is optional. Absent elements leave value types at their defaults, for
         /// example 0 for OrderId and StateTax.
         /// </summary>
-        [DataMember(IsRequired = false)]
+        [DataMember(IsRequired = false, EmitDefaultValue = false)]
         public PresentCode CardholderPresent { get; set; }
         [DataMember(IsRequired = false)]
         public TransactionType TransactionType { get; set; }
@@ -16,11 +16,11 @@ namespace Telravex.Acs.Dto.OrderProcessing {
         public long OrderId { get; set; }
         [DataMember(IsRequired = false)]
         public string CvvNumber { get; set; }
-        [DataMember(IsRequired = false)]
+        [DataMember(IsRequired = false, EmitDefaultValue = false)]
         public CvvIndicator CvvIndicator { get; set; }
         [DataMember(IsRequired = false)]
         public long StateTax { get; set; }
-        [DataMember(IsRequired = false)]
+        [DataMember(IsRequired = false, EmitDefaultValue = false)]
         public TaxCode TaxCode { get; set; }
 
         //Credit Card Specific
