@@ -48,7 +48,7 @@ namespace Telravex.Acs.Dto.Orders
         public String PromotionCode { get; set; }
 
         [DataMember(IsRequired = true)]
-        [RangeValidator(0d, RangeBoundaryType.Inclusive, 0d, RangeBoundaryType.Ignore, MessageTemplate = "Promotion Savings must be greater than or equal to 0 to be valid")]
+        [RangeValidator(typeof(decimal), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Promotion Savings must be greater than or equal to 0 to be valid")]
         public Decimal PromotionSavings { get; set; }
 
         [DataMember(IsRequired = true)]
@@ -70,19 +70,19 @@ namespace Telravex.Acs.Dto.Orders
         public double TaxRate { get; set; }
 
         [DataMember(IsRequired = true)]
-        [RangeValidator(0d, RangeBoundaryType.Inclusive, 0d, RangeBoundaryType.Ignore, MessageTemplate = "Tax Amount must be greater than or equal to 0 to be valid")]
+        [RangeValidator(typeof(decimal), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Tax Amount must be greater than or equal to 0 to be valid")]
         public decimal TaxAmount { get; set; }
 
         [DataMember(IsRequired = true)]
-        [RangeValidator(0d, RangeBoundaryType.Inclusive, 0d, RangeBoundaryType.Ignore, MessageTemplate = "Shipping Charge must be greater than or equal to 0 to be valid")]
+        [RangeValidator(typeof(decimal), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Shipping Charge must be greater than or equal to 0 to be valid")]
         public decimal ShippingCharge { get; set; }
 
         [DataMember(IsRequired = true)]
-        [RangeValidator(0d, RangeBoundaryType.Inclusive, 0d, RangeBoundaryType.Ignore, MessageTemplate = "Extra Charge Amount must be greater than or equal to 0 to be valid")]
+        [RangeValidator(typeof(decimal), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Extra Charge Amount must be greater than or equal to 0 to be valid")]
         public decimal ExtraCharge { get; set; }
 
         [DataMember(IsRequired = true)]
-        [RangeValidator(0d, RangeBoundaryType.Inclusive, 0d, RangeBoundaryType.Ignore, MessageTemplate = "Handling Charge Amount must be greater than or equal to 0 to be valid")]
+        [RangeValidator(typeof(decimal), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Handling Charge Amount must be greater than or equal to 0 to be valid")]
         public decimal HandlingCharge { get; set; }
 
         /// <summary>
