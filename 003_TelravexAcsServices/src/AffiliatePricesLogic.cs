@@ -17,6 +17,10 @@ namespace Telravex.Acs.Services
         {
             var db = new TelravexCommerceServerDataContext();
             var dalAffiliate = db.Affiliates.Where(a => a.AffiliateId == request.AffiliateId).SingleOrDefault();
+            if (dalAffiliate == null)
+            {
+                throw new AffiliateNotFoundException();
+            }
 
             foreach (var affiliatePrice in request.Prices)
             {
