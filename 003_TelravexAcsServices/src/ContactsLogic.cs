@@ -594,9 +594,9 @@ namespace Telravex.Acs.Services
 
             using (var db = new TelravexCommerceServerDataContext())
             {
-                // Hidden contacts are not filtered here, unlike GetCustomerDefaultContact.
+                // Hidden contacts are skipped, as in GetCustomerDefaultContact.
                 // SingleOrDefault throws if the customer has more than one default contact.
-                var dalContact = db.Contacts.Where(c => c.CustomerId == customerId && c.CustomerDefault == true).SingleOrDefault();
+                var dalContact = db.Contacts.Where(c => c.CustomerId == customerId && c.CustomerDefault == true && !c.IsHidden.GetValueOrDefault()).SingleOrDefault();
 
                 if (dalContact != null)
                 {
@@ -612,7 +612,10 @@ namespace Telravex.Acs.Services
                     dtoContact.LastName = dalContact.LastName;
                     dtoContact.Email = dalContact.Email.EmailAddress;
                     dtoContact.Address = dtoAddress;
-                    dtoContact.ShopId = dalContact.Shop.ShopId;
+                    if (dalContact.Shop != null)
+                    {
+                        dtoContact.ShopId = dalContact.Shop.ShopId;
+                    }
 
                     foreach (var dalPhone in dalContact.ContactPhones)
                     {
@@ -678,6 +681,8 @@ namespace Telravex.Acs.Services
                                         on s.ContactId equals c.ContactId
                                         select s).Where(s => s.ShopId == contact.ShopId).FirstOrDefault();
 
+                            if (shop != null)
+                            {
 
                             Dictionary<Token, object> tokenNameValues = new Dictionary<Token, object>();
                             tokenNameValues[Token.SubscriptionName] = String.Format("{0} {1}", contact.FirstName, contact.LastName); 
@@ -694,6 +699,7 @@ namespace Telravex.Acs.Services
                             emailer.To = contact.Email;
                             emailer.From = shop.Contact.Email.EmailAddress;
                             emailer.RenderAndSend();
+                            }
                         }
 
 
