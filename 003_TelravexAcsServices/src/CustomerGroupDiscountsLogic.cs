@@ -111,10 +111,13 @@ namespace Telravex.Acs.Services
 
                 // Associations are replaced, not merged. Every old link is removed before the new
                 // lists are inserted. Doing it the other way round would delete the new links too.
-                RemoveDepartments(modelCustomerGroupDiscount.CustomerGroupDiscountId);
-                RemoveProducts(modelCustomerGroupDiscount.CustomerGroupDiscountId);
-                CreateDepartmentssAssociation(modelCustomerGroupDiscount.CustomerGroupDiscountId, discount.Departments);
-                CreateProductsAssociation(modelCustomerGroupDiscount.CustomerGroupDiscountId, discount.Products);
+                if (modelCustomerGroupDiscount != null)
+                {
+                    RemoveDepartments(modelCustomerGroupDiscount.CustomerGroupDiscountId);
+                    RemoveProducts(modelCustomerGroupDiscount.CustomerGroupDiscountId);
+                    CreateDepartmentssAssociation(modelCustomerGroupDiscount.CustomerGroupDiscountId, discount.Departments);
+                    CreateProductsAssociation(modelCustomerGroupDiscount.CustomerGroupDiscountId, discount.Products);
+                }
             }
 
             // Returns the id it was given, not one read back from the database.
@@ -532,9 +535,12 @@ namespace Telravex.Acs.Services
             {
                 var pPrice = dc.ProductPrices.Where(pp => pp.Product == item.Product && pp.Currency.Code == currency).FirstOrDefault();
 
-                listPrice = pPrice.List ?? (decimal)0;
-                bulkPrice = pPrice.Bulk ?? (decimal)0;
-                sellingPrice = pPrice.Selling ?? (decimal)0;
+                if (pPrice != null)
+                {
+                    listPrice = pPrice.List ?? (decimal)0;
+                    bulkPrice = pPrice.Bulk ?? (decimal)0;
+                    sellingPrice = pPrice.Selling ?? (decimal)0;
+                }
             }
 
             // A positive list price wins over the selling price. A missing (null) price counts as
