@@ -326,12 +326,10 @@ namespace Telravex.Acs.Services
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
             List<CustomerGroup> list = new List<CustomerGroup>();
-            // This inner join only yields groups that have at least one department link. Each
-            // group appears once for every link it has to a department other than departmentId.
+            // Each group with no link to departmentId is returned once, including groups that
+            // have no department links at all.
             var query = from cg in context.CustomerGroups
-                        join cd in context.CustomerGroupDepartments
-                            on cg.CustomerGroupId equals cd.CustomerGroupId
-                        where cd.DepartmentId != departmentId
+                        where !context.CustomerGroupDepartments.Any(cd => cd.CustomerGroupId == cg.CustomerGroupId && cd.DepartmentId == departmentId)
                         select cg;
             foreach (var dal in query)
             {
@@ -378,12 +376,10 @@ namespace Telravex.Acs.Services
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
             List<CustomerGroup> list = new List<CustomerGroup>();
-            // This inner join only yields groups that have at least one product link. Each group
-            // appears once for every link it has to a product other than productId.
+            // Each group with no link to productId is returned once, including groups that have
+            // no product links at all.
             var query = from cg in context.CustomerGroups
-                        join cp in context.CustomerGroupProducts
-                            on cg.CustomerGroupId equals cp.CustomerGroupId
-                        where cp.ProductId != productId
+                        where !context.CustomerGroupProducts.Any(cp => cp.CustomerGroupId == cg.CustomerGroupId && cp.ProductId == productId)
                         select cg;
             foreach (var dal in query)
             {
