@@ -151,7 +151,7 @@ namespace Telravex.Acs.Services
                 if (pd != null)
                 {
                     //Delete associated prices
-                    var dbDiscountPrices = db.DiscountPrices.Where(dp => dp.DiscountId.Equals(discountId));
+                    var dbDiscountPrices = db.DiscountPrices.Where(dp => dp.DiscountId.Equals(discountId)).ToList();
                     foreach (var pDiscount in dbDiscountPrices)
                     {
                         db.DiscountPriceDelete(pDiscount.DiscountPriceId);
@@ -218,7 +218,7 @@ namespace Telravex.Acs.Services
                         db.SubmitChanges();
 
                         //update discount price
-                        var discountPrices = db.DiscountPrices.Where(dp => dp.DiscountId.Equals(discount.Id));
+                        var discountPrices = db.DiscountPrices.Where(dp => dp.DiscountId.Equals(discount.Id)).ToList();
                         foreach (var existingPrice in discountPrices)
                         {
                             // Existing prices are removed even when discount.Prices is null or
