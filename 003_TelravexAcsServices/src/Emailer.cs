@@ -404,18 +404,26 @@ namespace Telravex.Acs.Services
                 }
                 catch (SmtpException smtpEx)
                 {
-                    mailMsg.Sender = new MailAddress(_secondarysender, _shopName);
-                    client = new SmtpClient(_secondarysmtpAddress, _secondaryport)
+                    try
                     {
-                        UseDefaultCredentials = false,
-                        EnableSsl = true,
-                        DeliveryMethod = SmtpDeliveryMethod.Network,
-                        Credentials = new NetworkCredential(_secondaryuserName, _secondarypassword)
-                    };
-                    client.Send(mailMsg);
+                        mailMsg.Sender = new MailAddress(_secondarysender, _shopName);
+                        client = new SmtpClient(_secondarysmtpAddress, _secondaryport)
+                        {
+                            UseDefaultCredentials = false,
+                            EnableSsl = true,
+                            DeliveryMethod = SmtpDeliveryMethod.Network,
+                            Credentials = new NetworkCredential(_secondaryuserName, _secondarypassword)
+                        };
+                        client.Send(mailMsg);
 
-                    bResult = true;
-                    EventLogger.LogEvent(smtpEx);
+                        bResult = true;
+                        EventLogger.LogEvent(smtpEx);
+                    }
+                    catch (Exception secondaryEx)
+                    {
+                        EventLogger.LogEvent(smtpEx);
+                        EventLogger.LogEvent(secondaryEx);
+                    }
                 }
                 catch (Exception ex)
                 {
