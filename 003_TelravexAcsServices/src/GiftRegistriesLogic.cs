@@ -344,10 +344,10 @@ namespace Telravex.Acs.Services
 		public static SearchGiftRegistriesResponse SearchGiftRegistries(SearchGiftRegistriesRequest request)
 		{
 			var db = new TelravexCommerceServerDataContext();
-			IQueryable<Dal.GiftRegistry> registries = from gr in db.GiftRegistries
+			IQueryable<Dal.GiftRegistry> registries = (from gr in db.GiftRegistries
 												  join grr in db.GiftRegistryRegistrants on gr.GiftRegistryId equals grr.GiftRegistryId
 												  where grr.FirstName.StartsWith(request.FirstName) && grr.LastName.StartsWith(request.LastName) && gr.ShopId==request.ShopId
-									   select gr;
+									   select gr).Distinct();
 			List<Dto.GiftRegistries.GiftRegistry> list = new List<Dto.GiftRegistries.GiftRegistry>();
 			foreach (var registry in registries)
 			{
