@@ -25,9 +25,11 @@ namespace Telravex.Acs.Services
         {
             List<string[]> rows = new List<string[]>();
             ImportExportParser parser = new ImportExportParser(importExport);
-            FileStream stream = new FileStream(importExport.FileContent, FileMode.Open);
-            parser.InputStream = stream;
-            rows = parser.GetRows(rowCount);
+            using (FileStream stream = new FileStream(importExport.FileContent, FileMode.Open))
+            {
+                parser.InputStream = stream;
+                rows = parser.GetRows(rowCount);
+            }
             return rows;
         }
 
