@@ -64,7 +64,7 @@ namespace Telravex.Acs.Services
         private bool IsEndOfLine(string source)
         {
             bool isEOL = false;
-            if (source.Substring(source.Length - _telravexEOL.Length).Equals(_telravexEOL))
+            if (source.EndsWith(_telravexEOL, StringComparison.Ordinal))
             {
                 isEOL = true;
             }
@@ -94,7 +94,7 @@ namespace Telravex.Acs.Services
                 while (!reader.EndOfStream)
                 {
                     row = reader.ReadLine();
-                    while (!IsEndOfLine(row))
+                    while (!IsEndOfLine(row) && !reader.EndOfStream)
                     {
                         row = row + reader.ReadLine();
                     }
@@ -130,7 +130,7 @@ namespace Telravex.Acs.Services
             List<string[]> rows = new List<string[]>();
             string line = reader.ReadLine();
 
-            while (!IsEndOfLine(line))
+            while (!IsEndOfLine(line) && !reader.EndOfStream)
             {
                 line = line + reader.ReadLine();
             }
@@ -144,7 +144,7 @@ namespace Telravex.Acs.Services
             //Loop for 2nd rows in the CSV and get values
 
             string row = reader.ReadLine();
-            while (!IsEndOfLine(row))
+            while (!IsEndOfLine(row) && !reader.EndOfStream)
             {
                 row = row + reader.ReadLine();
             }
