@@ -25,6 +25,10 @@ namespace Telravex.Acs.Services
 			var context = new TelravexCommerceServerDataContext();
 			Product product = context.Products.Where(p=>p.ProductId == request.ProductId).SingleOrDefault();
 			ProductTranslation productTranslation = context.ProductTranslations.Where(p => p.ProductId == request.ProductId).SingleOrDefault();
+			if (productTranslation == null)
+			{
+				throw new ProductNotFoundException();
+			}
 			// Rows are only added to the change set here and go to the database together in the
 			// submit below.
 			foreach (var p in request.Prices)
