@@ -319,11 +319,11 @@ namespace Telravex.Acs.Services
             {
                 using (ProductTypingDataContext context = new ProductTypingDataContext(DbHelpers.DatabaseConnectionString))
                 {
-                    // The type is matched by name alone, across all shops. SingleOrDefault throws
-                    // if more than one type already has this name.
+                    // The type is matched by name within the request's shop. SingleOrDefault throws
+                    // if more than one type in that shop already has this name.
                     Dal.ProductType productType =
                         context.ProductTypes.SingleOrDefault(
-                            pt => pt.Name == request.ProductType.Name);
+                            pt => pt.Name == request.ProductType.Name && pt.ShopId == request.ProductType.ShopId);
 
                     // If a type with this name already exists, nothing is created or changed and
                     // no error is raised. The request is silently ignored.
