@@ -69,36 +69,46 @@ namespace Telravex.Acs.Services
                 throw new ProductVariationNotFoundException();
             }
 
-            // Existing prices are deleted and committed before the assembler writes the new
-            // values, so this is a replace, not a merge, and it is not undone if a later step
-            // fails.
-            dc.ProductVariationPrices.DeleteAllOnSubmit(pv.ProductVariationPrices);
+            // Existing prices are deleted before the assembler writes the new values, so this is
+            // a replace, not a merge; the deletion is committed together with the variation update.
+            dc.Connection.Open();
+            dc.Transaction = dc.Connection.BeginTransaction();
             try
             {
-                dc.SubmitChanges();
-            }
-            catch (System.Data.SqlClient.SqlException)
-            {
-                throw;
-            }
-
-            Obretra.Logic.PackingModules psl = new Obretra.Logic.PackingModules();
-            // Schedules are updated before the variation fields are saved, so a failure in the
-            // second SubmitChanges leaves new schedules with the old variation data.
-            psl.UpdateProductVariation(productVariation.Id, productVariation.ScheduleCount, productVariation.DurationModifierId, productVariation.ActualSchedules);
-            ProductVariationsAssembler.Update(pv, productVariation);
-            try
-            {
-
-                dc.SubmitChanges();
-            }
-            catch (System.Data.SqlClient.SqlException sqlEx)
-            {
-                if (sqlEx.Number == DbHelpers.SQL_UNIQUE_KEY_CONTRAINT_VIOLATION)
+                dc.ProductVariationPrices.DeleteAllOnSubmit(pv.ProductVariationPrices);
+                try
                 {
-                    throw new ProductVariationAlreadyExistsException();
+                    dc.SubmitChanges();
                 }
-                throw;
+                catch (System.Data.SqlClient.SqlException)
+                {
+                    throw;
+                }
+
+                Obretra.Logic.PackingModules psl = new Obretra.Logic.PackingModules();
+                // Schedules are updated before the variation fields are saved, so a failure in the
+                // second SubmitChanges leaves new schedules with the old variation data.
+                psl.UpdateProductVariation(productVariation.Id, productVariation.ScheduleCount, productVariation.DurationModifierId, productVariation.ActualSchedules);
+                ProductVariationsAssembler.Update(pv, productVariation);
+                try
+                {
+
+                    dc.SubmitChanges();
+                }
+                catch (System.Data.SqlClient.SqlException sqlEx)
+                {
+                    if (sqlEx.Number == DbHelpers.SQL_UNIQUE_KEY_CONTRAINT_VIOLATION)
+                    {
+                        throw new ProductVariationAlreadyExistsException();
+                    }
+                    throw;
+                }
+                dc.Transaction.Commit();
+            }
+            finally
+            {
+                dc.Transaction.Dispose();
+                dc.Connection.Close();
             }
             SaveProductVariationImage(productVariation.ImageUrl, pv.ProductVariationId);
             return new UpdateProductVariationResponse();
