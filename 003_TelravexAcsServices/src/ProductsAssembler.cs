@@ -16,9 +16,8 @@ namespace Telravex.Acs.Services
         {
             var productSynopses = productsQuery.SelectProductSynopsisDto( languageLocalization, shopId, currencyCode, db );
 
-            // Paging is applied first, so only the rows of the requested page are ordered in
-            // memory.
-            var productSynopsisList = productSynopses.PageResults( pageNumber, rowsPerPage ).OrderProductBy( productOrdering ).ToList();
+            // Ordering is applied to all matching rows first, then the requested page is taken.
+            var productSynopsisList = productSynopses.OrderProductBy( productOrdering ).PageResults( pageNumber, rowsPerPage ).ToList();
 
             // Counts every matching row, not just the page, so callers can work out the number of
             // pages.
@@ -168,10 +167,9 @@ namespace Telravex.Acs.Services
         public static void Update(this Acs.Dal.Product entity, Dto.Products.Product request, IQueryable<Manufacturer> manufacturers)
         {
 
-            // The projection is to non-nullable long, so when no manufacturer matches,
-            // FirstOrDefault yields 0 and the id is stored as 0 rather than null. The add path
-            // stores null in that case.
-            long? manufacturerId = manufacturers.Where(m => m.ManufacturerId == request.ManufacturerId).Select(m => m.ManufacturerId).FirstOrDefault();
+            // The projection is to nullable long, so when no manufacturer matches,
+            // FirstOrDefault yields null, as the add path stores in that case.
+            long? manufacturerId = manufacturers.Where(m => m.ManufacturerId == request.ManufacturerId).Select(m => (long?)m.ManufacturerId).FirstOrDefault();
 
             entity.Active = request.Active;
             entity.IsHidden = request.IsHidden;
