@@ -69,7 +69,7 @@ namespace Telravex.Acs.Services
 
 
                 //Coupon has reusable true
-                if (!string.IsNullOrEmpty(result.ReusableCoupon.ToString()) && result.ReusableCoupon == true)
+                if (!string.IsNullOrEmpty(result.ReusableCoupon.ToString()) && result.ReusableCoupon == true && !result.NewCustomersOnly && !_hasCustomerConstraint && (_hasProductConstraint || _hasBrandConstraint || _hasDepartmentConstraint))
                 {
                     if (!_hasDepartmentConstraint && !_hasBrandConstraint && _hasProductConstraint)
                     {
@@ -393,7 +393,7 @@ namespace Telravex.Acs.Services
                 _hasBrandConstraint = _brandIds != null && _brandIds.Count > 0 ? true : false;
 
                 //Coupon has reusable true
-                if (!string.IsNullOrEmpty(result.ReusableCoupon.ToString()) && result.ReusableCoupon == true)
+                if (!string.IsNullOrEmpty(result.ReusableCoupon.ToString()) && result.ReusableCoupon == true && !result.NewCustomersOnly && !_hasCustomerConstraint && (_hasProductConstraint || _hasBrandConstraint || _hasDepartmentConstraint))
                 {
                     if (!_hasDepartmentConstraint && !_hasBrandConstraint && _hasProductConstraint)
                     {
