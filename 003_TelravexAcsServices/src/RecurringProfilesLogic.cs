@@ -19,10 +19,9 @@ namespace Telravex.Acs.Services
             var cont = new TelravexCommerceServerDataContext();
             Telravex.Acs.Dto.RecurringProfiles.RecurringProfile result = null;
 
-            // The lookup matches on Name alone. The shopId argument is never used, so a profile
-            // from any shop can match. When names repeat, which row FirstOrDefault returns depends
-            // on the database, because there is no ordering.
-            var recurringProfile = cont.RecurringProfiles.Where(r => r.Name == name).FirstOrDefault();
+            // The lookup matches on Name within the given shop. When names repeat, which row
+            // FirstOrDefault returns depends on the database, because there is no ordering.
+            var recurringProfile = cont.RecurringProfiles.Where(r => r.Name == name && r.ShopId == shopId).FirstOrDefault();
 
             if (null != recurringProfile)
             {
@@ -131,9 +130,9 @@ namespace Telravex.Acs.Services
             var cont = new TelravexCommerceServerDataContext();
             List<Telravex.Acs.Dto.RecurringProfiles.RecurringProfile> result = new List<Telravex.Acs.Dto.RecurringProfiles.RecurringProfile>();
 
-            // This returns profiles from every shop, because shopId is not used. Entries that the
+            // This returns profiles of the given shop only. Entries that the
             // assembler converts to null are dropped.
-            foreach (Telravex.Acs.Dal.RecurringProfile profile in cont.RecurringProfiles)
+            foreach (Telravex.Acs.Dal.RecurringProfile profile in cont.RecurringProfiles.Where(r => r.ShopId == shopId))
             {
                 var item = RecurringProfilesAssembler.ConvertToDtoRecurringProfile(profile);
                 if (null != item)
@@ -181,8 +180,8 @@ namespace Telravex.Acs.Services
         /// <param name="request"></param>
         public static void Create(Telravex.Acs.Dto.RecurringProfiles.RecurringProfile request)
         {
-            // This name check also ignores ShopId, so a name already used in one shop blocks the
-            // same name in every other shop.
+            // This name check is limited to the request's shop, so a name used in another shop
+            // does not block it.
             Telravex.Acs.Dto.RecurringProfiles.RecurringProfile recurringProfile = GetByName(request.Name, request.ShopId);
             TelravexCommerceServerDataContext cont = new TelravexCommerceServerDataContext();
 
@@ -225,9 +224,9 @@ namespace Telravex.Acs.Services
             TelravexCommerceServerDataContext cont = new TelravexCommerceServerDataContext();
 
             var recurringProfile = cont.RecurringProfiles.Where(r => r.RecurringProfileId == request.Id).FirstOrDefault();
-            // This finds another profile that already uses the requested name. The profile's own
-            // row is excluded, so keeping the current name is allowed.
-            var recurringProfileTest = cont.RecurringProfiles.Where(r => r.RecurringProfileId != request.Id && r.Name == request.Name).FirstOrDefault();
+            // This finds another profile of the same shop that already uses the requested name. The
+            // profile's own row is excluded, so keeping the current name is allowed.
+            var recurringProfileTest = null == recurringProfile ? null : cont.RecurringProfiles.Where(r => r.RecurringProfileId != request.Id && r.Name == request.Name && r.ShopId == recurringProfile.ShopId).FirstOrDefault();
 
             // Either failure, an unknown id or a name taken by another profile, ends in the same
             // AttributeNameExistsAlready fault, so the caller cannot tell which one happened.
