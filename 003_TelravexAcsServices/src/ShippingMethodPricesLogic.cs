@@ -57,9 +57,8 @@ namespace Telravex.Acs.Services
             var p = result.SingleOrDefault();
 
             p.Amount = request.Amount;
-            // This writes the code onto the related Currency entity rather than repointing the
-            // price, so the new code applies to every price that shares that currency row.
-            p.Currency.Code = request.Currency;
+            // This repoints the price at the Currency row that has the requested code.
+            p.Currency = dc.Currencies.Single(c => c.Code == request.Currency);
             p.ShippingMethodId = request.ShippingMethodId;
 
             dc.SubmitChanges();
@@ -141,10 +140,10 @@ namespace Telravex.Acs.Services
                          select s;
 
             // SingleOrDefault gives null when no price exists for this method and currency, and
-            // that value goes straight to the assembler.
+            // then Price is left null.
             var d = result.SingleOrDefault();
 
-            var p = ShippingMethodsAssembler.ConvertDalShippingMethodPriceToDtoShippingMethodPrice(d);
+            var p = d == null ? null : ShippingMethodsAssembler.ConvertDalShippingMethodPriceToDtoShippingMethodPrice(d);
 
             // ShippingMethodId is echoed from the request, so it is set even when Price comes from
             // no matching row.
