@@ -657,9 +657,10 @@ namespace Telravex.Acs.Services
                               .Where(a => a.Name == addressTo.Country)
                               .FirstOrDefault();
 
-            // Throws a NullReferenceException when no location has a name equal to the destination
-            // country, because FirstOrDefault then returns null.
-            addressTo.CountryCode = destination.Code;
+            // When no location has a name equal to the destination country, FirstOrDefault returns
+            // null and the address keeps the country code it already has.
+            if (destination != null)
+                addressTo.CountryCode = destination.Code;
 
             var carriers = dbContext
                             .Carriers
