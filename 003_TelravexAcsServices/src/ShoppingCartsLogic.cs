@@ -57,12 +57,13 @@ namespace Telravex.Acs.Services
                 {
                     foreach (Dal.ProductTranslation pt in li.Product.ProductTranslations)
                     {
-                        // A line item is added once for each translation that belongs to this shop
-                        // and whose product is active and not past its end date. Other
+                        // A line item is added once, for the first translation that belongs to this
+                        // shop and whose product is active and not past its end date. Other
                         // translations only raise cnt.
                         if (pt.ShopId == ShopId && pt.Product.Active && (!pt.Product.EndDate.HasValue || pt.Product.EndDate >= DateTime.Now))
                         {
                             lineItems.Add(ShoppingCartsAssembler.ConvertToLineItem(li, currencyCode, locale, shoppingCart.SelectedList.ShopId, li.SelectedListId));
+                            break;
                         }
                         else
                         {
@@ -315,9 +316,9 @@ namespace Telravex.Acs.Services
                         BenefitItem benefitItem = new BenefitItem();
 
                         //if Amount off is less than percentage off, apply percentage off
-                        if (item.Selling.GetValueOrDefault() * (decimal)item.DiscountPercentage.Value / 100 > item.DiscountAmount)
+                        if (item.Selling.GetValueOrDefault() * (decimal)item.DiscountPercentage.GetValueOrDefault() / 100 > item.DiscountAmount)
                         {
-                            benefitItem.DiscountAmount = item.Selling.GetValueOrDefault() * (decimal)item.DiscountPercentage.Value / 100;
+                            benefitItem.DiscountAmount = item.Selling.GetValueOrDefault() * (decimal)item.DiscountPercentage.GetValueOrDefault() / 100;
                             benefitItem.IsPercentageDiscountHigher = true;
                         }
                         else
