@@ -58,7 +58,7 @@ namespace Telravex.Acs.EntityServices.Logic
                         else
                         {
                             MembershipCreateStatus status = MembershipCreateStatus.Success;
-                            MembershipUser newUser = Membership.CreateUser(userName, customer.Password, customer.DefaultContact.Email, customer.SecretQuestion, customer.SecretAnswer, customer.IsActive, out status);
+                            MembershipUser newUser = Membership.CreateUser(userName, customer.Password, customer.DefaultContact != null ? customer.DefaultContact.Email : null, customer.SecretQuestion, customer.SecretAnswer, customer.IsActive, out status);
 
                             if (status.Equals(MembershipCreateStatus.Success))
                             {
