@@ -113,7 +113,7 @@ namespace Telravex.Acs.Services
         {
             TelravexCommerceServerDataContext context = new TelravexCommerceServerDataContext();
             Customer customer = context.CustomerReadByShopIdAndUserLogin(shopId, username).FirstOrDefault();
-            MembershipUser user = Membership.GetUser(customer.UserId);
+            MembershipUser user = customer == null ? null : Membership.GetUser(customer.UserId);
             return user;
         }
 
@@ -358,10 +358,11 @@ namespace Telravex.Acs.Services
             foreach (Customer cust in result)
             {
                 AdministrationUser item = new AdministrationUser();
-                item.Email = cust.Contacts[0].Email.EmailAddress;
+                var contact = cust.Contacts != null && cust.Contacts.Count > 0 ? cust.Contacts[0] : null;
+                item.Email = contact != null && contact.Email != null ? contact.Email.EmailAddress : null;
                 item.Id = cust.CustomerId;
-                item.LastName = cust.Contacts[0].LastName;
-                item.FirstName = cust.Contacts[0].FirstName;
+                item.LastName = contact != null ? contact.LastName : null;
+                item.FirstName = contact != null ? contact.FirstName : null;
                 item.FullName = String.Format("{0} {1}", item.FirstName, item.LastName);
                 item.ShopId = cust.ShopId.Value;
 
