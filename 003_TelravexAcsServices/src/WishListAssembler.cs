@@ -107,7 +107,7 @@ namespace Telravex.Acs.Services
         {
             var objTelravexCommerceServerDataContext = new TelravexCommerceServerDataContext();
             // Only the first contact row returned for the customer is used; if none is returned,
-            // customer is null and reading its names below throws.
+            // customer is null and the name fields are left null.
             var customer = objTelravexCommerceServerDataContext.ContactReadByCustomerId(customerWishList.CustomerId).FirstOrDefault();
             return new CustomerWishList
             {
@@ -119,9 +119,9 @@ namespace Telravex.Acs.Services
                 Name = customerWishList.Name,
                 Status = (WishListStatus)Enum.Parse(typeof(WishListStatus), customerWishList.Status, true),
                 TotalAmount = customerWishList.TotalAmount.AsDecimal(),
-                FirstName = customer.FirstName,
-                LastName = customer.LastName,
-                FullName = string.Format("{0} {1}",customer.FirstName, customer.LastName)
+                FirstName = customer == null ? null : customer.FirstName,
+                LastName = customer == null ? null : customer.LastName,
+                FullName = customer == null ? null : string.Format("{0} {1}",customer.FirstName, customer.LastName)
             };
         }
     }
