@@ -79,8 +79,8 @@ namespace Telravex.Acs.Services
             List<SelectedItem> itemList = cart.SelectedList.SelectedItems.ToList();
             foreach (SelectedItem boItem in itemList)
             {
-                // An item is priced once for every price row in the requested currency. With no
-                // such row it adds nothing to subtotal or weight; with two rows it is added twice.
+                // An item is priced once, using the first price row in the requested currency. With
+                // no such row it adds nothing to subtotal or weight.
                 foreach (ProductPrice price in boItem.Product.ProductPrices)
                 {
                     if (price.Currency.Code == currency)
@@ -122,6 +122,7 @@ namespace Telravex.Acs.Services
                         }
                         subTotal = subTotal + ConvertToLineItemAdmin(boItem, currency, locale, cart.SelectedList.ShopId, cart.SelectedList.SelectedListId, BOPromotion).TotalPrice;
                         weight = weight + GetLineItemWeight(boItem.ProductId);
+                        break;
                     }
                 }
             }
@@ -215,6 +216,7 @@ namespace Telravex.Acs.Services
                             subTotal = subTotal + ConvertToLineItem(boItem, currency, locale, cart.SelectedList.ShopId, cart.SelectedList.SelectedListId).TotalPrice;
 
                         weight = weight + GetLineItemWeight(boItem.ProductId);
+                        break;
                     }
                 }
             }
@@ -585,7 +587,7 @@ namespace Telravex.Acs.Services
                 // applied separately, per unit and capped, after the line total is set. Cash-back
                 // amounts are listed on the line but never lower its price. Renaming either kind
                 // changes how the line is priced.
-                if (!d.Name.Equals("DiscountRule") && !(d.Name.Equals("Credit Cash Back")) && !(d.Name.Equals("Wallet Cash Back")))
+                if (d.Name != "DiscountRule" && d.Name != "Credit Cash Back" && d.Name != "Wallet Cash Back")
                 {
                     discount += d.Amount;
                 }
@@ -728,12 +730,11 @@ namespace Telravex.Acs.Services
                 }
                 if (productVariation != null)
                 {
-                    if (boItem.SelectedItemVariations.Count > 0)
+                    if (itemVariations.Count == 0)
                     {
-                        // This check is always true inside the loop, so each matched variation
-                        // resets the unit price to zero before its own price is added. Only the
-                        // last matched variation's price survives. For example, variations worth
-                        // 10 and then 5 leave a unit price of 5, not 15.
+                        // The first matched variation resets the unit price to zero; each matched
+                        // variation's price is then added. For example, variations worth 10 and
+                        // then 5 give a unit price of 15.
                         productSalePrice = 0;
                     }
                     if (productVariation != null)
@@ -1047,7 +1048,7 @@ namespace Telravex.Acs.Services
                 }
                 if (productVariation != null)
                 {
-                    if (boItem.SelectedItemVariations.Count > 0)
+                    if (itemVariations.Count == 0)
                     {
                         productSalePrice = 0;
                     }
