@@ -120,9 +120,9 @@ namespace Telravex.Acs.Services.Catalog.Departments
                     // Leading and trailing slashes are removed so "/Men/Shoes/" and "Men/Shoes"
                     // compare equal.
                     var fullPath = request.DepartmentName.Trim(new[] {'/'});
-                    // Split uses the untrimmed name, so a trailing slash makes the last segment
-                    // empty and the name lookup then searches for an empty name.
-                    var departmentList = request.DepartmentName.Split(new char[] { '/' }).ToList();
+                    // Split uses the trimmed path, so the last segment is the department's own
+                    // name even when the request ends with a slash.
+                    var departmentList = fullPath.Split(new char[] { '/' }).ToList();
                     var departments = new BODepartmentCollection();
                     departments.GetByName(departmentList[departmentList.Count - 1], request.LanguageLocalization, request.ShopId);
                     //check what there is hierarchy path
