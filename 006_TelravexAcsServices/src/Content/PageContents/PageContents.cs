@@ -65,6 +65,7 @@ namespace Telravex.Acs.Services.Content.PageContents
                                                                   SeoKeywords = pageContent.MetaTags,
                                                                   SeoTitle = pageContent.SeoTitle,
                                                                   SeoDescription = pageContent.SeoDescription,
+                                                                  ShopId = pageContent.ShopId,
                                                                   ActivationDate = pageContent.ActivationDate,
                                                                   ExpirationDate = pageContent.ExpirationDate,
                                                                   Priority = pageContent.Priority,
