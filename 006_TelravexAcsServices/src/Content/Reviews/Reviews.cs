@@ -58,7 +58,7 @@ namespace Telravex.Acs.Services.Content.Reviews
 
         /// <summary>
         /// Only the approval flag reaches the query. PageNumber and RowsPerPage from the request
-        /// are not passed on, and TotalRowCount is never set, so it stays 0.
+        /// are not passed on, and TotalRowCount is set to the number of reviews returned.
         /// </summary>
         public GetReviewsByApprovalStatusResponse GetReviewsByApprovalStatus(GetReviewsByApprovalStatusRequest request)
         {
@@ -66,10 +66,12 @@ namespace Telravex.Acs.Services.Content.Reviews
             {
                 var dcReviewCollection = new DCReviewCollection();
                 dcReviewCollection.GetReviewsByApprovalStatus(request.ApprovalStatus);
+                var reviews = dcReviewCollection.ToList();
 
                 return new GetReviewsByApprovalStatusResponse
                 {
-                    Reviews = dcReviewCollection.ToList()
+                    Reviews = reviews,
+                    TotalRowCount = reviews.Count
                 };
             }
             catch (Exception ex)
