@@ -438,7 +438,7 @@ namespace Telravex.Acs.Services.Customer.Customers
             customer.ShopId = customerDto.ShopId;
             customer.IsNewsletterSubscribed = customerDto.IsNewsletterSubscribed;
             customer.UserName = customerDto.UserName;
-            customer.IsActive = true;
+            customer.IsActive = customerDto.IsActive;
 
             if (customerDto.DefaultContact != null && customerDto.DefaultContact.Contact != null)
             {
