@@ -139,7 +139,12 @@ namespace Telravex.Acs.Services.Customer.Users
 				String password = String.Empty;
 
 				IBOCustomer customer = BOCustomer.GetCustomer(request.ShopId, request.UserName);
-				MembershipUser user = Membership.GetUser(customer.UserName);
+				MembershipUser user = null;
+
+				if (customer != null)
+				{
+					user = Membership.GetUser(customer.UserName);
+				}
 
 				if (user != null)
 				{
