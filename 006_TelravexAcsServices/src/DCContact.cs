@@ -96,6 +96,10 @@ namespace Telravex.Acs.Services
       this.Fax = iboContact.Phones[PhoneType.Fax] == null ? string.Empty : iboContact.Phones[PhoneType.Fax].Number;
       foreach (BOSubscription subscription in iboContact.Subscriptions)
       {
+        this.IsNewsletterSubscribed |= subscription.Name.ToLower() == "newsletter";
+      }
+      foreach (BOSubscription subscription in iboContact.Subscriptions)
+      {
         this.SubscriptionName = subscription.Name;
         break;
       }
