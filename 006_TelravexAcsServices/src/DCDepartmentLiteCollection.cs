@@ -62,7 +62,7 @@ namespace Telravex.Acs.Services
             this.Clear();
             foreach (IBODepartment iboDepartment in iboDepartments)
             {
-                if (showHidden || !iboDepartment.IsActive)
+                if (showHidden || iboDepartment.IsActive)
                 {
                     this.Add(new DCDepartmentLite(iboDepartment));
                 }
