@@ -418,8 +418,8 @@ namespace Telravex.Acs.Services
         }
 
         /// <summary>
-        /// Saves the order, then rewrites its three additional charges. If the status name is
-        /// "Complete", it also reduces stock.
+        /// Saves the order, then rewrites its three additional charges. If the status name
+        /// becomes "Complete", it also reduces stock.
         /// </summary>
         public override void Store()
         {
@@ -431,10 +431,10 @@ namespace Telravex.Acs.Services
             taxRates.GetByAddressId(contact.Address.Id);
             if(taxRates.Count > 0)
             {
+                TaxRate = 0;
                 foreach(IBOTaxRate rateInfo in taxRates)
                 {
-                    // Rates are added onto the current TaxRate rather than replacing it. Calling
-                    // Store again on the same instance adds the address rates a second time.
+                    // The address rates are summed and replace the current TaxRate.
                     TaxRate += rateInfo.Rate;
                 }
             }
@@ -460,6 +460,7 @@ namespace Telravex.Acs.Services
             var o = new BOOrder
                         {
                             Id = Id,
+                            DoDelete = DoDelete,
                             SelectedListId = ShoppingCartId,
                             Notes = Notes,
                             TaxRate = TaxRate,
@@ -468,6 +469,14 @@ namespace Telravex.Acs.Services
                             Shop = shop,
                             DateCreated = OrderDate
                         };
+
+            long storedStatusId = 0;
+            if (Id > 0)
+            {
+                var storedOrder = new BOOrder(Id);
+                storedOrder.Restore();
+                storedStatusId = storedOrder.OrderStatus.Id;
+            }
 
             o.OrderStatus = new BOOrderStatus(OrderStatusId);
             o.Store();
@@ -507,8 +516,8 @@ namespace Telravex.Acs.Services
                 charge.Store();
             }
 
-            //update inventory when Order status = Complete
-            if (this.OrderStatusName == "Complete")
+            //update inventory when Order status changes to Complete
+            if (this.OrderStatusName == "Complete" && storedStatusId != OrderStatusId)
                 UpdateInventory();
         }
 
