@@ -274,13 +274,17 @@ namespace Telravex.Acs.Services
       this.ProductUrl = String.Format("{0}-P{1}.aspx", this.ProductName.RemoveNonWordCharacters(), this.ProductId);
       // Bulk pricing applies only when a bulk threshold is set and the quantity reaches it. For
       // example, a threshold of 10 with 12 ordered takes BulkPrice. SellingPrice keeps its default
-      // of 0 unless the price chosen is positive, and the bulk branch never falls back to the
-      // regular price.
+      // of 0 unless the price chosen is positive, and the bulk branch falls back to the regular
+      // price when no positive bulk price is set.
       if (this.BulkQuantity > 0 && iboOrderDetail.Quantity >= this.BulkQuantity)
       {
         if (iboOrderDetail.Product.BulkPrice > 0)
         {
           this.SellingPrice = iboOrderDetail.Product.BulkPrice;
+        }
+        else if (iboOrderDetail.Product.SellingPrice > 0)
+        {
+          this.SellingPrice = iboOrderDetail.Product.SellingPrice;
         }
       }
       else
@@ -387,15 +391,16 @@ namespace Telravex.Acs.Services
     #region Public methods
     public override void Store()
     {
-      IBOOrderDetail iboOrderDetail = new BOOrderDetail()
-                                        {
-                                          Id = this.Id,
-                                          Price = this.Price,
-                                          BackOrders = this.BackOrders,
-                                          AvailableDownloads = this.AvailableDownloads,
-                                          Weight = this.Weight,
-                                          DoDelete = this.DoDelete
-                                        };
+      // The stored line is restored first, so its order, status and shipment are written back
+      // unchanged.
+      IBOOrderDetail iboOrderDetail = new BOOrderDetail(this.Id);
+      iboOrderDetail.Restore();
+      iboOrderDetail.Price = this.Price;
+      iboOrderDetail.BackOrders = this.BackOrders;
+      iboOrderDetail.AvailableDownloads = this.AvailableDownloads;
+      iboOrderDetail.Weight = this.Weight;
+      iboOrderDetail.DoDelete = this.DoDelete;
+      iboOrderDetail.Store();
     }
 
     /// <summary>
