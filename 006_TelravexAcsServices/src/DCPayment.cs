@@ -208,9 +208,9 @@ namespace Telravex.Acs.Services
 
                 case DOPaymentType.GenericPayment:
                     IBOGenericPayment genericPayment = new BOGenericPayment(Id);
-                    // The generic type name is taken from AccountType; GenericType is not read
-                    // when saving.
-                    IBOGenericPaymentType genericType = new BOGenericPaymentType { Name = AccountType };
+                    // The generic type name is taken from GenericType, or from AccountType when
+                    // GenericType is empty.
+                    IBOGenericPaymentType genericType = new BOGenericPaymentType { Name = String.IsNullOrEmpty(GenericType) ? AccountType : GenericType };
                     genericPayment.Restore();
                     genericPayment.GenericPaymentType = genericType;
                     genericPayment.Code = Code;
