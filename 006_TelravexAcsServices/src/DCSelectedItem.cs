@@ -98,6 +98,7 @@ namespace Telravex.Acs.Services
             this.Id = iboSelectedItem.Id;
             this.SelectedListId = iboSelectedItem.SelectedList.Id;
             this.Quantity = iboSelectedItem.Quantity;
+            this.GiftRegistryItemId = iboSelectedItem.GiftRegistryItemId;
             this.ProductId = iboSelectedItem.Product.Id;
             this.ProductName = iboSelectedItem.Product.Name;
             var defaultImage = iboSelectedItem.Product.DefaultImage;
