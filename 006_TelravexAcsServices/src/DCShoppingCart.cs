@@ -43,15 +43,15 @@ namespace Telravex.Acs.Services
         public DCShoppingCart(IBOShoppingCart iboShoppingCart) : base(iboShoppingCart)
         {
             ItemCount = iboShoppingCart.SelectedItems.Count;
-            // HasShipping reflects only the last item in the loop, not whether any item needs
-            // shipping.
+            // HasShipping is true when any item in the cart needs shipping.
+            HasShipping = false;
             foreach (var item in iboShoppingCart.SelectedItems)
             {
                 var iboProductSpecifications = item.Product.Specifications;
                 var iboProduct = item.Product;
                 if( iboProduct.IsDigitalDownload )
                 {
-                    HasShipping = false;
+                    continue;
                 }
                 else
                 {
