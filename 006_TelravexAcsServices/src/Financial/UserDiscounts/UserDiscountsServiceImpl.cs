@@ -29,7 +29,7 @@ namespace Telravex.Acs.Services.Financial.UserDiscounts
 				var userDiscount = new DCUserDiscount(request.Id);
 				if (0 < userDiscount.Id)
 				{
-					userDiscount.Uses -= request.Count;
+					userDiscount.Uses = request.Count;
 					userDiscount.Store();
 				}
 				return new SetUserDiscountUsesRemainingResponse();
