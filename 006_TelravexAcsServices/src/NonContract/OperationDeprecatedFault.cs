@@ -5,6 +5,7 @@ namespace Telravex.Acs.Services.NonContract
 	[DataContract(Namespace = "urn:telravex.com/ACS/Services/Entities/NonContract/OperationDeprecatedFault")]
 	public class OperationDeprecatedFault
 	{
+		[DataMember]
 		public string Reason;
 
 		public OperationDeprecatedFault(string trackingNumber)
