@@ -45,10 +45,10 @@ namespace Telravex.Acs.Services.Store.LocationsAdministration
         {
             try
             {
-                // The duplicate check runs only for an existing record (Id above zero) that is not
-                // being deleted. A new record with Id 0 is stored without this check, and a delete
+                // The duplicate check runs for every record that is not being deleted, including
+                // a new record with Id 0, and a delete
                 // is never refused as a duplicate.
-                if ((0 < request.State.Id) && (!request.State.DoDelete) && (DoesLocationExists(request.State.Name, request.State.Code, request.State.Id, LocationType.State)))
+                if ((0 <= request.State.Id) && (!request.State.DoDelete) && (DoesLocationExists(request.State.Name, request.State.Code, request.State.Id, LocationType.State)))
                 {
                     throw new FaultException<LocationsAdministrationFault>(new LocationsAdministrationFault(), faultReasonStateExist);
                 }
@@ -80,9 +80,9 @@ namespace Telravex.Acs.Services.Store.LocationsAdministration
         {
             try
             {
-                // Uses the same rule as SetState: only an existing country that is not being
-                // deleted is checked for duplicates.
-                if ((0 < request.Country.Id) && (!request.Country.DoDelete) && (DoesLocationExists(request.Country.Name, request.Country.Code, request.Country.Id, LocationType.Country)))
+                // Uses the same rule as SetState: every country that is not being
+                // deleted, new or existing, is checked for duplicates.
+                if ((0 <= request.Country.Id) && (!request.Country.DoDelete) && (DoesLocationExists(request.Country.Name, request.Country.Code, request.Country.Id, LocationType.Country)))
                 {
                     throw new FaultException<LocationsAdministrationFault>(new LocationsAdministrationFault(), faultReasonCountryExist);
                 }
