@@ -37,6 +37,11 @@ namespace Telravex.Acs.Services
                 Minute = Math.Floor((Input - Degree) * 60);
                 Second = Math.Floor((Input - Degree - Minute / 60) * 3600);
                 Degree = -1 * Degree;
+                if (Degree == 0)
+                {
+                    Minute = -1 * Minute;
+                    Second = -1 * Second;
+                }
             }
             else
             {
