@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Net;
 using System.Text;
 using Telravex.Acs.Dto.OrderProcessing;
@@ -66,9 +67,15 @@ namespace Telravex.PaymentGateways
             }
             else if (typeof(BankPayment) == payment.GetType())
             {
-                // Every bank payment is sent as an immediate AUTH_CAPTURE whatever transactionType
-                // says.
-                returnValue = ProcessRequest(payment, GetBankPaymentSpecificParameters(payment), currency);
+                // A void or refund is sent as VOID or CREDIT of the earlier transaction; every other
+                // bank payment is sent as an immediate AUTH_CAPTURE.
+                var bankPaymentParameters = GetBankPaymentSpecificParameters(payment);
+                if (transactionType.ToString() == "Void" || transactionType.ToString() == "Refund")
+                {
+                    bankPaymentParameters.Set("x_type", transactionType.ToString() == "Void" ? "VOID" : "CREDIT");
+                    bankPaymentParameters.Add("x_trans_id", payment.TransactionId);
+                }
+                returnValue = ProcessRequest(payment, bankPaymentParameters, currency);
             }
 
             return returnValue;
@@ -119,9 +126,8 @@ namespace Telravex.PaymentGateways
             gatewayPaymentParameters.Add("x_method", "CC");
             var creditCardPayment = (CreditCardPayment) payment;
             gatewayPaymentParameters.Add("x_card_num", creditCardPayment.AccountNumber);
-            // The expiry goes out in the current culture's short date format, so the text sent
-            // depends on the server's regional settings.
-            gatewayPaymentParameters.Add("x_exp_date", creditCardPayment.Expiry.ToShortDateString());
+            // The expiry goes out as month/year, independent of the server's regional settings.
+            gatewayPaymentParameters.Add("x_exp_date", creditCardPayment.Expiry.ToString("MM/yy", CultureInfo.InvariantCulture));
             gatewayPaymentParameters.Add("x_card_code", creditCardPayment.Csc);
             gatewayPaymentParameters.Add("x_type", "AUTH_CAPTURE");
 
@@ -151,7 +157,7 @@ namespace Telravex.PaymentGateways
             gatewayPaymentParameters.Add("x_method", "CC");
             var creditCardPayment = (CreditCardPayment)payment;
             gatewayPaymentParameters.Add("x_card_num", creditCardPayment.AccountNumber);
-            gatewayPaymentParameters.Add("x_exp_date", creditCardPayment.Expiry.ToShortDateString());
+            gatewayPaymentParameters.Add("x_exp_date", creditCardPayment.Expiry.ToString("MM/yy", CultureInfo.InvariantCulture));
             gatewayPaymentParameters.Add("x_card_code", creditCardPayment.Csc);
             gatewayPaymentParameters.Add("x_type", "AUTH_ONLY");
 
