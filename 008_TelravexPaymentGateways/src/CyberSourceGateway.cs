@@ -337,6 +337,8 @@ namespace Telravex.PaymentGateways
 
                     success = true;
                 }
+
+                client.Close();
             }
             catch (FaultException fe)
             {
