@@ -5,6 +5,7 @@ using Telravex.Acs.Dto.OrderProcessing;
 using System.Net;
 using System.IO;
 using System.Configuration;
+using System.Globalization;
 
 namespace Telravex.PaymentGateways
 {
@@ -32,6 +33,9 @@ namespace Telravex.PaymentGateways
             {
                 // The switch matches on the enum's name. Any value not listed returns false and
                 // leaves _error unchanged.
+                string testUrl = TestUrl, liveUrl = LiveUrl;
+                try
+                {
                 switch (transactionType.ToString())
                 {
                     case "AuthorizeAndCapture":
@@ -63,6 +67,12 @@ namespace Telravex.PaymentGateways
                         _error = "ReAuthorize is not supported by SagePay.";
                         isSuccessful = false;
                         break;
+                }
+                }
+                finally
+                {
+                    TestUrl = testUrl;
+                    LiveUrl = liveUrl;
                 }
             }
             else if (typeof(BankPayment) == payment.GetType())
@@ -157,7 +167,7 @@ namespace Telravex.PaymentGateways
             }
             // "#0.00" always gives two decimals and at least one integer digit. For example, 5
             // gives "5.00" and 0.5 gives "0.50".
-            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00"));
+            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00", CultureInfo.InvariantCulture));
             CreditCardPayment creditCard = (CreditCardPayment)payment;
             parameters.Append("&CardHolder=" + FormEncode(creditCard.AccountName));
             parameters.Append("&CardNumber=" + FormEncode(creditCard.AccountNumber));
@@ -208,7 +218,7 @@ namespace Telravex.PaymentGateways
             string[] parts = authorizationCode.Split('|');
 
             parameters.Append("&TxType=AUTHORISE");
-            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00"));
+            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00", CultureInfo.InvariantCulture));
             parameters.Append("&Description=AUTHORISE" + orderId);                                   
             parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2].ToString()));
             parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1].ToString()));
@@ -241,7 +251,7 @@ namespace Telravex.PaymentGateways
             string[] parts = authorizationCode.Split('|');
 
             parameters.Append("&TxType=REFUND");
-            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00"));
+            parameters.Append("&Amount=" + payment.Amount.ToString("#0.00", CultureInfo.InvariantCulture));
             parameters.Append("&Description=REFUND" + orderId);
             parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2].ToString()));
             parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1].ToString()));
