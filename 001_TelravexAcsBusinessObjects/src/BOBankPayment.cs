@@ -30,7 +30,7 @@ namespace Telravex.Acs.BusinessObjects
                 IsDirty = true;
                 _bankAccount = value;
                 // The foreign key is copied from the value at set time. A null value throws, and
-                // an account created later leaves the key stale until Create reassigns it.
+                // an account created later leaves the key stale until Create or Update reassigns it.
                 _bankPayment.BankAccountId = _bankAccount.Id;
             }
         }
@@ -190,6 +190,8 @@ namespace Telravex.Acs.BusinessObjects
             // row.
             base.Id = _bankPayment.PaymentId;
             base.Update();
+            _bankAccount.Store();
+            _bankPayment.BankAccountId = _bankAccount.Id;
             Database.BankPaymentUpdate(_bankPayment);
         }
 
