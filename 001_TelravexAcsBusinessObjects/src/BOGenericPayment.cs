@@ -122,6 +122,7 @@ namespace Telravex.Acs.BusinessObjects
         {
             if (!IsRestored && 0 < Id)
             {
+                base.Restore();
                 _genericPayment = Database.GenericPaymentReadById(Id).DefaultIfEmpty(new GenericPayment()).First();
                 // Only the type's Id is set here; its fields are read when GenericPaymentType is
                 // first accessed.
