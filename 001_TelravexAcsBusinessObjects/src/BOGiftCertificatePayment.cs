@@ -113,6 +113,7 @@ namespace Telravex.Acs.BusinessObjects
         {
             if (!IsRestored && 0 < Id)
             {
+                base.Restore();
                 _giftCertificatePayment = Database.GiftCertificatePaymentReadById(Id).DefaultIfEmpty(new GiftCertificatePayment()).First();
                 // Only the certificate's Id is set here; its data is read on first access.
                 _giftCertificate.Id = _giftCertificatePayment.GiftCertificateId;
