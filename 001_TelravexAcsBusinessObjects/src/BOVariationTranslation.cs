@@ -18,10 +18,6 @@ namespace Telravex.Acs.BusinessObjects
 
         #region Public properties.
 
-        /// <summary>
-        /// Until a row is supplied by the internal constructor the field is null, so these
-        /// accessors throw on an object made with the parameterless constructor.
-        /// </summary>
         public override long Id
         {
             get { return _variationTranslation.VariationTranslationId; }
@@ -54,6 +50,7 @@ namespace Telravex.Acs.BusinessObjects
 
         public BOVariationTranslation()
         {
+            _variationTranslation = new VariationTranslation();
         }
 
         /// <summary>
