@@ -46,12 +46,9 @@ namespace Telravex.Acs.BusinessObjects
 
         #region Constructor / Initialization
 
-        /// <summary>
-        /// Leaves the wrapped row null, so every property throws NullReferenceException on this
-        /// instance.
-        /// </summary>
         public BOVariationTypeTranslation()
         {
+            _variationTypeTranslation = new Dal.VariationTypeTranslation();
         }
 
         internal BOVariationTypeTranslation(Dal.VariationTypeTranslation variationTypeTranslation)
