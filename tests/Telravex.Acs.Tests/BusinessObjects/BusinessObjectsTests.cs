@@ -60,6 +60,23 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void CustomerUpdateKeepsAnUnchangedDiscountBesideAnEditedOne()
+        {
+            IBOCustomer customer = new BOCustomer { Shop = new BOShop(1), UserLogin = "discounts-" + Guid.NewGuid(), UserId = Guid.NewGuid() };
+            customer.Discounts.Add(new BOCustomerDiscount { Name = "Loyal", Amount = 5m });
+            customer.Discounts.Add(new BOCustomerDiscount { Name = "Staff", Amount = 8m });
+            customer.Store();
+
+            IBOCustomer loaded = BOCustomer.GetCustomer(customer.Id);
+            loaded.Discounts.Single(d => d.Name == "Staff").Amount = 9m;
+            loaded.UserLogin = loaded.UserLogin + "-renamed";
+            loaded.Store();
+
+            IBOCustomerDiscountCollection stored = BOCustomer.GetCustomer(customer.Id).Discounts;
+            Assert.Equal(new[] { "Loyal:5", "Staff:9" }, stored.Select(d => d.Name + ":" + d.Amount.ToString("0")).OrderBy(d => d));
+        }
+
+        [Fact]
         public void PurchaseDiscountTakesItsAmountOffATotalWithinItsBand()
         {
             long shopId = NewShopId();
