@@ -60,6 +60,31 @@ namespace Telravex.Acs.Tests.Services.Entities006
         }
 
         [Fact]
+        public void BankPaymentUpdateKeepsItsStatusAndAccount()
+        {
+            long orderId = Math.Abs(Guid.NewGuid().GetHashCode()) + 1000L;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                db.Orders.InsertOnSubmit(new Order { OrderId = orderId, CurrencyId = 1, OrderStatusId = 1 });
+                db.SubmitChanges();
+            }
+
+            payments.SetPayment(new SetPaymentRequest { Payment = new DCPayment { PaymentType = "BankPayment", AccountType = "Checking", AccountName = "Ann Archer", BankName = "First Bank", CheckNumber = "101", ContactId = 1, Order = orderId, Status = "Completed", Amount = 40m } });
+            DCPayment stored = payments.GetPaymentsByOrderId(new GetPaymentsByOrderIdRequest { OrderId = orderId }).Payments.Single();
+
+            // No status is sent with the new check number: the payment keeps the one it has.
+            stored.Status = null;
+            stored.CheckNumber = "102";
+            payments.SetPayment(new SetPaymentRequest { Payment = stored });
+
+            DCPayment updated = payments.GetPaymentsByOrderId(new GetPaymentsByOrderIdRequest { OrderId = orderId }).Payments.Single();
+            Assert.Equal("102", updated.CheckNumber);
+            Assert.Equal("Completed", updated.Status);
+            Assert.Equal("Ann Archer", updated.AccountName);
+            Assert.Equal("First Bank", updated.BankName);
+        }
+
+        [Fact]
         public void PayPalCheckoutWithoutATotalIsAPaymentsFault()
         {
             Assert.Throws<FaultException<PaymentsFault>>(() => payments.ProcessPayPalExpressCheckout(new ProcessPayPalExpressCheckoutRequest { ShopId = 1, OrderTotal = 0m, Currency = "USD", OrderId = 502 }));
