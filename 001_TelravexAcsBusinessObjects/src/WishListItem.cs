@@ -105,6 +105,7 @@ namespace Telravex.Acs.BusinessObjects
                     // A missing row yields a new empty data object instead of an exception,
                     // replacing any values already set.
                     _wishListItem = Database.WishListItemReadById(Id).DefaultIfEmpty(new Dal.WishListItem()).First();
+                    IsRestored = true;
                 }
             }
         }
