@@ -55,11 +55,9 @@ namespace Telravex.Acs.BusinessObjects
             set { _pageContentTranslation.PageContentTranslationId = value; }
         }
 
-        /// <summary>
-        /// Leaves the wrapped row null, so every property throws until the row constructor is used.
-        /// </summary>
         public PageContentTranslation()
         {
+            _pageContentTranslation = new Dal.PageContentTranslation();
         }
 
         internal PageContentTranslation(Dal.PageContentTranslation pageContentTranslation)
