@@ -82,12 +82,12 @@ namespace Telravex.Acs.BusinessObjects
         }
 
         /// <summary>
-        /// Only the base discount comes from the row here, so the purchase bounds and shop start
-        /// empty.
+        /// The base discount comes from the row here, and the purchase row is read by its id.
         /// </summary>
         internal BOPurchaseDiscount(Discount discount) : base(discount)
         {
-            InitializeFields();
+            _purchaseDiscount = Database.PurchaseDiscountReadById(base.Id).DefaultIfEmpty(new PurchaseDiscount()).First();
+            Id = base.Id;
             IsRestored = true;
         }
 
@@ -106,6 +106,7 @@ namespace Telravex.Acs.BusinessObjects
             {
                 _purchaseDiscount =
                     Database.PurchaseDiscountReadById(Id).DefaultIfEmpty(new PurchaseDiscount()).First();
+                base.Restore();
                 IsRestored = true;
             }
         }
