@@ -55,6 +55,22 @@ namespace Telravex.Acs.Tests.Services.Customers
         }
 
         [Fact]
+        public void GroupsNotLinkedToADepartmentAreEachListedOnce()
+        {
+            long linked = groups.CreateCustomerGroup(new CreateCustomerGroupRequest { ShopId = 1, Name = "Group" + Guid.NewGuid().ToString("N"), Priority = 1 }).Id;
+            long unlinked = groups.CreateCustomerGroup(new CreateCustomerGroupRequest { ShopId = 1, Name = "Group" + Guid.NewGuid().ToString("N"), Priority = 1 }).Id;
+            long departmentId = 800000 + linked, otherDepartmentId = 900000 + linked;
+            groups.AddDepartmentToGroups(new AddDepartmentToGroupsRequest { GroupIds = new List<long> { linked }, DepartmentId = departmentId });
+            groups.AddDepartmentToGroups(new AddDepartmentToGroupsRequest { GroupIds = new List<long> { linked }, DepartmentId = otherDepartmentId });
+
+            List<long> listed = groups.GetUnAssociatedCustomerGroupsByDepartment(new GetUnAssociatedCustomerGroupsByDepartmentRequest { DepartmentId = departmentId })
+                .CustomerGroups.Select(g => g.CustomerGroupId).ToList();
+
+            Assert.Single(listed, unlinked);
+            Assert.DoesNotContain(linked, listed);
+        }
+
+        [Fact]
         public void PropertiesAreSetAndRemovedByName()
         {
             long bagId = bags.CreatePropertyBag(new CreatePropertyBagRequest { Properties = new Dictionary<string, string> { { "a", "1" }, { "b", "2" } } }).PropertyBagId;
