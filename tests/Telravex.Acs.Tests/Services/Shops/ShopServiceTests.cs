@@ -160,6 +160,28 @@ namespace Telravex.Acs.Tests.Services.Shops
         }
 
         [Fact]
+        public void ImportReadsARecordAfterABlankLine()
+        {
+            UseImportEol();
+            string name = "Maker " + Guid.NewGuid().ToString("N");
+            string file = ImportFile("Name,Url,Logo,SortOrder,IsHidden", "\n\"" + name + "\",http://maker/,,3,false");
+
+            shops.DoImport(new DoImportRequest { ImportExport = Import(file, "Manufacturer", new Dictionary<string, string> { { "Name", "Name" }, { "Url", "Url" }, { "SortOrder", "SortOrder" }, { "IsHidden", "IsHidden" }, { "Logo", "Logo" } }) });
+
+            Manufacturer stored = null;
+            for (int i = 0; i < 100 && stored == null; i++)
+            {
+                Thread.Sleep(100);
+                using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                {
+                    stored = db.Manufacturers.Where(m => m.Name == name).FirstOrDefault();
+                }
+            }
+            Assert.NotNull(stored);
+            Assert.Equal(3, stored.SortOrder);
+        }
+
+        [Fact]
         public void ImportedProductsAreFoundByTheirManufacturer()
         {
             UseImportEol();
