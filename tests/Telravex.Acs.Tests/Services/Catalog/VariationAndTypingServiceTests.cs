@@ -77,6 +77,17 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         [Fact]
+        public void ProductTypeIsCreatedForAShopWhenAnotherShopHasItsName()
+        {
+            string typeName = "Toy " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            typing.CreateProductType(new CreateProductTypeRequest { ProductType = new ProductType { ShopId = 2, Name = typeName, Fields = new List<FieldDefinition>() } });
+
+            typing.CreateProductType(new CreateProductTypeRequest { ProductType = new ProductType { ShopId = 1, Name = typeName, Fields = new List<FieldDefinition>() } });
+
+            Assert.Single(typing.GetProductTypes(new GetProductTypesRequest { ShopId = 1 }).ProductTypes, t => t.Name == typeName);
+        }
+
+        [Fact]
         public void ProductTypeValuesAreSavedReadAndGuardTheTypeFromDeletionWhichTakesItsFields()
         {
             string typeName = "Book " + Guid.NewGuid().ToString("N").Substring(0, 8);
