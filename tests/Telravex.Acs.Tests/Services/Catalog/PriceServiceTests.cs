@@ -92,6 +92,13 @@ namespace Telravex.Acs.Tests.Services.Catalog
             ProductVariationPrice price = Assert.Single(variations.GetProductVariation(new GetProductVariationRequest { ProductVariationId = id, ShopId = 1, LanguageLocalization = "en-US" }).ProductVariation.Prices);
             Assert.Equal("USD", price.CurrencyCode);
             Assert.Equal(1.5m, price.SellingModifier);
+
+            // An update in a currency the product lacks is refused and leaves the stored prices as they were.
+            ProductVariationCore update = new ProductVariationCore { Id = id, ProductId = productId, VariationId = variationId, Active = true, Quantity = 1,
+                Prices = new List<ProductVariationPrice> { new ProductVariationPrice { CurrencyCode = "EUR", ListModifier = 3m, SellingModifier = 2.5m } } };
+            Assert.Equal(ProductVariationsFault.FaultDetail.CurrencyNotFound, Assert.Throws<FaultException<ProductVariationsFault>>(
+                () => variations.UpdateProductVariation(new UpdateProductVariationRequest { ProductVariation = update })).Detail.Detail);
+            Assert.Equal(1.5m, Assert.Single(variations.GetProductVariation(new GetProductVariationRequest { ProductVariationId = id, ShopId = 1, LanguageLocalization = "en-US" }).ProductVariation.Prices).SellingModifier);
         }
 
         [Fact]
