@@ -106,6 +106,14 @@ namespace Telravex.Acs.Tests.Services.Shipping
                 Assert.Throws<FaultException<ShippingMethodPriceFault>>(() => prices.Add(new AddShippingMethodPriceRequest { ShippingMethodId = methodId, Currency = "XYZ", Amount = 6m })).Detail.Detail);
             Assert.Equal(ShippingMethodPriceFault.FaultDetail.ShippingMethodNotFound,
                 Assert.Throws<FaultException<ShippingMethodPriceFault>>(() => prices.Add(new AddShippingMethodPriceRequest { ShippingMethodId = 987654321, Currency = "USD", Amount = 6m })).Detail.Detail);
+
+            // The method has no EUR price until its USD price is moved to EUR.
+            GetShippingMethodPriceByCurrencyRequest inEuros = new GetShippingMethodPriceByCurrencyRequest { ShippingMethodId = methodId, Currency = "EUR" };
+            Assert.Null(prices.ReadByShippingMethodAndCurrency(inEuros).Price);
+            long priceId = prices.ReadByShippingMethod(new GetShippingMethodPricesByShippingMethodRequest { ShippingMethodId = methodId }).Prices.Single().ShippingMethodPriceId;
+            prices.UpdateByShippingMethodAndCurrency(new UpdateShippingMethodPriceByShippingMethodAndCurrencyRequest { ShippingMethodPriceId = priceId, ShippingMethodId = methodId, Currency = "EUR", Amount = 7m });
+            Assert.Equal(7m, prices.ReadByShippingMethodAndCurrency(inEuros).Price.Amount);
+            Assert.Equal("USD", prices.ReadByShippingMethod(new GetShippingMethodPricesByShippingMethodRequest { ShippingMethodId = PricedMethod(NewCarrier(), 5m) }).Prices.Single().Currency);
         }
 
         [Fact]
