@@ -229,5 +229,23 @@ namespace Telravex.Acs.Tests.Services.Orders
                 carts.GetShoppingCartFromId(new GetShoppingCartFromIdRequest { ShoppingCartId = 987654321, CurrencyCode = "USD", LocalCode = "en-US" }, 1));
             Assert.Equal(ShoppingCartsFault.FaultDetail.InvalidShoppingCartId, fault.Detail.Detail);
         }
+
+        [Fact]
+        public void AdminCheckoutCountsALineOnceThoughItsProductHasAGroupPriceToo()
+        {
+            long productId = OrderData.Product(host, 20m);
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                CustomerGroup group = new CustomerGroup { ShopId = 1, Name = "Trade " + Guid.NewGuid().ToString("N").Substring(0, 8) };
+                db.CustomerGroups.InsertOnSubmit(group);
+                db.SubmitChanges();
+                db.ProductPrices.InsertOnSubmit(new ProductPrice { ProductId = productId, CurrencyId = 1, CustomerGroupId = group.CustomerGroupId, List = 15m, Selling = 15m });
+                db.SubmitChanges();
+            }
+            long cartId = carts.CreateShoppingCart(new CreateShoppingCartRequest { ShopId = 1, SessionGuid = Guid.NewGuid() }).ShoppingCartId;
+            OrderData.AddToCart(cartId, productId, 1);
+
+            Assert.Equal(20m, carts.GetShoppingCartForAdminCheckout(new GetShoppingCartFromIdRequest { ShoppingCartId = cartId, CurrencyCode = "USD", LocalCode = "en-US" }, 1).ShoppingCart.SubTotal);
+        }
     }
 }
