@@ -73,6 +73,10 @@ namespace Telravex.Acs.Tests.Services.Orders
             Assert.Equal(code, applied.Code);
             Assert.Equal(8m, applied.Amount);
             Assert.Equal(code, promotions.ReadPromotionByCode(new ReadPromotionByCodeRequest { PromotionCode = code, ShopId = 1 }).Promotion.Code);
+
+            // The same when Obretra keeps the coupon as reusable.
+            Obretra.Dal.ObretraStore.Coupons[code] = new Obretra.Dal.CouponManagement.Coupon { Code = code, ReusableCoupon = true };
+            Assert.Equal(8m, Apply(code, Cart(OrderData.Product(host, 80m)), 80m).Amount);
         }
 
         [Fact]
