@@ -46,6 +46,10 @@ namespace Telravex.Acs.Tests.Services.Orders
 
             profile.Name = name + " again";
             Assert.Throws<FaultException<RecurringProfilesFault>>(() => profiles.CreateRecurringProfile(new CreateRecurringProfileRequest { RecurringProfile = profile }));
+
+            // Another shop may use the name too, and each shop finds its own profile by it.
+            profiles.CreateRecurringProfile(new CreateRecurringProfileRequest { RecurringProfile = new DtoRecurringProfile { ShopId = 2, Name = name, Duration = duration + 1, DurationModifierId = 1, RecurringCount = 12, FailureAttempts = 3 } });
+            Assert.NotEqual(profileId, profiles.GetRecurringProfileByName(new GetRecurringProfileByNameRequest { Name = name, ShopId = 2 }).RecurringProfile.Id);
         }
 
         [Fact]
