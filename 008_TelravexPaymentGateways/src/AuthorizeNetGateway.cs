@@ -243,7 +243,7 @@ namespace Telravex.PaymentGateways
 
             // --- Transaction Information
             // x_amount - amount of the payment/transaction
-            parms.Add("x_amount", payment.Amount.ToString());
+            parms.Add("x_amount", payment.Amount.ToString(CultureInfo.InvariantCulture));
 
             // ---- Billing Address Information          
             parms.Add(gatewayPaymentParameters);
