@@ -291,11 +291,11 @@ namespace Telravex.PaymentGateways
             PurchaseTotals purchaseTotals = new PurchaseTotals()
             {
                 currency = currency,
-                grandTotalAmount = payment.Amount.ToString(),
+                grandTotalAmount = payment.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture),
             };
 
-            // The amount is sent using the current culture's ToString. A culture with a comma
-            // decimal separator would send "12,50" instead of "12.50".
+            // The amount is sent with the invariant culture, so "12.50" goes out whatever the
+            // server's decimal separator.
             request.purchaseTotals = purchaseTotals;
 
             TransactionProcessorClient client = null;
