@@ -128,7 +128,7 @@ namespace Telravex.PaymentGateways
                 // The positional arguments follow the service's CCSale signature, so their order
                 // must match it exactly. The expiry is sent as MMyy, for example March 2027
                 // becomes "0327".
-                response = client.CCSale(Login, Password, payment.Amount.ToString(), "0", "0", string.Empty,
+                response = client.CCSale(Login, Password, payment.Amount.ToString(System.Globalization.CultureInfo.InvariantCulture), "0", "0", string.Empty,
                     payment.AccountNumber.ToString(), payment.AccountName, payment.Expiry.ToString("MMyy"),
                     payment.Csc, string.Empty, address,
                     payment.Contact.Address.PostalCode, string.Empty, string.Empty, string.Empty,
