@@ -113,7 +113,7 @@ namespace Telravex.PaymentGateways
             xmlNode = _preAuthXML.SelectSingleNode("//CreditCard//Expires");
             if (xmlNode != null)
             {
-                xmlNode.InnerText = string.Format("{0:MM/yy}", _payment.Expiry);
+                xmlNode.InnerText = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:MM/yy}", _payment.Expiry);
                 // Throws NullReferenceException if the template's Expires element has no Locale
                 // attribute; the same applies to Currency on Total, StateTax and TaxExempt.
                 xmlNode.Attributes["Locale"].Value = currencyCode;
