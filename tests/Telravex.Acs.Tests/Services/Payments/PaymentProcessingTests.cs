@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
@@ -9,6 +10,7 @@ using Telravex.Acs.Tests.Hosting;
 using Telravex.PaymentGateways;
 using Xunit;
 using DalCreditCardPayment = Telravex.Acs.Dal.CreditCardPayment;
+using DtoBankPayment = Telravex.Acs.Dto.OrderProcessing.BankPayment;
 using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
 
 namespace Telravex.Acs.Tests.Services.Payments
@@ -20,7 +22,7 @@ namespace Telravex.Acs.Tests.Services.Payments
     [Collection("Host")]
     public class PaymentProcessingTests
     {
-        private const long ManualProcessing = 1, AuthorizeNet = 2, CyberSource = 3, PayFuse = 4;
+        private const long ManualProcessing = 1, AuthorizeNet = 2, CyberSource = 3, PayFuse = 4, SagePay = 7;
 
         private static long lastOrderId = 900000;
 
@@ -75,6 +77,38 @@ namespace Telravex.Acs.Tests.Services.Payments
             Assert.False(response.PaymentProcessStatus);
             Assert.Equal(gateway.AuthorizationCode, Stored(paymentId).AuthorizationCode);
             Assert.Throws<FaultException<PaymentProcessingFault>>(() => processing.ProcessPayment(new ProcessPaymentRequest { PaymentId = 987654321, OrderId = 1, TransactionType = PaymentTransactionType.Capture }));
+        }
+
+        /// <summary>A server in Germany writes dates as 31.12.2030 and amounts as 40,00; the processors take neither.</summary>
+        [Theory]
+        [InlineData(AuthorizeNet)]
+        [InlineData(SagePay)]
+        public void GatewayAuthorizesOnAServerWithAGermanCulture(long gatewayId)
+        {
+            IPaymentGateway gateway = Gateway(gatewayId);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(gateway.ProcessPayment(Card(40m), 1, "USD", PaymentTransactionType.Authorize), gateway.Error);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void AuthorizeNetVoidsTheEarlierTransactionOfABankPayment()
+        {
+            IPaymentGateway gateway = Gateway(AuthorizeNet);
+            var payment = new DtoBankPayment { Amount = 40m, AccountNumber = "123456789", AccountName = "Ann Lee", BankName = "First Bank", RoutingNumber = "011000015", Contact = Card(40m).Contact };
+            Assert.True(gateway.ProcessPayment(payment, 1, "USD", PaymentTransactionType.AuthorizeAndCapture), gateway.Error);
+            payment.TransactionId = gateway.TransactionKey;
+
+            Assert.True(gateway.ProcessPayment(payment, 1, "USD", PaymentTransactionType.Void), gateway.Error);
+            // A void answers with the transaction it voids; a new charge would have a new id.
+            Assert.Equal(payment.TransactionId, gateway.TransactionKey);
         }
 
         /// <summary>The seeded gateway row's gateway, as the processing logic builds it.</summary>
