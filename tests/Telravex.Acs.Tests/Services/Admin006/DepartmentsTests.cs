@@ -34,7 +34,10 @@ namespace Telravex.Acs.Tests.Services.Admin006
             GetDepartmentByNameResponse found = departments.GetDepartmentByName(new GetDepartmentByNameRequest { DepartmentName = "Garden " + suffix + "/Tools " + suffix, LanguageLocalization = "en-US", ShopId = 1 });
             Assert.Equal(childId, found.Department.Id);
             Assert.Equal(parentId, found.Department.ParentId);
+            // A path ending with a slash names the same department.
+            Assert.Equal(childId, departments.GetDepartmentByName(new GetDepartmentByNameRequest { DepartmentName = "Garden " + suffix + "/Tools " + suffix + "/", LanguageLocalization = "en-US", ShopId = 1 }).Department.Id);
 
+            Assert.Equal(new[] { childId }, departments.GetChildOrSiblingDepartments(new GetChildOrSiblingDepartmentsRequest { ParentId = parentId, LanguageLocalization = "en-US", ShopId = 1 }).Departments.Select(d => d.Id));
             Assert.Equal(new[] { childId }, departments.GetDepartmentChildren(new GetDepartmentChildrenRequest { ParentId = parentId, LanguageLocalization = "en-US", ShopId = 1 }).Departments.Select(d => d.Department.Id));
         }
 

@@ -39,6 +39,9 @@ namespace Telravex.Acs.Tests.Services.Admin006
             south.Name = north.Name;
             FaultException<LocationsAdministrationFault> fault = Assert.Throws<FaultException<LocationsAdministrationFault>>(() => administration.SetState(new SetStateRequest { State = south }));
             Assert.Equal("A Duplicate State Already Exists", fault.Reason.ToString());
+            // A new state may not take another's name either.
+            fault = Assert.Throws<FaultException<LocationsAdministrationFault>>(() => administration.SetState(new SetStateRequest { State = new DCState { Name = north.Name, Code = "X" + suffix, CountryId = country.Id } }));
+            Assert.Equal("A Duplicate State Already Exists", fault.Reason.ToString());
 
             // A deleted country is kept hidden and no longer listed.
             country.DoDelete = true;

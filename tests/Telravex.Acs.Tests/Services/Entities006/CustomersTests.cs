@@ -91,6 +91,18 @@ namespace Telravex.Acs.Tests.Services.Entities006
         }
 
         [Fact]
+        public void CustomerUpdatedAsInactiveStaysInactive()
+        {
+            long customerId = customers.CreateCustomer(NewCustomer("secret1")).Id;
+            Customer customer = customers.GetCustomer(new GetCustomerRequest { CustomerId = customerId }).Customer;
+            Assert.True(customer.IsActive);
+
+            customer.IsActive = false;
+            customers.UpdateCustomer(new UpdateCustomerRequest { Id = customerId, Customer = customer });
+            Assert.False(customers.GetCustomer(new GetCustomerRequest { CustomerId = customerId }).Customer.IsActive);
+        }
+
+        [Fact]
         public void ContactIsCreatedFoundAndSubscribed()
         {
             string email = Guid.NewGuid().ToString("N") + "@example.com";

@@ -82,5 +82,26 @@ namespace Telravex.Acs.Tests.Services.Entities006
             Assert.Equal(new[] { 40m, 35m }, detail.LineItems.Select(l => l.TotalPrice));
             Assert.Equal(82m, detail.Summary.OrderTotal);
         }
+
+        [Fact]
+        public void OrderSetCompleteTwiceTakesItsLinesFromStockOnce()
+        {
+            PlacedOrder placed = OrderServiceTests.PlaceOrder(host);
+            long shipmentId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                shipmentId = db.OrderDetails.First(d => d.OrderId == placed.OrderId).ShipmentId.Value;
+                db.Inventories.InsertOnSubmit(new Inventory { ProductId = placed.ProductIds[0], WarehouseId = 1, Quantity = 10 });
+                db.SubmitChanges();
+            }
+
+            orders.SetOrder(new SetOrderRequest { OrderId = placed.OrderId, Status = "Complete", ShipmentId = shipmentId });
+            orders.SetOrder(new SetOrderRequest { OrderId = placed.OrderId, Notes = "Left at the door", Status = "Complete", ShipmentId = shipmentId });
+
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Assert.Equal(8, db.Inventories.Single(i => i.ProductId == placed.ProductIds[0]).Quantity);
+            }
+        }
     }
 }

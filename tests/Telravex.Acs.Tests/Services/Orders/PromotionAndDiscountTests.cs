@@ -124,6 +124,10 @@ namespace Telravex.Acs.Tests.Services.Orders
             Assert.Equal(1, found.Uses);
             Assert.Empty(discounts.GetUserDiscountsByCodeAndDateRange(new GetUserDiscountsByCodeAndDateRangeRequest { Code = code, StartDate = DateTime.Today.AddDays(31), EndDate = DateTime.Today.AddDays(40), ShopId = 1 }).UserDiscounts);
             Assert.Equal(1, administration.GetUserDiscount(new GetUserDiscountRequest { UserDiscountId = id }).UserDiscount.ShopId);
+
+            // The count sent is what remains, so setting it again changes nothing.
+            discounts.SetUserDiscountUsesRemaining(new SetUserDiscountUsesRemainingRequest { Id = id, Count = 1 });
+            Assert.Equal(1, administration.GetUserDiscount(new GetUserDiscountRequest { UserDiscountId = id }).UserDiscount.Uses);
         }
     }
 }
