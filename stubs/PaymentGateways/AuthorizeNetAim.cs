@@ -102,7 +102,7 @@ namespace Telravex.Stubs.PaymentGateways
                         return Result(fields, "3", "33", "x_trans_id cannot be left blank.");
                     if (!Regex.IsMatch(form["x_trans_id"], "^[0-9]+$"))
                         return Result(fields, "3", "16", "The transaction cannot be found.");
-                    if (type == "CREDIT" && string.IsNullOrEmpty(cardNumber))
+                    if (type == "CREDIT" && method != "ECHECK" && string.IsNullOrEmpty(cardNumber))
                         return Result(fields, "3", "33", "x_card_num cannot be left blank.");
                     if (type != "VOID" && (!amount.HasValue || amount.Value <= 0))
                         return Result(fields, "3", "5", "A valid amount is required.");
@@ -144,18 +144,11 @@ namespace Telravex.Stubs.PaymentGateways
             return Regex.IsMatch(cardCode, "^[0-9]{3,4}$") ? "M" : "N";
         }
 
-        /// <summary>
-        /// The expiry as MMYY, MM/YY, MM-YY, MMYYYY, MM/YYYY or MM-YYYY, or a date written month first
-        /// (M/d/yyyy, as a short date prints in the invariant and US cultures).
-        /// </summary>
+        /// <summary>The expiry as MMYY, MM/YY, MM-YY, MMYYYY, MM/YYYY or MM-YYYY.</summary>
         private static bool IsExpiryDate(string text)
         {
             if (string.IsNullOrEmpty(text)) return false;
-            Match match = Regex.Match(text.Trim(), "^(0[1-9]|1[0-2])[/-]?([0-9]{2}|[0-9]{4})$");
-            if (match.Success) return true;
-            DateTime date;
-            return DateTime.TryParseExact(text.Trim(), new[] { "M/d/yyyy", "MM/dd/yyyy", "M/d/yyyy H:mm:ss" },
-                CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+            return Regex.IsMatch(text.Trim(), "^(0[1-9]|1[0-2])[/-]?([0-9]{2}|[0-9]{4})$");
         }
 
         private static string CardType(string cardNumber)

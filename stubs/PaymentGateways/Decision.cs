@@ -61,7 +61,7 @@ namespace Telravex.Stubs.PaymentGateways
         public static decimal? ParseAmount(string text)
         {
             decimal amount;
-            if (string.IsNullOrEmpty(text) || !decimal.TryParse(text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
+            if (string.IsNullOrEmpty(text) || !decimal.TryParse(text.Trim(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out amount))
                 return null;
             return amount;
         }
