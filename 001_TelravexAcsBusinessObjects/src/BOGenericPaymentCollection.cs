@@ -13,11 +13,11 @@ namespace Telravex.Acs.BusinessObjects
         /// </summary>
         private void PopulateCollection(ISingleResult<GenericPayment> genericPayments)
         {
-            IBOGenericPayment booenericPayment;
+            IBOGenericPayment boGenericPayment;
             foreach (GenericPayment genericPayment in genericPayments)
             {
-                booenericPayment = new BOGenericPayment(genericPayment);
-                Add(booenericPayment);
+                boGenericPayment = new BOGenericPayment(genericPayment);
+                Add(boGenericPayment);
             }
         }
 

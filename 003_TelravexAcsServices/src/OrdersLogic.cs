@@ -961,15 +961,15 @@ namespace Telravex.Acs.Services
 
                 foreach (Dal.Warehouse warehouse in warehouses)
                 {
-                    string cleanultedEmailRuleName = RemoveSpaceAndClean(warehouse.EmailRule.Name);
+                    string cleanedEmailRuleName = RemoveSpaceAndClean(warehouse.EmailRule.Name);
 
-                    if (!cleanultedEmailRuleName.Equals("donotemailorder"))
+                    if (!cleanedEmailRuleName.Equals("donotemailorder"))
                     {
                         string template = null;
                         string paymentBlockContent = null;
                         string emailTemplate = string.Empty;
 
-                        switch (cleanultedEmailRuleName)
+                        switch (cleanedEmailRuleName)
                         {
                             case "completecustomerorder":
                                 emailTemplate = "OrderEmail";
@@ -998,7 +998,7 @@ namespace Telravex.Acs.Services
                                 break;
 
                             default:
-                                throw new LookupValueDoesNotExistException<string>(cleanultedEmailRuleName);
+                                throw new LookupValueDoesNotExistException<string>(cleanedEmailRuleName);
                         }
 
                         string productBlockContent = GetWarehouseProductBlockContent(order.LineItems, template);

@@ -6,7 +6,7 @@ using Telravex.Extensions;
 
 namespace Telravex.Acs.Services
 {
-    #region DCDCGenericPaymentTypeCollection
+    #region DCGenericPaymentTypeCollection
 
     public class DCGenericPaymentTypeCollection : DCBaseCollection<DCGenericPaymentType>
     {
