@@ -97,7 +97,6 @@ namespace Telravex.Acs.BusinessObjects
             // is used and still counts as restored.
             if (!IsRestored && 0 < Id)
             {
-                // defect#4032 fix - with default 
                 _gatewayStatus = Database.GatewayStatusReadById(Id).DefaultIfEmpty(new GatewayStatus()).DefaultIfEmpty(new GatewayStatus()).First();
                 IsRestored = true;
             }

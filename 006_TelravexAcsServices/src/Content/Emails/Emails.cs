@@ -125,7 +125,7 @@ namespace Telravex.Acs.Services.Content.Emails
             {
                 EventLogger.LogEvent(sqlException);
                 EmailsFault faultData = new EmailsFault(EmailsFault.FaultDetail.Unexpected);
-                if (sqlException.Number == 2627)
+                if (sqlException.Number == DbHelpers.SQL_UNIQUE_KEY_CONTRAINT_VIOLATION)
                 {
                     faultData = new EmailsFault(EmailsFault.FaultDetail.TemplateNameAlreadyInUse);
                 }
