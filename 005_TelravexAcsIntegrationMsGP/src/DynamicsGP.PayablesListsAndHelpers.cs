@@ -19,10 +19,10 @@ namespace Telravex.Acs.Integration.MsGP {
             // The operation name given to Invoke must match this method's own name, because the
             // base class finds the method and its SOAP attributes by that name. The array must
             // list the arguments in the same order as the parameters.
-            object[] cc = this.Invoke("GetPayablesReturnByKey", new object[] { key, Context});
+            object[] results = this.Invoke("GetPayablesReturnByKey", new object[] { key, Context});
             // The first element of the results array holds the return value. If the reply
             // deserializes to some other type, this cast throws InvalidCastException.
-            return ((PayablesReturn)(cc[0]));
+            return ((PayablesReturn)(results[0]));
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace Telravex.Acs.Integration.MsGP {
         public PayablesCreditMemo GetPayablesCreditMemoByKey(PayablesDocumentKey key, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
             // This follows the same Invoke pattern as GetPayablesReturnByKey, and so has the same
             // name and parameter-order rules.
-            object[] cc = this.Invoke("GetPayablesCreditMemoByKey", new object[] { key, Context});
-            return ((PayablesCreditMemo)(cc[0]));
+            object[] results = this.Invoke("GetPayablesCreditMemoByKey", new object[] { key, Context});
+            return ((PayablesCreditMemo)(results[0]));
         }
 
         public void GetPayablesCreditMemoByKeyAsync(PayablesDocumentKey key, Context Context) {
@@ -94,9 +94,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetVendorList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public VendorSummary[] GetVendorList(VendorCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetVendorList", new object[] { criteria, Context});
+            object[] results = this.Invoke("GetVendorList", new object[] { criteria, Context});
             // The whole reply array is returned as is, so callers must allow for an empty array.
-            return ((VendorSummary[])(cc[0]));
+            return ((VendorSummary[])(results[0]));
         }
 
         public void GetVendorListAsync(VendorCriteria criteria, Context Context) {
@@ -124,8 +124,8 @@ namespace Telravex.Acs.Integration.MsGP {
         public PayablesDocumentSummary[] GetPayablesDocumentList(PayablesDocumentCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
             // This has the same shape as GetVendorList. Only the criteria type, the result element
             // type and the operation name differ.
-            object[] cc = this.Invoke("GetPayablesDocumentList", new object[] { criteria, Context});
-            return ((PayablesDocumentSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesDocumentList", new object[] { criteria, Context});
+            return ((PayablesDocumentSummary[])(results[0]));
         }
 
         public void GetPayablesDocumentListAsync(PayablesDocumentCriteria criteria, Context Context) {
@@ -151,8 +151,8 @@ namespace Telravex.Acs.Integration.MsGP {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetPayablesInvoiceList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PayablesInvoiceSummary[] GetPayablesInvoiceList(PayablesInvoiceCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetPayablesInvoiceList", new object[] { criteria, Context});
-            return ((PayablesInvoiceSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesInvoiceList", new object[] { criteria, Context});
+            return ((PayablesInvoiceSummary[])(results[0]));
         }
 
         public void GetPayablesInvoiceListAsync(PayablesInvoiceCriteria criteria, Context Context) {
@@ -178,8 +178,8 @@ namespace Telravex.Acs.Integration.MsGP {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetPayablesFinanceChargeList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PayablesFinanceChargeSummary[] GetPayablesFinanceChargeList(PayablesFinanceChargeCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetPayablesFinanceChargeList", new object[] { criteria, Context});
-            return ((PayablesFinanceChargeSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesFinanceChargeList", new object[] { criteria, Context});
+            return ((PayablesFinanceChargeSummary[])(results[0]));
         }
 
         public void GetPayablesFinanceChargeListAsync(PayablesFinanceChargeCriteria criteria, Context Context) {
@@ -205,8 +205,8 @@ namespace Telravex.Acs.Integration.MsGP {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetPayablesMiscellaneousChargeList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PayablesMiscellaneousChargeSummary[] GetPayablesMiscellaneousChargeList(PayablesMiscellaneousChargeCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetPayablesMiscellaneousChargeList", new object[] { criteria, Context});
-            return ((PayablesMiscellaneousChargeSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesMiscellaneousChargeList", new object[] { criteria, Context});
+            return ((PayablesMiscellaneousChargeSummary[])(results[0]));
         }
 
         public void GetPayablesMiscellaneousChargeListAsync(PayablesMiscellaneousChargeCriteria criteria, Context Context) {
@@ -232,8 +232,8 @@ namespace Telravex.Acs.Integration.MsGP {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetPayablesReturnList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PayablesReturnSummary[] GetPayablesReturnList(PayablesReturnCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetPayablesReturnList", new object[] { criteria, Context});
-            return ((PayablesReturnSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesReturnList", new object[] { criteria, Context});
+            return ((PayablesReturnSummary[])(results[0]));
         }
 
         public void GetPayablesReturnListAsync(PayablesReturnCriteria criteria, Context Context) {
@@ -259,8 +259,8 @@ namespace Telravex.Acs.Integration.MsGP {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/dynamics/gp/2006/01/GetPayablesCreditMemoList", RequestNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", ResponseNamespace="http://schemas.microsoft.com/dynamics/gp/2006/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PayablesCreditMemoSummary[] GetPayablesCreditMemoList(PayablesCreditMemoCriteria criteria, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/dynamics/2006/01", IsNullable=true)] Context Context) {
-            object[] cc = this.Invoke("GetPayablesCreditMemoList", new object[] { criteria, Context});
-            return ((PayablesCreditMemoSummary[])(cc[0]));
+            object[] results = this.Invoke("GetPayablesCreditMemoList", new object[] { criteria, Context});
+            return ((PayablesCreditMemoSummary[])(results[0]));
         }
 
         public void GetPayablesCreditMemoListAsync(PayablesCreditMemoCriteria criteria, Context Context) {
