@@ -13,7 +13,7 @@ namespace Telravex.Acs.Integration.MsGP {
             add {
                 // The snapshot may be null while nobody is subscribed. Combine treats null as an
                 // empty list, so the first subscriber needs no special case.
-                GetUserAssignableBusinessObjectListCompletedEventHandler current = this.ev;
+                GetUserAssignableBusinessObjectListCompletedEventHandler current = this.GetUserAssignableBusinessObjectListCompletedEvent;
                 GetUserAssignableBusinessObjectListCompletedEventHandler expected;
                 do {
                     // expected remembers which list the new one was built from, so the swap can
@@ -32,7 +32,7 @@ namespace Telravex.Acs.Integration.MsGP {
                     // between the read and the write. When the returned value differs, another
                     // thread won the race. current now holds that thread's list, and the loop
                     // rebuilds from it, so each retry follows a successful write by someone else.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ev, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetUserAssignableBusinessObjectListCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -40,7 +40,7 @@ namespace Telravex.Acs.Integration.MsGP {
             remove {
                 // The initial read and the CompareExchange below must name the same field. When
                 // copying this block for another event, change every occurrence.
-                GetUserAssignableBusinessObjectListCompletedEventHandler current = this.ev;
+                GetUserAssignableBusinessObjectListCompletedEventHandler current = this.GetUserAssignableBusinessObjectListCompletedEvent;
                 GetUserAssignableBusinessObjectListCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -53,7 +53,7 @@ namespace Telravex.Acs.Integration.MsGP {
                     // The loop ends only when the swap has replaced the exact instance read. Two
                     // distinct lists with the same handlers would compare equal by value, which is
                     // why the exit test compares references.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ev, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetUserAssignableBusinessObjectListCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -65,22 +65,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateCustomerCompletedEventHandler CreateCustomerCompleted {
             add {
-                CreateCustomerCompletedEventHandler current = this.ew;
+                CreateCustomerCompletedEventHandler current = this.CreateCustomerCompletedEvent;
                 CreateCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCustomerCompletedEventHandler updated = ((CreateCustomerCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ew, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateCustomerCompletedEventHandler current = this.ew;
+                CreateCustomerCompletedEventHandler current = this.CreateCustomerCompletedEvent;
                 CreateCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCustomerCompletedEventHandler updated = ((CreateCustomerCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ew, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -92,22 +92,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateCustomerAddressCompletedEventHandler CreateCustomerAddressCompleted {
             add {
-                CreateCustomerAddressCompletedEventHandler current = this.ex;
+                CreateCustomerAddressCompletedEventHandler current = this.CreateCustomerAddressCompletedEvent;
                 CreateCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCustomerAddressCompletedEventHandler updated = ((CreateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ex, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateCustomerAddressCompletedEventHandler current = this.ex;
+                CreateCustomerAddressCompletedEventHandler current = this.CreateCustomerAddressCompletedEvent;
                 CreateCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCustomerAddressCompletedEventHandler updated = ((CreateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ex, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -119,22 +119,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesInvoiceCompletedEventHandler CreateReceivablesInvoiceCompleted {
             add {
-                CreateReceivablesInvoiceCompletedEventHandler current = this.ey;
+                CreateReceivablesInvoiceCompletedEventHandler current = this.CreateReceivablesInvoiceCompletedEvent;
                 CreateReceivablesInvoiceCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesInvoiceCompletedEventHandler updated = ((CreateReceivablesInvoiceCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ey, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesInvoiceCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesInvoiceCompletedEventHandler current = this.ey;
+                CreateReceivablesInvoiceCompletedEventHandler current = this.CreateReceivablesInvoiceCompletedEvent;
                 CreateReceivablesInvoiceCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesInvoiceCompletedEventHandler updated = ((CreateReceivablesInvoiceCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ey, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesInvoiceCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -146,22 +146,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesDebitMemoCompletedEventHandler CreateReceivablesDebitMemoCompleted {
             add {
-                CreateReceivablesDebitMemoCompletedEventHandler current = this.ez;
+                CreateReceivablesDebitMemoCompletedEventHandler current = this.CreateReceivablesDebitMemoCompletedEvent;
                 CreateReceivablesDebitMemoCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesDebitMemoCompletedEventHandler updated = ((CreateReceivablesDebitMemoCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ez, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesDebitMemoCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesDebitMemoCompletedEventHandler current = this.ez;
+                CreateReceivablesDebitMemoCompletedEventHandler current = this.CreateReceivablesDebitMemoCompletedEvent;
                 CreateReceivablesDebitMemoCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesDebitMemoCompletedEventHandler updated = ((CreateReceivablesDebitMemoCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ez, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesDebitMemoCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -173,22 +173,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesServiceRepairCompletedEventHandler CreateReceivablesServiceRepairCompleted {
             add {
-                CreateReceivablesServiceRepairCompletedEventHandler current = this.fa;
+                CreateReceivablesServiceRepairCompletedEventHandler current = this.CreateReceivablesServiceRepairCompletedEvent;
                 CreateReceivablesServiceRepairCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesServiceRepairCompletedEventHandler updated = ((CreateReceivablesServiceRepairCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fa, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesServiceRepairCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesServiceRepairCompletedEventHandler current = this.fa;
+                CreateReceivablesServiceRepairCompletedEventHandler current = this.CreateReceivablesServiceRepairCompletedEvent;
                 CreateReceivablesServiceRepairCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesServiceRepairCompletedEventHandler updated = ((CreateReceivablesServiceRepairCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fa, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesServiceRepairCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -200,22 +200,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesFinanceChargeCompletedEventHandler CreateReceivablesFinanceChargeCompleted {
             add {
-                CreateReceivablesFinanceChargeCompletedEventHandler current = this.fb;
+                CreateReceivablesFinanceChargeCompletedEventHandler current = this.CreateReceivablesFinanceChargeCompletedEvent;
                 CreateReceivablesFinanceChargeCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesFinanceChargeCompletedEventHandler updated = ((CreateReceivablesFinanceChargeCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesFinanceChargeCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesFinanceChargeCompletedEventHandler current = this.fb;
+                CreateReceivablesFinanceChargeCompletedEventHandler current = this.CreateReceivablesFinanceChargeCompletedEvent;
                 CreateReceivablesFinanceChargeCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesFinanceChargeCompletedEventHandler updated = ((CreateReceivablesFinanceChargeCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesFinanceChargeCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -227,22 +227,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesWarrantyCompletedEventHandler CreateReceivablesWarrantyCompleted {
             add {
-                CreateReceivablesWarrantyCompletedEventHandler current = this.fc;
+                CreateReceivablesWarrantyCompletedEventHandler current = this.CreateReceivablesWarrantyCompletedEvent;
                 CreateReceivablesWarrantyCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesWarrantyCompletedEventHandler updated = ((CreateReceivablesWarrantyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesWarrantyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesWarrantyCompletedEventHandler current = this.fc;
+                CreateReceivablesWarrantyCompletedEventHandler current = this.CreateReceivablesWarrantyCompletedEvent;
                 CreateReceivablesWarrantyCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesWarrantyCompletedEventHandler updated = ((CreateReceivablesWarrantyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesWarrantyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -254,22 +254,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesCreditMemoCompletedEventHandler CreateReceivablesCreditMemoCompleted {
             add {
-                CreateReceivablesCreditMemoCompletedEventHandler current = this.fd;
+                CreateReceivablesCreditMemoCompletedEventHandler current = this.CreateReceivablesCreditMemoCompletedEvent;
                 CreateReceivablesCreditMemoCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesCreditMemoCompletedEventHandler updated = ((CreateReceivablesCreditMemoCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesCreditMemoCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesCreditMemoCompletedEventHandler current = this.fd;
+                CreateReceivablesCreditMemoCompletedEventHandler current = this.CreateReceivablesCreditMemoCompletedEvent;
                 CreateReceivablesCreditMemoCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesCreditMemoCompletedEventHandler updated = ((CreateReceivablesCreditMemoCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesCreditMemoCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -281,22 +281,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateReceivablesReturnCompletedEventHandler CreateReceivablesReturnCompleted {
             add {
-                CreateReceivablesReturnCompletedEventHandler current = this.fe;
+                CreateReceivablesReturnCompletedEventHandler current = this.CreateReceivablesReturnCompletedEvent;
                 CreateReceivablesReturnCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesReturnCompletedEventHandler updated = ((CreateReceivablesReturnCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fe, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesReturnCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateReceivablesReturnCompletedEventHandler current = this.fe;
+                CreateReceivablesReturnCompletedEventHandler current = this.CreateReceivablesReturnCompletedEvent;
                 CreateReceivablesReturnCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateReceivablesReturnCompletedEventHandler updated = ((CreateReceivablesReturnCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fe, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateReceivablesReturnCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -307,22 +307,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateCashReceiptCompletedEventHandler CreateCashReceiptCompleted {
             add {
-                CreateCashReceiptCompletedEventHandler current = this.ff;
+                CreateCashReceiptCompletedEventHandler current = this.CreateCashReceiptCompletedEvent;
                 CreateCashReceiptCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCashReceiptCompletedEventHandler updated = ((CreateCashReceiptCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ff, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCashReceiptCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                CreateCashReceiptCompletedEventHandler current = this.ff;
+                CreateCashReceiptCompletedEventHandler current = this.CreateCashReceiptCompletedEvent;
                 CreateCashReceiptCompletedEventHandler expected;
                 do {
                     expected = current;
                     CreateCashReceiptCompletedEventHandler updated = ((CreateCashReceiptCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ff, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateCashReceiptCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -334,22 +334,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateCorporateAccountCompletedEventHandler UpdateCorporateAccountCompleted {
             add {
-                UpdateCorporateAccountCompletedEventHandler current = this.fg;
+                UpdateCorporateAccountCompletedEventHandler current = this.UpdateCorporateAccountCompletedEvent;
                 UpdateCorporateAccountCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCorporateAccountCompletedEventHandler updated = ((UpdateCorporateAccountCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCorporateAccountCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                UpdateCorporateAccountCompletedEventHandler current = this.fg;
+                UpdateCorporateAccountCompletedEventHandler current = this.UpdateCorporateAccountCompletedEvent;
                 UpdateCorporateAccountCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCorporateAccountCompletedEventHandler updated = ((UpdateCorporateAccountCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCorporateAccountCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -361,22 +361,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted {
             add {
-                UpdateCustomerCompletedEventHandler current = this.fh;
+                UpdateCustomerCompletedEventHandler current = this.UpdateCustomerCompletedEvent;
                 UpdateCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCustomerCompletedEventHandler updated = ((UpdateCustomerCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fh, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                UpdateCustomerCompletedEventHandler current = this.fh;
+                UpdateCustomerCompletedEventHandler current = this.UpdateCustomerCompletedEvent;
                 UpdateCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCustomerCompletedEventHandler updated = ((UpdateCustomerCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fh, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -388,22 +388,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler current = this.fi;
+                UpdateCustomerAddressCompletedEventHandler current = this.UpdateCustomerAddressCompletedEvent;
                 UpdateCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCustomerAddressCompletedEventHandler updated = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fi, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler current = this.fi;
+                UpdateCustomerAddressCompletedEventHandler current = this.UpdateCustomerAddressCompletedEvent;
                 UpdateCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateCustomerAddressCompletedEventHandler updated = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fi, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -414,22 +414,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteCustomerCompletedEventHandler DeleteCustomerCompleted {
             add {
-                DeleteCustomerCompletedEventHandler current = this.fj;
+                DeleteCustomerCompletedEventHandler current = this.DeleteCustomerCompletedEvent;
                 DeleteCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     DeleteCustomerCompletedEventHandler updated = ((DeleteCustomerCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                DeleteCustomerCompletedEventHandler current = this.fj;
+                DeleteCustomerCompletedEventHandler current = this.DeleteCustomerCompletedEvent;
                 DeleteCustomerCompletedEventHandler expected;
                 do {
                     expected = current;
                     DeleteCustomerCompletedEventHandler updated = ((DeleteCustomerCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -441,22 +441,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteCustomerAddressCompletedEventHandler DeleteCustomerAddressCompleted {
             add {
-                DeleteCustomerAddressCompletedEventHandler current = this.fk;
+                DeleteCustomerAddressCompletedEventHandler current = this.DeleteCustomerAddressCompletedEvent;
                 DeleteCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     DeleteCustomerAddressCompletedEventHandler updated = ((DeleteCustomerAddressCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fk, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                DeleteCustomerAddressCompletedEventHandler current = this.fk;
+                DeleteCustomerAddressCompletedEventHandler current = this.DeleteCustomerAddressCompletedEvent;
                 DeleteCustomerAddressCompletedEventHandler expected;
                 do {
                     expected = current;
                     DeleteCustomerAddressCompletedEventHandler updated = ((DeleteCustomerAddressCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fk, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCustomerAddressCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -467,22 +467,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetCorporateAccountByKeyCompletedEventHandler GetCorporateAccountByKeyCompleted {
             add {
-                GetCorporateAccountByKeyCompletedEventHandler current = this.fl;
+                GetCorporateAccountByKeyCompletedEventHandler current = this.GetCorporateAccountByKeyCompletedEvent;
                 GetCorporateAccountByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCorporateAccountByKeyCompletedEventHandler updated = ((GetCorporateAccountByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCorporateAccountByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetCorporateAccountByKeyCompletedEventHandler current = this.fl;
+                GetCorporateAccountByKeyCompletedEventHandler current = this.GetCorporateAccountByKeyCompletedEvent;
                 GetCorporateAccountByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCorporateAccountByKeyCompletedEventHandler updated = ((GetCorporateAccountByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCorporateAccountByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -493,22 +493,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetCustomerByKeyCompletedEventHandler GetCustomerByKeyCompleted {
             add {
-                GetCustomerByKeyCompletedEventHandler current = this.fm;
+                GetCustomerByKeyCompletedEventHandler current = this.GetCustomerByKeyCompletedEvent;
                 GetCustomerByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCustomerByKeyCompletedEventHandler updated = ((GetCustomerByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetCustomerByKeyCompletedEventHandler current = this.fm;
+                GetCustomerByKeyCompletedEventHandler current = this.GetCustomerByKeyCompletedEvent;
                 GetCustomerByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCustomerByKeyCompletedEventHandler updated = ((GetCustomerByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -520,22 +520,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetCustomerAddressByKeyCompletedEventHandler GetCustomerAddressByKeyCompleted {
             add {
-                GetCustomerAddressByKeyCompletedEventHandler current = this.fn;
+                GetCustomerAddressByKeyCompletedEventHandler current = this.GetCustomerAddressByKeyCompletedEvent;
                 GetCustomerAddressByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCustomerAddressByKeyCompletedEventHandler updated = ((GetCustomerAddressByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerAddressByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetCustomerAddressByKeyCompletedEventHandler current = this.fn;
+                GetCustomerAddressByKeyCompletedEventHandler current = this.GetCustomerAddressByKeyCompletedEvent;
                 GetCustomerAddressByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetCustomerAddressByKeyCompletedEventHandler updated = ((GetCustomerAddressByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomerAddressByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -546,22 +546,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetReceivablesInvoiceByKeyCompletedEventHandler GetReceivablesInvoiceByKeyCompleted {
             add {
-                GetReceivablesInvoiceByKeyCompletedEventHandler current = this.fo;
+                GetReceivablesInvoiceByKeyCompletedEventHandler current = this.GetReceivablesInvoiceByKeyCompletedEvent;
                 GetReceivablesInvoiceByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesInvoiceByKeyCompletedEventHandler updated = ((GetReceivablesInvoiceByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesInvoiceByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetReceivablesInvoiceByKeyCompletedEventHandler current = this.fo;
+                GetReceivablesInvoiceByKeyCompletedEventHandler current = this.GetReceivablesInvoiceByKeyCompletedEvent;
                 GetReceivablesInvoiceByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesInvoiceByKeyCompletedEventHandler updated = ((GetReceivablesInvoiceByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesInvoiceByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -572,22 +572,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetReceivablesDebitMemoByKeyCompletedEventHandler GetReceivablesDebitMemoByKeyCompleted {
             add {
-                GetReceivablesDebitMemoByKeyCompletedEventHandler current = this.fp;
+                GetReceivablesDebitMemoByKeyCompletedEventHandler current = this.GetReceivablesDebitMemoByKeyCompletedEvent;
                 GetReceivablesDebitMemoByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesDebitMemoByKeyCompletedEventHandler updated = ((GetReceivablesDebitMemoByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fp, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesDebitMemoByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetReceivablesDebitMemoByKeyCompletedEventHandler current = this.fp;
+                GetReceivablesDebitMemoByKeyCompletedEventHandler current = this.GetReceivablesDebitMemoByKeyCompletedEvent;
                 GetReceivablesDebitMemoByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesDebitMemoByKeyCompletedEventHandler updated = ((GetReceivablesDebitMemoByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fp, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesDebitMemoByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -599,22 +599,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetReceivablesServiceRepairByKeyCompletedEventHandler GetReceivablesServiceRepairByKeyCompleted {
             add {
-                GetReceivablesServiceRepairByKeyCompletedEventHandler current = this.fq;
+                GetReceivablesServiceRepairByKeyCompletedEventHandler current = this.GetReceivablesServiceRepairByKeyCompletedEvent;
                 GetReceivablesServiceRepairByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesServiceRepairByKeyCompletedEventHandler updated = ((GetReceivablesServiceRepairByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesServiceRepairByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetReceivablesServiceRepairByKeyCompletedEventHandler current = this.fq;
+                GetReceivablesServiceRepairByKeyCompletedEventHandler current = this.GetReceivablesServiceRepairByKeyCompletedEvent;
                 GetReceivablesServiceRepairByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesServiceRepairByKeyCompletedEventHandler updated = ((GetReceivablesServiceRepairByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesServiceRepairByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -625,22 +625,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetReceivablesFinanceChargeByKeyCompletedEventHandler GetReceivablesFinanceChargeByKeyCompleted {
             add {
-                GetReceivablesFinanceChargeByKeyCompletedEventHandler current = this.fr;
+                GetReceivablesFinanceChargeByKeyCompletedEventHandler current = this.GetReceivablesFinanceChargeByKeyCompletedEvent;
                 GetReceivablesFinanceChargeByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesFinanceChargeByKeyCompletedEventHandler updated = ((GetReceivablesFinanceChargeByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fr, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesFinanceChargeByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetReceivablesFinanceChargeByKeyCompletedEventHandler current = this.fr;
+                GetReceivablesFinanceChargeByKeyCompletedEventHandler current = this.GetReceivablesFinanceChargeByKeyCompletedEvent;
                 GetReceivablesFinanceChargeByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesFinanceChargeByKeyCompletedEventHandler updated = ((GetReceivablesFinanceChargeByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fr, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesFinanceChargeByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -651,22 +651,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetReceivablesWarrantyByKeyCompletedEventHandler GetReceivablesWarrantyByKeyCompleted {
             add {
-                GetReceivablesWarrantyByKeyCompletedEventHandler current = this.fs;
+                GetReceivablesWarrantyByKeyCompletedEventHandler current = this.GetReceivablesWarrantyByKeyCompletedEvent;
                 GetReceivablesWarrantyByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesWarrantyByKeyCompletedEventHandler updated = ((GetReceivablesWarrantyByKeyCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fs, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesWarrantyByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }
             remove {
-                GetReceivablesWarrantyByKeyCompletedEventHandler current = this.fs;
+                GetReceivablesWarrantyByKeyCompletedEventHandler current = this.GetReceivablesWarrantyByKeyCompletedEvent;
                 GetReceivablesWarrantyByKeyCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetReceivablesWarrantyByKeyCompletedEventHandler updated = ((GetReceivablesWarrantyByKeyCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.fs, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceivablesWarrantyByKeyCompletedEvent, updated, expected);
                 } 
                 while ((object.ReferenceEquals(current, expected) == false));
             }

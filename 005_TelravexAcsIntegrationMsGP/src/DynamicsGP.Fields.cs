@@ -535,243 +535,243 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private GetBusinessObjectSummaryListCompletedEventHandler bb;
+        private GetBusinessObjectSummaryListCompletedEventHandler GetBusinessObjectSummaryListCompletedEvent;
         
-        private CreateBusinessObjectUserAssignmentCompletedEventHandler bc;
+        private CreateBusinessObjectUserAssignmentCompletedEventHandler CreateBusinessObjectUserAssignmentCompletedEvent;
         
-        private DeleteBusinessObjectUserAssignmentCompletedEventHandler bd;
+        private DeleteBusinessObjectUserAssignmentCompletedEventHandler DeleteBusinessObjectUserAssignmentCompletedEvent;
         
-        private CreateBackOfficeRoleAssignmentCompletedEventHandler be;
+        private CreateBackOfficeRoleAssignmentCompletedEventHandler CreateBackOfficeRoleAssignmentCompletedEvent;
         
-        private GetBackOfficeRoleAssignmentListCompletedEventHandler bf;
+        private GetBackOfficeRoleAssignmentListCompletedEventHandler GetBackOfficeRoleAssignmentListCompletedEvent;
         
-        private GetBackOfficeRoleListCompletedEventHandler bg;
+        private GetBackOfficeRoleListCompletedEventHandler GetBackOfficeRoleListCompletedEvent;
         
-        private GetBackOfficeRoleByKeyCompletedEventHandler bh;
+        private GetBackOfficeRoleByKeyCompletedEventHandler GetBackOfficeRoleByKeyCompletedEvent;
         
-        private GetBatchByKeyCompletedEventHandler bi;
+        private GetBatchByKeyCompletedEventHandler GetBatchByKeyCompletedEvent;
         
-        private GetBatchListCompletedEventHandler bj;
+        private GetBatchListCompletedEventHandler GetBatchListCompletedEvent;
         
-        private GetEmployeeByKeyCompletedEventHandler bk;
+        private GetEmployeeByKeyCompletedEventHandler GetEmployeeByKeyCompletedEvent;
         
-        private GetEmployeeListCompletedEventHandler bl;
+        private GetEmployeeListCompletedEventHandler GetEmployeeListCompletedEvent;
         
-        private CreateEmployeeCompletedEventHandler bm;
+        private CreateEmployeeCompletedEventHandler CreateEmployeeCompletedEvent;
         
-        private GetSalesDocumentListCompletedEventHandler bn;
+        private GetSalesDocumentListCompletedEventHandler GetSalesDocumentListCompletedEvent;
         
-        private GetSalesOrderListCompletedEventHandler bo;
+        private GetSalesOrderListCompletedEventHandler GetSalesOrderListCompletedEvent;
         
-        private GetSalesInvoiceListCompletedEventHandler bp;
+        private GetSalesInvoiceListCompletedEventHandler GetSalesInvoiceListCompletedEvent;
         
-        private GetSalesReturnListCompletedEventHandler bq;
+        private GetSalesReturnListCompletedEventHandler GetSalesReturnListCompletedEvent;
         
-        private GetSalesBackorderListCompletedEventHandler br;
+        private GetSalesBackorderListCompletedEventHandler GetSalesBackorderListCompletedEvent;
         
-        private GetSalesFulfillmentOrderListCompletedEventHandler bs;
+        private GetSalesFulfillmentOrderListCompletedEventHandler GetSalesFulfillmentOrderListCompletedEvent;
         
-        private GetSalesQuoteListCompletedEventHandler bt;
+        private GetSalesQuoteListCompletedEventHandler GetSalesQuoteListCompletedEvent;
         
-        private GetSalesProcessHoldSetupListCompletedEventHandler bu;
+        private GetSalesProcessHoldSetupListCompletedEventHandler GetSalesProcessHoldSetupListCompletedEvent;
         
-        private GetSalespersonCommissionsListCompletedEventHandler bv;
+        private GetSalespersonCommissionsListCompletedEventHandler GetSalespersonCommissionsListCompletedEvent;
         
-        private CreateServiceEquipmentCompletedEventHandler bw;
+        private CreateServiceEquipmentCompletedEventHandler CreateServiceEquipmentCompletedEvent;
         
-        private UpdateServiceEquipmentCompletedEventHandler bx;
+        private UpdateServiceEquipmentCompletedEventHandler UpdateServiceEquipmentCompletedEvent;
         
-        private GetServiceEquipmentByKeyCompletedEventHandler bz;
+        private GetServiceEquipmentByKeyCompletedEventHandler GetServiceEquipmentByKeyCompletedEvent;
         
-        private GetServiceEquipmentListCompletedEventHandler ca;
+        private GetServiceEquipmentListCompletedEventHandler GetServiceEquipmentListCompletedEvent;
         
-        private CreateServiceQuoteCompletedEventHandler cb;
+        private CreateServiceQuoteCompletedEventHandler CreateServiceQuoteCompletedEvent;
         
-        private UpdateServiceQuoteCompletedEventHandler cd;
+        private UpdateServiceQuoteCompletedEventHandler UpdateServiceQuoteCompletedEvent;
         
-        private GetServiceQuoteByKeyCompletedEventHandler ce;
+        private GetServiceQuoteByKeyCompletedEventHandler GetServiceQuoteByKeyCompletedEvent;
         
-        private GetServiceQuoteListCompletedEventHandler cf;
+        private GetServiceQuoteListCompletedEventHandler GetServiceQuoteListCompletedEvent;
         
-        private CreateServiceCallCompletedEventHandler cg;
+        private CreateServiceCallCompletedEventHandler CreateServiceCallCompletedEvent;
         
-        private UpdateServiceCallCompletedEventHandler ch;
+        private UpdateServiceCallCompletedEventHandler UpdateServiceCallCompletedEvent;
         
-        private GetServiceCallByKeyCompletedEventHandler ci;
+        private GetServiceCallByKeyCompletedEventHandler GetServiceCallByKeyCompletedEvent;
         
-        private GetServiceCallListCompletedEventHandler cj;
+        private GetServiceCallListCompletedEventHandler GetServiceCallListCompletedEvent;
         
-        private CreateReturnMaterialAuthorizationCompletedEventHandler ck;
+        private CreateReturnMaterialAuthorizationCompletedEventHandler CreateReturnMaterialAuthorizationCompletedEvent;
         
-        private UpdateReturnMaterialAuthorizationCompletedEventHandler cl;
+        private UpdateReturnMaterialAuthorizationCompletedEventHandler UpdateReturnMaterialAuthorizationCompletedEvent;
         
-        private GetReturnMaterialAuthorizationByKeyCompletedEventHandler cm;
+        private GetReturnMaterialAuthorizationByKeyCompletedEventHandler GetReturnMaterialAuthorizationByKeyCompletedEvent;
         
-        private GetReturnMaterialAuthorizationListCompletedEventHandler cn;
+        private GetReturnMaterialAuthorizationListCompletedEventHandler GetReturnMaterialAuthorizationListCompletedEvent;
         
-        private GetPolicyListCompletedEventHandler co;
+        private GetPolicyListCompletedEventHandler GetPolicyListCompletedEvent;
         
-        private GetPolicyListByRoleKeyCompletedEventHandler cp;
+        private GetPolicyListByRoleKeyCompletedEventHandler GetPolicyListByRoleKeyCompletedEvent;
         
-        private GetPolicyRolesCompletedEventHandler cq;
+        private GetPolicyRolesCompletedEventHandler GetPolicyRolesCompletedEvent;
         
-        private GetPolicyByOperationCompletedEventHandler cr;
+        private GetPolicyByOperationCompletedEventHandler GetPolicyByOperationCompletedEvent;
         
-        private GetPolicyByKeyCompletedEventHandler cs;
+        private GetPolicyByKeyCompletedEventHandler GetPolicyByKeyCompletedEvent;
         
-        private GetCompletePolicyByKeyCompletedEventHandler ct;
+        private GetCompletePolicyByKeyCompletedEventHandler GetCompletePolicyByKeyCompletedEvent;
         
-        private CreatePolicyCompletedEventHandler cu;
+        private CreatePolicyCompletedEventHandler CreatePolicyCompletedEvent;
         
-        private UpdatePolicyCompletedEventHandler cv;
+        private UpdatePolicyCompletedEventHandler UpdatePolicyCompletedEvent;
         
-        private DeletePolicyCompletedEventHandler cw;
+        private DeletePolicyCompletedEventHandler DeletePolicyCompletedEvent;
         
-        private GetProjectMiscellaneousLogByKeyCompletedEventHandler cx;
+        private GetProjectMiscellaneousLogByKeyCompletedEventHandler GetProjectMiscellaneousLogByKeyCompletedEvent;
         
-        private GetUserAssignableBusinessObjectListCompletedEventHandler ev;
+        private GetUserAssignableBusinessObjectListCompletedEventHandler GetUserAssignableBusinessObjectListCompletedEvent;
         
-        private CreateCustomerCompletedEventHandler ew;
+        private CreateCustomerCompletedEventHandler CreateCustomerCompletedEvent;
         
-        private CreateCustomerAddressCompletedEventHandler ex;
+        private CreateCustomerAddressCompletedEventHandler CreateCustomerAddressCompletedEvent;
         
-        private CreateReceivablesInvoiceCompletedEventHandler ey;
+        private CreateReceivablesInvoiceCompletedEventHandler CreateReceivablesInvoiceCompletedEvent;
         
-        private CreateReceivablesDebitMemoCompletedEventHandler ez;
+        private CreateReceivablesDebitMemoCompletedEventHandler CreateReceivablesDebitMemoCompletedEvent;
         
-        private CreateReceivablesServiceRepairCompletedEventHandler fa;
+        private CreateReceivablesServiceRepairCompletedEventHandler CreateReceivablesServiceRepairCompletedEvent;
         
-        private CreateReceivablesFinanceChargeCompletedEventHandler fb;
+        private CreateReceivablesFinanceChargeCompletedEventHandler CreateReceivablesFinanceChargeCompletedEvent;
         
-        private CreateReceivablesWarrantyCompletedEventHandler fc;
+        private CreateReceivablesWarrantyCompletedEventHandler CreateReceivablesWarrantyCompletedEvent;
         
-        private CreateReceivablesCreditMemoCompletedEventHandler fd;
+        private CreateReceivablesCreditMemoCompletedEventHandler CreateReceivablesCreditMemoCompletedEvent;
         
-        private CreateReceivablesReturnCompletedEventHandler fe;
+        private CreateReceivablesReturnCompletedEventHandler CreateReceivablesReturnCompletedEvent;
         
-        private CreateCashReceiptCompletedEventHandler ff;
+        private CreateCashReceiptCompletedEventHandler CreateCashReceiptCompletedEvent;
         
-        private UpdateCorporateAccountCompletedEventHandler fg;
+        private UpdateCorporateAccountCompletedEventHandler UpdateCorporateAccountCompletedEvent;
         
-        private UpdateCustomerCompletedEventHandler fh;
+        private UpdateCustomerCompletedEventHandler UpdateCustomerCompletedEvent;
         
-        private UpdateCustomerAddressCompletedEventHandler fi;
+        private UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEvent;
         
-        private DeleteCustomerCompletedEventHandler fj;
+        private DeleteCustomerCompletedEventHandler DeleteCustomerCompletedEvent;
         
-        private DeleteCustomerAddressCompletedEventHandler fk;
+        private DeleteCustomerAddressCompletedEventHandler DeleteCustomerAddressCompletedEvent;
         
-        private GetCorporateAccountByKeyCompletedEventHandler fl;
+        private GetCorporateAccountByKeyCompletedEventHandler GetCorporateAccountByKeyCompletedEvent;
         
-        private GetCustomerByKeyCompletedEventHandler fm;
+        private GetCustomerByKeyCompletedEventHandler GetCustomerByKeyCompletedEvent;
         
-        private GetCustomerAddressByKeyCompletedEventHandler fn;
+        private GetCustomerAddressByKeyCompletedEventHandler GetCustomerAddressByKeyCompletedEvent;
         
-        private GetReceivablesInvoiceByKeyCompletedEventHandler fo;
+        private GetReceivablesInvoiceByKeyCompletedEventHandler GetReceivablesInvoiceByKeyCompletedEvent;
         
-        private GetReceivablesDebitMemoByKeyCompletedEventHandler fp;
+        private GetReceivablesDebitMemoByKeyCompletedEventHandler GetReceivablesDebitMemoByKeyCompletedEvent;
         
-        private GetReceivablesServiceRepairByKeyCompletedEventHandler fq;
+        private GetReceivablesServiceRepairByKeyCompletedEventHandler GetReceivablesServiceRepairByKeyCompletedEvent;
         
-        private GetReceivablesFinanceChargeByKeyCompletedEventHandler fr;
+        private GetReceivablesFinanceChargeByKeyCompletedEventHandler GetReceivablesFinanceChargeByKeyCompletedEvent;
         
-        private GetReceivablesWarrantyByKeyCompletedEventHandler fs;
+        private GetReceivablesWarrantyByKeyCompletedEventHandler GetReceivablesWarrantyByKeyCompletedEvent;
         
-        private GetReceivablesCreditMemoByKeyCompletedEventHandler ft;
+        private GetReceivablesCreditMemoByKeyCompletedEventHandler GetReceivablesCreditMemoByKeyCompletedEvent;
         
-        private GetReceivablesReturnByKeyCompletedEventHandler fu;
+        private GetReceivablesReturnByKeyCompletedEventHandler GetReceivablesReturnByKeyCompletedEvent;
         
-        private GetCashReceiptByKeyCompletedEventHandler fv;
+        private GetCashReceiptByKeyCompletedEventHandler GetCashReceiptByKeyCompletedEvent;
         
-        private GetCustomerReceivablesSummaryByKeyCompletedEventHandler fw;
+        private GetCustomerReceivablesSummaryByKeyCompletedEventHandler GetCustomerReceivablesSummaryByKeyCompletedEvent;
         
-        private GetCustomerListCompletedEventHandler fx;
+        private GetCustomerListCompletedEventHandler GetCustomerListCompletedEvent;
         
-        private GetReceivablesDocumentListCompletedEventHandler fy;
+        private GetReceivablesDocumentListCompletedEventHandler GetReceivablesDocumentListCompletedEvent;
         
-        private GetReceivablesInvoiceListCompletedEventHandler fz;
+        private GetReceivablesInvoiceListCompletedEventHandler GetReceivablesInvoiceListCompletedEvent;
         
-        private GetReceivablesDebitMemoListCompletedEventHandler ga;
+        private GetReceivablesDebitMemoListCompletedEventHandler GetReceivablesDebitMemoListCompletedEvent;
         
-        private GetReceivablesServiceRepairListCompletedEventHandler gb;
+        private GetReceivablesServiceRepairListCompletedEventHandler GetReceivablesServiceRepairListCompletedEvent;
         
-        private GetReceivablesFinanceChargeListCompletedEventHandler gc;
+        private GetReceivablesFinanceChargeListCompletedEventHandler GetReceivablesFinanceChargeListCompletedEvent;
         
-        private GetReceivablesWarrantyListCompletedEventHandler gd;
+        private GetReceivablesWarrantyListCompletedEventHandler GetReceivablesWarrantyListCompletedEvent;
         
-        private GetReceivablesCreditMemoListCompletedEventHandler ge;
+        private GetReceivablesCreditMemoListCompletedEventHandler GetReceivablesCreditMemoListCompletedEvent;
         
-        private GetReceivablesReturnListCompletedEventHandler gf;
+        private GetReceivablesReturnListCompletedEventHandler GetReceivablesReturnListCompletedEvent;
         
-        private GetCashReceiptListCompletedEventHandler gg;
+        private GetCashReceiptListCompletedEventHandler GetCashReceiptListCompletedEvent;
         
-        private GetCustomerReceivablesSummaryListCompletedEventHandler gh;
+        private GetCustomerReceivablesSummaryListCompletedEventHandler GetCustomerReceivablesSummaryListCompletedEvent;
         
-        private VoidReceivablesCreditMemoCompletedEventHandler gi;
+        private VoidReceivablesCreditMemoCompletedEventHandler VoidReceivablesCreditMemoCompletedEvent;
         
-        private VoidReceivablesReturnCompletedEventHandler gj;
+        private VoidReceivablesReturnCompletedEventHandler VoidReceivablesReturnCompletedEvent;
         
-        private VoidCashReceiptCompletedEventHandler gk;
+        private VoidCashReceiptCompletedEventHandler VoidCashReceiptCompletedEvent;
         
-        private CreatePurchaseOrderCompletedEventHandler gl;
+        private CreatePurchaseOrderCompletedEventHandler CreatePurchaseOrderCompletedEvent;
         
-        private CreatePurchaseReceiptCompletedEventHandler gm;
+        private CreatePurchaseReceiptCompletedEventHandler CreatePurchaseReceiptCompletedEvent;
         
-        private CreatePurchaseInvoiceCompletedEventHandler gn;
+        private CreatePurchaseInvoiceCompletedEventHandler CreatePurchaseInvoiceCompletedEvent;
         
-        private DeletePurchaseOrderCompletedEventHandler go;
+        private DeletePurchaseOrderCompletedEventHandler DeletePurchaseOrderCompletedEvent;
         
-        private VoidPurchaseOrderCompletedEventHandler gp;
+        private VoidPurchaseOrderCompletedEventHandler VoidPurchaseOrderCompletedEvent;
         
-        private GetPurchaseOrderByKeyCompletedEventHandler gq;
+        private GetPurchaseOrderByKeyCompletedEventHandler GetPurchaseOrderByKeyCompletedEvent;
         
-        private GetPurchaseReceiptByKeyCompletedEventHandler gr;
+        private GetPurchaseReceiptByKeyCompletedEventHandler GetPurchaseReceiptByKeyCompletedEvent;
         
-        private GetPurchaseInvoiceByKeyCompletedEventHandler gs;
+        private GetPurchaseInvoiceByKeyCompletedEventHandler GetPurchaseInvoiceByKeyCompletedEvent;
         
-        private GetPurchaseOrderListCompletedEventHandler gt;
+        private GetPurchaseOrderListCompletedEventHandler GetPurchaseOrderListCompletedEvent;
         
-        private GetPurchaseReceiptListCompletedEventHandler gu;
+        private GetPurchaseReceiptListCompletedEventHandler GetPurchaseReceiptListCompletedEvent;
         
-        private GetPurchaseInvoiceListCompletedEventHandler gv;
+        private GetPurchaseInvoiceListCompletedEventHandler GetPurchaseInvoiceListCompletedEvent;
         
-        private CreateSalesOrderCompletedEventHandler gw;
+        private CreateSalesOrderCompletedEventHandler CreateSalesOrderCompletedEvent;
         
-        private CreateSalesInvoiceCompletedEventHandler gx;
+        private CreateSalesInvoiceCompletedEventHandler CreateSalesInvoiceCompletedEvent;
         
-        private CreateSalesReturnCompletedEventHandler gy;
+        private CreateSalesReturnCompletedEventHandler CreateSalesReturnCompletedEvent;
         
-        private CreateSalesBackorderCompletedEventHandler gz;
+        private CreateSalesBackorderCompletedEventHandler CreateSalesBackorderCompletedEvent;
         
-        private CreateSalesFulfillmentOrderCompletedEventHandler ha;
+        private CreateSalesFulfillmentOrderCompletedEventHandler CreateSalesFulfillmentOrderCompletedEvent;
         
-        private CreateSalesQuoteCompletedEventHandler hb;
+        private CreateSalesQuoteCompletedEventHandler CreateSalesQuoteCompletedEvent;
         
-        private CreateSalesProcessHoldSetupCompletedEventHandler hc;
+        private CreateSalesProcessHoldSetupCompletedEventHandler CreateSalesProcessHoldSetupCompletedEvent;
         
-        private UpdateSalesOrderCompletedEventHandler hd;
+        private UpdateSalesOrderCompletedEventHandler UpdateSalesOrderCompletedEvent;
         
-        private UpdateSalesInvoiceCompletedEventHandler he;
+        private UpdateSalesInvoiceCompletedEventHandler UpdateSalesInvoiceCompletedEvent;
         
-        private UpdateSalesReturnCompletedEventHandler hf;
+        private UpdateSalesReturnCompletedEventHandler UpdateSalesReturnCompletedEvent;
         
-        private UpdateSalesBackorderCompletedEventHandler hg;
+        private UpdateSalesBackorderCompletedEventHandler UpdateSalesBackorderCompletedEvent;
         
-        private UpdateSalesFulfillmentOrderCompletedEventHandler hh;
+        private UpdateSalesFulfillmentOrderCompletedEventHandler UpdateSalesFulfillmentOrderCompletedEvent;
         
-        private UpdateSalesQuoteCompletedEventHandler hi;
+        private UpdateSalesQuoteCompletedEventHandler UpdateSalesQuoteCompletedEvent;
         
-        private UpdateSalesProcessHoldSetupCompletedEventHandler hj;
+        private UpdateSalesProcessHoldSetupCompletedEventHandler UpdateSalesProcessHoldSetupCompletedEvent;
         
-        private DeleteSalesOrderCompletedEventHandler hk;
+        private DeleteSalesOrderCompletedEventHandler DeleteSalesOrderCompletedEvent;
         
-        private DeleteSalesInvoiceCompletedEventHandler hl;
+        private DeleteSalesInvoiceCompletedEventHandler DeleteSalesInvoiceCompletedEvent;
         
-        private DeleteSalesReturnCompletedEventHandler hm;
+        private DeleteSalesReturnCompletedEventHandler DeleteSalesReturnCompletedEvent;
         
-        private DeleteSalesBackorderCompletedEventHandler hn;
+        private DeleteSalesBackorderCompletedEventHandler DeleteSalesBackorderCompletedEvent;
         
-        private DeleteSalesFulfillmentOrderCompletedEventHandler ho;
+        private DeleteSalesFulfillmentOrderCompletedEventHandler DeleteSalesFulfillmentOrderCompletedEvent;
         
         private DeleteSalesQuoteCompletedEventHandler DeleteSalesQuoteCompletedEvent;
         
@@ -821,102 +821,102 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private GetGLAccountListCompletedEventHandler GetGLAccountListCompletedEvent;
         
-        private GetFeeListCompletedEventHandler jq;
+        private GetFeeListCompletedEventHandler GetFeeListCompletedEvent;
         
-        private GetServiceListCompletedEventHandler jr;
+        private GetServiceListCompletedEventHandler GetServiceListCompletedEvent;
         
-        private GetPricingListCompletedEventHandler js;
+        private GetPricingListCompletedEventHandler GetPricingListCompletedEvent;
         
-        private GetUofMScheduleListCompletedEventHandler jt;
+        private GetUofMScheduleListCompletedEventHandler GetUofMScheduleListCompletedEvent;
         
-        private GetItemVendorListCompletedEventHandler ju;
+        private GetItemVendorListCompletedEventHandler GetItemVendorListCompletedEvent;
         
-        private GetItemWarehouseListCompletedEventHandler jv;
+        private GetItemWarehouseListCompletedEventHandler GetItemWarehouseListCompletedEvent;
         
-        private GetItemCurrencyListCompletedEventHandler jw;
+        private GetItemCurrencyListCompletedEventHandler GetItemCurrencyListCompletedEvent;
         
-        private GetPriceLevelListCompletedEventHandler jx;
+        private GetPriceLevelListCompletedEventHandler GetPriceLevelListCompletedEvent;
         
-        private GetItemClassListCompletedEventHandler jy;
+        private GetItemClassListCompletedEventHandler GetItemClassListCompletedEvent;
         
-        private GetInventoryAdjustmentListCompletedEventHandler jz;
+        private GetInventoryAdjustmentListCompletedEventHandler GetInventoryAdjustmentListCompletedEvent;
         
-        private GetInventoryVarianceListCompletedEventHandler ka;
+        private GetInventoryVarianceListCompletedEventHandler GetInventoryVarianceListCompletedEvent;
         
-        private GetInventoryTransferListCompletedEventHandler kb;
+        private GetInventoryTransferListCompletedEventHandler GetInventoryTransferListCompletedEvent;
         
-        private GetWarehouseByKeyCompletedEventHandler kc;
+        private GetWarehouseByKeyCompletedEventHandler GetWarehouseByKeyCompletedEvent;
         
-        private GetItemByKeyCompletedEventHandler kd;
+        private GetItemByKeyCompletedEventHandler GetItemByKeyCompletedEvent;
         
-        private GetInventoriedItemByKeyCompletedEventHandler ke;
+        private GetInventoriedItemByKeyCompletedEventHandler GetInventoriedItemByKeyCompletedEvent;
         
-        private GetFeeByKeyCompletedEventHandler kf;
+        private GetFeeByKeyCompletedEventHandler GetFeeByKeyCompletedEvent;
         
-        private GetServiceByKeyCompletedEventHandler kg;
+        private GetServiceByKeyCompletedEventHandler GetServiceByKeyCompletedEvent;
         
-        private GetPricingByKeyCompletedEventHandler kh;
+        private GetPricingByKeyCompletedEventHandler GetPricingByKeyCompletedEvent;
         
-        private GetUofMScheduleByKeyCompletedEventHandler ki;
+        private GetUofMScheduleByKeyCompletedEventHandler GetUofMScheduleByKeyCompletedEvent;
         
-        private GetItemVendorByKeyCompletedEventHandler kj;
+        private GetItemVendorByKeyCompletedEventHandler GetItemVendorByKeyCompletedEvent;
         
-        private GetItemWarehouseByKeyCompletedEventHandler kk;
+        private GetItemWarehouseByKeyCompletedEventHandler GetItemWarehouseByKeyCompletedEvent;
         
-        private GetItemCurrencyByKeyCompletedEventHandler kl;
+        private GetItemCurrencyByKeyCompletedEventHandler GetItemCurrencyByKeyCompletedEvent;
         
-        private GetInventoryAdjustmentByKeyCompletedEventHandler km;
+        private GetInventoryAdjustmentByKeyCompletedEventHandler GetInventoryAdjustmentByKeyCompletedEvent;
         
-        private GetInventoryVarianceByKeyCompletedEventHandler kn;
+        private GetInventoryVarianceByKeyCompletedEventHandler GetInventoryVarianceByKeyCompletedEvent;
         
-        private GetInventoryTransferByKeyCompletedEventHandler ko;
+        private GetInventoryTransferByKeyCompletedEventHandler GetInventoryTransferByKeyCompletedEvent;
         
-        private CreateVendorCompletedEventHandler kp;
+        private CreateVendorCompletedEventHandler CreateVendorCompletedEvent;
         
-        private CreateVendorAddressCompletedEventHandler kq;
+        private CreateVendorAddressCompletedEventHandler CreateVendorAddressCompletedEvent;
         
-        private CreatePayablesInvoiceCompletedEventHandler kr;
+        private CreatePayablesInvoiceCompletedEventHandler CreatePayablesInvoiceCompletedEvent;
         
-        private CreatePayablesFinanceChargeCompletedEventHandler ks;
+        private CreatePayablesFinanceChargeCompletedEventHandler CreatePayablesFinanceChargeCompletedEvent;
         
-        private CreatePayablesMiscellaneousChargeCompletedEventHandler kt;
+        private CreatePayablesMiscellaneousChargeCompletedEventHandler CreatePayablesMiscellaneousChargeCompletedEvent;
         
-        private CreatePayablesReturnCompletedEventHandler ku;
+        private CreatePayablesReturnCompletedEventHandler CreatePayablesReturnCompletedEvent;
         
-        private CreatePayablesCreditMemoCompletedEventHandler kv;
+        private CreatePayablesCreditMemoCompletedEventHandler CreatePayablesCreditMemoCompletedEvent;
         
-        private UpdateVendorCompletedEventHandler kw;
+        private UpdateVendorCompletedEventHandler UpdateVendorCompletedEvent;
         
-        private UpdateVendorAddressCompletedEventHandler kx;
+        private UpdateVendorAddressCompletedEventHandler UpdateVendorAddressCompletedEvent;
         
-        private GetVendorByKeyCompletedEventHandler ky;
+        private GetVendorByKeyCompletedEventHandler GetVendorByKeyCompletedEvent;
         
-        private GetVendorAddressByKeyCompletedEventHandler kz;
+        private GetVendorAddressByKeyCompletedEventHandler GetVendorAddressByKeyCompletedEvent;
         
-        private GetPayablesInvoiceByKeyCompletedEventHandler la;
+        private GetPayablesInvoiceByKeyCompletedEventHandler GetPayablesInvoiceByKeyCompletedEvent;
         
-        private GetPayablesFinanceChargeByKeyCompletedEventHandler lb;
+        private GetPayablesFinanceChargeByKeyCompletedEventHandler GetPayablesFinanceChargeByKeyCompletedEvent;
         
-        private GetPayablesMiscellaneousChargeByKeyCompletedEventHandler lc;
+        private GetPayablesMiscellaneousChargeByKeyCompletedEventHandler GetPayablesMiscellaneousChargeByKeyCompletedEvent;
         
-        private GetPayablesReturnByKeyCompletedEventHandler ld;
+        private GetPayablesReturnByKeyCompletedEventHandler GetPayablesReturnByKeyCompletedEvent;
         
-        private GetPayablesCreditMemoByKeyCompletedEventHandler le;
+        private GetPayablesCreditMemoByKeyCompletedEventHandler GetPayablesCreditMemoByKeyCompletedEvent;
         
-        private GetVendorListCompletedEventHandler lf;
+        private GetVendorListCompletedEventHandler GetVendorListCompletedEvent;
         
-        private GetPayablesDocumentListCompletedEventHandler lg;
+        private GetPayablesDocumentListCompletedEventHandler GetPayablesDocumentListCompletedEvent;
         
-        private GetPayablesInvoiceListCompletedEventHandler lh;
+        private GetPayablesInvoiceListCompletedEventHandler GetPayablesInvoiceListCompletedEvent;
         
-        private GetPayablesFinanceChargeListCompletedEventHandler li;
+        private GetPayablesFinanceChargeListCompletedEventHandler GetPayablesFinanceChargeListCompletedEvent;
         
-        private GetPayablesMiscellaneousChargeListCompletedEventHandler lj;
+        private GetPayablesMiscellaneousChargeListCompletedEventHandler GetPayablesMiscellaneousChargeListCompletedEvent;
         
-        private GetPayablesReturnListCompletedEventHandler lk;
+        private GetPayablesReturnListCompletedEventHandler GetPayablesReturnListCompletedEvent;
         
-        private GetPayablesCreditMemoListCompletedEventHandler ll;
+        private GetPayablesCreditMemoListCompletedEventHandler GetPayablesCreditMemoListCompletedEvent;
         
-        private CreateCorporateAccountCompletedEventHandler lm;
+        private CreateCorporateAccountCompletedEventHandler CreateCorporateAccountCompletedEvent;
     }
 }

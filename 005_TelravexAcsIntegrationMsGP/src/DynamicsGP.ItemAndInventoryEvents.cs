@@ -10,14 +10,14 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetFeeListCompletedEventHandler GetFeeListCompleted {
-            // Subscribing replaces jq with a combined delegate through a compare-and-swap loop,
+            // Subscribing replaces GetFeeListCompletedEvent with a combined delegate through a compare-and-swap loop,
             // with no lock held.
             add {
                 // The field is read once here. Later rounds use the value CompareExchange returned
-                // instead of reading jq again.
-                GetFeeListCompletedEventHandler e = jq;
+                // instead of reading GetFeeListCompletedEvent again.
+                GetFeeListCompletedEventHandler e = GetFeeListCompletedEvent;
                 GetFeeListCompletedEventHandler a;
-                // The loop retries until no other thread has replaced jq between the read and the
+                // The loop retries until no other thread has replaced GetFeeListCompletedEvent between the read and the
                 // swap, so two concurrent subscribers cannot overwrite each other's handler. The
                 // loop test compares references through object casts. Delegate equality compares
                 // invocation lists, so a different delegate with the same handlers would count as
@@ -29,17 +29,17 @@ namespace Telravex.Acs.Integration.MsGP {
                     // null list returns value, and combining a null value returns a. Adding the
                     // same handler twice makes it run twice per completion.
                     GetFeeListCompletedEventHandler b = (GetFeeListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    // CompareExchange stores b only if jq still holds a, and always returns the
+                    // CompareExchange stores b only if GetFeeListCompletedEvent still holds a, and always returns the
                     // value it found. If that value is a, the swap happened. Otherwise it becomes
                     // the new starting point for the next try.
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jq, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetFeeListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
             // Unsubscribing uses the same compare-and-swap loop as add, but with Remove in place
             // of Combine.
             remove {
-                GetFeeListCompletedEventHandler e = jq;
+                GetFeeListCompletedEventHandler e = GetFeeListCompletedEvent;
                 GetFeeListCompletedEventHandler a;
                 do {
                     a = e;
@@ -48,8 +48,8 @@ namespace Telravex.Acs.Integration.MsGP {
                     // a unchanged. Removing the only remaining handler yields null.
                     GetFeeListCompletedEventHandler b = (GetFeeListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
                     // Even when Remove changed nothing, the swap still writes the same reference
-                    // back. The loop ends after one pass unless another thread changed jq.
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jq, b, a);
+                    // back. The loop ends after one pass unless another thread changed GetFeeListCompletedEvent.
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetFeeListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -57,27 +57,27 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetServiceListCompletedEventHandler GetServiceListCompleted {
-            // Subscriptions for GetServiceListCompleted live in jr. Add and remove follow the same
+            // Subscriptions for GetServiceListCompleted live in GetServiceListCompletedEvent. Add and remove follow the same
             // retry loop as GetFeeListCompleted.
             add {
-                GetServiceListCompletedEventHandler e = jr;
+                GetServiceListCompletedEventHandler e = GetServiceListCompletedEvent;
                 GetServiceListCompletedEventHandler a;
                 do {
                     a = e;
                     GetServiceListCompletedEventHandler b = (GetServiceListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jr, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetServiceListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jr. Only the last matching occurrence is dropped, and an unknown handler
+            // Remove from GetServiceListCompletedEvent. Only the last matching occurrence is dropped, and an unknown handler
             // changes nothing.
             remove {
-                GetServiceListCompletedEventHandler e = jr;
+                GetServiceListCompletedEventHandler e = GetServiceListCompletedEvent;
                 GetServiceListCompletedEventHandler a;
                 do {
                     a = e;
                     GetServiceListCompletedEventHandler b = (GetServiceListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jr, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetServiceListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -85,26 +85,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetPricingListCompletedEventHandler GetPricingListCompleted {
-            // Subscriptions for GetPricingListCompleted live in js, updated with the same
+            // Subscriptions for GetPricingListCompleted live in GetPricingListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetPricingListCompletedEventHandler e = js;
+                GetPricingListCompletedEventHandler e = GetPricingListCompletedEvent;
                 GetPricingListCompletedEventHandler a;
                 do {
                     a = e;
                     GetPricingListCompletedEventHandler b = (GetPricingListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref js, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPricingListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from js. Removing the last handler leaves js null.
+            // Remove from GetPricingListCompletedEvent. Removing the last handler leaves GetPricingListCompletedEvent null.
             remove {
-                GetPricingListCompletedEventHandler e = js;
+                GetPricingListCompletedEventHandler e = GetPricingListCompletedEvent;
                 GetPricingListCompletedEventHandler a;
                 do {
                     a = e;
                     GetPricingListCompletedEventHandler b = (GetPricingListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref js, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPricingListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -112,26 +112,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetUofMScheduleListCompletedEventHandler GetUofMScheduleListCompleted {
-            // Subscriptions for GetUofMScheduleListCompleted live in jt, updated with the same
+            // Subscriptions for GetUofMScheduleListCompleted live in GetUofMScheduleListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetUofMScheduleListCompletedEventHandler e = jt;
+                GetUofMScheduleListCompletedEventHandler e = GetUofMScheduleListCompletedEvent;
                 GetUofMScheduleListCompletedEventHandler a;
                 do {
                     a = e;
                     GetUofMScheduleListCompletedEventHandler b = (GetUofMScheduleListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jt, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetUofMScheduleListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jt, retrying while another thread changes the field.
+            // Remove from GetUofMScheduleListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetUofMScheduleListCompletedEventHandler e = jt;
+                GetUofMScheduleListCompletedEventHandler e = GetUofMScheduleListCompletedEvent;
                 GetUofMScheduleListCompletedEventHandler a;
                 do {
                     a = e;
                     GetUofMScheduleListCompletedEventHandler b = (GetUofMScheduleListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jt, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetUofMScheduleListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -139,26 +139,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemVendorListCompletedEventHandler GetItemVendorListCompleted {
-            // Subscriptions for GetItemVendorListCompleted live in ju, updated with the same
+            // Subscriptions for GetItemVendorListCompleted live in GetItemVendorListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemVendorListCompletedEventHandler e = ju;
+                GetItemVendorListCompletedEventHandler e = GetItemVendorListCompletedEvent;
                 GetItemVendorListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemVendorListCompletedEventHandler b = (GetItemVendorListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ju, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemVendorListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from ju, retrying while another thread changes the field.
+            // Remove from GetItemVendorListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemVendorListCompletedEventHandler e = ju;
+                GetItemVendorListCompletedEventHandler e = GetItemVendorListCompletedEvent;
                 GetItemVendorListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemVendorListCompletedEventHandler b = (GetItemVendorListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ju, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemVendorListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -166,26 +166,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemWarehouseListCompletedEventHandler GetItemWarehouseListCompleted {
-            // Subscriptions for GetItemWarehouseListCompleted live in jv, updated with the same
+            // Subscriptions for GetItemWarehouseListCompleted live in GetItemWarehouseListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemWarehouseListCompletedEventHandler e = jv;
+                GetItemWarehouseListCompletedEventHandler e = GetItemWarehouseListCompletedEvent;
                 GetItemWarehouseListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemWarehouseListCompletedEventHandler b = (GetItemWarehouseListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jv, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemWarehouseListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jv, retrying while another thread changes the field.
+            // Remove from GetItemWarehouseListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemWarehouseListCompletedEventHandler e = jv;
+                GetItemWarehouseListCompletedEventHandler e = GetItemWarehouseListCompletedEvent;
                 GetItemWarehouseListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemWarehouseListCompletedEventHandler b = (GetItemWarehouseListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jv, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemWarehouseListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -193,26 +193,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemCurrencyListCompletedEventHandler GetItemCurrencyListCompleted {
-            // Subscriptions for GetItemCurrencyListCompleted live in jw, updated with the same
+            // Subscriptions for GetItemCurrencyListCompleted live in GetItemCurrencyListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemCurrencyListCompletedEventHandler e = jw;
+                GetItemCurrencyListCompletedEventHandler e = GetItemCurrencyListCompletedEvent;
                 GetItemCurrencyListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemCurrencyListCompletedEventHandler b = (GetItemCurrencyListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jw, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemCurrencyListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jw, retrying while another thread changes the field.
+            // Remove from GetItemCurrencyListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemCurrencyListCompletedEventHandler e = jw;
+                GetItemCurrencyListCompletedEventHandler e = GetItemCurrencyListCompletedEvent;
                 GetItemCurrencyListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemCurrencyListCompletedEventHandler b = (GetItemCurrencyListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jw, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemCurrencyListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -220,26 +220,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetPriceLevelListCompletedEventHandler GetPriceLevelListCompleted {
-            // Subscriptions for GetPriceLevelListCompleted live in jx, updated with the same
+            // Subscriptions for GetPriceLevelListCompleted live in GetPriceLevelListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetPriceLevelListCompletedEventHandler e = jx;
+                GetPriceLevelListCompletedEventHandler e = GetPriceLevelListCompletedEvent;
                 GetPriceLevelListCompletedEventHandler a;
                 do {
                     a = e;
                     GetPriceLevelListCompletedEventHandler b = (GetPriceLevelListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jx, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPriceLevelListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jx, retrying while another thread changes the field.
+            // Remove from GetPriceLevelListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetPriceLevelListCompletedEventHandler e = jx;
+                GetPriceLevelListCompletedEventHandler e = GetPriceLevelListCompletedEvent;
                 GetPriceLevelListCompletedEventHandler a;
                 do {
                     a = e;
                     GetPriceLevelListCompletedEventHandler b = (GetPriceLevelListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jx, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPriceLevelListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -247,26 +247,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemClassListCompletedEventHandler GetItemClassListCompleted {
-            // Subscriptions for GetItemClassListCompleted live in jy, updated with the same
+            // Subscriptions for GetItemClassListCompleted live in GetItemClassListCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemClassListCompletedEventHandler e = jy;
+                GetItemClassListCompletedEventHandler e = GetItemClassListCompletedEvent;
                 GetItemClassListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemClassListCompletedEventHandler b = (GetItemClassListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jy, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemClassListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jy, retrying while another thread changes the field.
+            // Remove from GetItemClassListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemClassListCompletedEventHandler e = jy;
+                GetItemClassListCompletedEventHandler e = GetItemClassListCompletedEvent;
                 GetItemClassListCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemClassListCompletedEventHandler b = (GetItemClassListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jy, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemClassListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -274,26 +274,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryAdjustmentListCompletedEventHandler GetInventoryAdjustmentListCompleted {
-            // Subscriptions for GetInventoryAdjustmentListCompleted live in jz, updated with the
+            // Subscriptions for GetInventoryAdjustmentListCompleted live in GetInventoryAdjustmentListCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryAdjustmentListCompletedEventHandler e = jz;
+                GetInventoryAdjustmentListCompletedEventHandler e = GetInventoryAdjustmentListCompletedEvent;
                 GetInventoryAdjustmentListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryAdjustmentListCompletedEventHandler b = (GetInventoryAdjustmentListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jz, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryAdjustmentListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from jz, retrying while another thread changes the field.
+            // Remove from GetInventoryAdjustmentListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryAdjustmentListCompletedEventHandler e = jz;
+                GetInventoryAdjustmentListCompletedEventHandler e = GetInventoryAdjustmentListCompletedEvent;
                 GetInventoryAdjustmentListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryAdjustmentListCompletedEventHandler b = (GetInventoryAdjustmentListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref jz, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryAdjustmentListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -301,26 +301,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryVarianceListCompletedEventHandler GetInventoryVarianceListCompleted {
-            // Subscriptions for GetInventoryVarianceListCompleted live in ka, updated with the
+            // Subscriptions for GetInventoryVarianceListCompleted live in GetInventoryVarianceListCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryVarianceListCompletedEventHandler e = ka;
+                GetInventoryVarianceListCompletedEventHandler e = GetInventoryVarianceListCompletedEvent;
                 GetInventoryVarianceListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryVarianceListCompletedEventHandler b = (GetInventoryVarianceListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ka, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryVarianceListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from ka, retrying while another thread changes the field.
+            // Remove from GetInventoryVarianceListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryVarianceListCompletedEventHandler e = ka;
+                GetInventoryVarianceListCompletedEventHandler e = GetInventoryVarianceListCompletedEvent;
                 GetInventoryVarianceListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryVarianceListCompletedEventHandler b = (GetInventoryVarianceListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ka, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryVarianceListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -328,26 +328,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryTransferListCompletedEventHandler GetInventoryTransferListCompleted {
-            // Subscriptions for GetInventoryTransferListCompleted live in kb, updated with the
+            // Subscriptions for GetInventoryTransferListCompleted live in GetInventoryTransferListCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryTransferListCompletedEventHandler e = kb;
+                GetInventoryTransferListCompletedEventHandler e = GetInventoryTransferListCompletedEvent;
                 GetInventoryTransferListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryTransferListCompletedEventHandler b = (GetInventoryTransferListCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kb, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryTransferListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kb, retrying while another thread changes the field.
+            // Remove from GetInventoryTransferListCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryTransferListCompletedEventHandler e = kb;
+                GetInventoryTransferListCompletedEventHandler e = GetInventoryTransferListCompletedEvent;
                 GetInventoryTransferListCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryTransferListCompletedEventHandler b = (GetInventoryTransferListCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kb, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryTransferListCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -355,26 +355,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetWarehouseByKeyCompletedEventHandler GetWarehouseByKeyCompleted {
-            // Subscriptions for GetWarehouseByKeyCompleted live in kc. Each event here has its own
+            // Subscriptions for GetWarehouseByKeyCompleted live in GetWarehouseByKeyCompletedEvent. Each event here has its own
             // field, so handlers never leak between events.
             add {
-                GetWarehouseByKeyCompletedEventHandler e = kc;
+                GetWarehouseByKeyCompletedEventHandler e = GetWarehouseByKeyCompletedEvent;
                 GetWarehouseByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetWarehouseByKeyCompletedEventHandler b = (GetWarehouseByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kc, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetWarehouseByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kc, retrying while another thread changes the field.
+            // Remove from GetWarehouseByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetWarehouseByKeyCompletedEventHandler e = kc;
+                GetWarehouseByKeyCompletedEventHandler e = GetWarehouseByKeyCompletedEvent;
                 GetWarehouseByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetWarehouseByKeyCompletedEventHandler b = (GetWarehouseByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kc, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetWarehouseByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -382,26 +382,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemByKeyCompletedEventHandler GetItemByKeyCompleted {
-            // Subscriptions for GetItemByKeyCompleted live in kd, updated with the same
+            // Subscriptions for GetItemByKeyCompleted live in GetItemByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemByKeyCompletedEventHandler e = kd;
+                GetItemByKeyCompletedEventHandler e = GetItemByKeyCompletedEvent;
                 GetItemByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemByKeyCompletedEventHandler b = (GetItemByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kd, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kd, retrying while another thread changes the field.
+            // Remove from GetItemByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemByKeyCompletedEventHandler e = kd;
+                GetItemByKeyCompletedEventHandler e = GetItemByKeyCompletedEvent;
                 GetItemByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemByKeyCompletedEventHandler b = (GetItemByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kd, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -409,26 +409,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoriedItemByKeyCompletedEventHandler GetInventoriedItemByKeyCompleted {
-            // Subscriptions for GetInventoriedItemByKeyCompleted live in ke, updated with the same
+            // Subscriptions for GetInventoriedItemByKeyCompleted live in GetInventoriedItemByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetInventoriedItemByKeyCompletedEventHandler e = ke;
+                GetInventoriedItemByKeyCompletedEventHandler e = GetInventoriedItemByKeyCompletedEvent;
                 GetInventoriedItemByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoriedItemByKeyCompletedEventHandler b = (GetInventoriedItemByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ke, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoriedItemByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from ke, retrying while another thread changes the field.
+            // Remove from GetInventoriedItemByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoriedItemByKeyCompletedEventHandler e = ke;
+                GetInventoriedItemByKeyCompletedEventHandler e = GetInventoriedItemByKeyCompletedEvent;
                 GetInventoriedItemByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoriedItemByKeyCompletedEventHandler b = (GetInventoriedItemByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ke, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoriedItemByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -436,26 +436,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetFeeByKeyCompletedEventHandler GetFeeByKeyCompleted {
-            // Subscriptions for GetFeeByKeyCompleted live in kf, separate from jq used by
+            // Subscriptions for GetFeeByKeyCompleted live in GetFeeByKeyCompletedEvent, separate from GetFeeListCompletedEvent used by
             // GetFeeListCompleted.
             add {
-                GetFeeByKeyCompletedEventHandler e = kf;
+                GetFeeByKeyCompletedEventHandler e = GetFeeByKeyCompletedEvent;
                 GetFeeByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetFeeByKeyCompletedEventHandler b = (GetFeeByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kf, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetFeeByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kf, retrying while another thread changes the field.
+            // Remove from GetFeeByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetFeeByKeyCompletedEventHandler e = kf;
+                GetFeeByKeyCompletedEventHandler e = GetFeeByKeyCompletedEvent;
                 GetFeeByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetFeeByKeyCompletedEventHandler b = (GetFeeByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kf, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetFeeByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -463,26 +463,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetServiceByKeyCompletedEventHandler GetServiceByKeyCompleted {
-            // Subscriptions for GetServiceByKeyCompleted live in kg, separate from jr used by
+            // Subscriptions for GetServiceByKeyCompleted live in GetServiceByKeyCompletedEvent, separate from GetServiceListCompletedEvent used by
             // GetServiceListCompleted.
             add {
-                GetServiceByKeyCompletedEventHandler e = kg;
+                GetServiceByKeyCompletedEventHandler e = GetServiceByKeyCompletedEvent;
                 GetServiceByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetServiceByKeyCompletedEventHandler b = (GetServiceByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kg, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetServiceByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kg, retrying while another thread changes the field.
+            // Remove from GetServiceByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetServiceByKeyCompletedEventHandler e = kg;
+                GetServiceByKeyCompletedEventHandler e = GetServiceByKeyCompletedEvent;
                 GetServiceByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetServiceByKeyCompletedEventHandler b = (GetServiceByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kg, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetServiceByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -490,26 +490,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetPricingByKeyCompletedEventHandler GetPricingByKeyCompleted {
-            // Subscriptions for GetPricingByKeyCompleted live in kh, updated with the same
+            // Subscriptions for GetPricingByKeyCompleted live in GetPricingByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetPricingByKeyCompletedEventHandler e = kh;
+                GetPricingByKeyCompletedEventHandler e = GetPricingByKeyCompletedEvent;
                 GetPricingByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetPricingByKeyCompletedEventHandler b = (GetPricingByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kh, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPricingByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kh, retrying while another thread changes the field.
+            // Remove from GetPricingByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetPricingByKeyCompletedEventHandler e = kh;
+                GetPricingByKeyCompletedEventHandler e = GetPricingByKeyCompletedEvent;
                 GetPricingByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetPricingByKeyCompletedEventHandler b = (GetPricingByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kh, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetPricingByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -517,26 +517,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetUofMScheduleByKeyCompletedEventHandler GetUofMScheduleByKeyCompleted {
-            // Subscriptions for GetUofMScheduleByKeyCompleted live in ki, updated with the same
+            // Subscriptions for GetUofMScheduleByKeyCompleted live in GetUofMScheduleByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetUofMScheduleByKeyCompletedEventHandler e = ki;
+                GetUofMScheduleByKeyCompletedEventHandler e = GetUofMScheduleByKeyCompletedEvent;
                 GetUofMScheduleByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetUofMScheduleByKeyCompletedEventHandler b = (GetUofMScheduleByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ki, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetUofMScheduleByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from ki, retrying while another thread changes the field.
+            // Remove from GetUofMScheduleByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetUofMScheduleByKeyCompletedEventHandler e = ki;
+                GetUofMScheduleByKeyCompletedEventHandler e = GetUofMScheduleByKeyCompletedEvent;
                 GetUofMScheduleByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetUofMScheduleByKeyCompletedEventHandler b = (GetUofMScheduleByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ki, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetUofMScheduleByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -544,26 +544,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemVendorByKeyCompletedEventHandler GetItemVendorByKeyCompleted {
-            // Subscriptions for GetItemVendorByKeyCompleted live in kj, updated with the same
+            // Subscriptions for GetItemVendorByKeyCompleted live in GetItemVendorByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemVendorByKeyCompletedEventHandler e = kj;
+                GetItemVendorByKeyCompletedEventHandler e = GetItemVendorByKeyCompletedEvent;
                 GetItemVendorByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemVendorByKeyCompletedEventHandler b = (GetItemVendorByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kj, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemVendorByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kj, retrying while another thread changes the field.
+            // Remove from GetItemVendorByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemVendorByKeyCompletedEventHandler e = kj;
+                GetItemVendorByKeyCompletedEventHandler e = GetItemVendorByKeyCompletedEvent;
                 GetItemVendorByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemVendorByKeyCompletedEventHandler b = (GetItemVendorByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kj, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemVendorByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -571,26 +571,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemWarehouseByKeyCompletedEventHandler GetItemWarehouseByKeyCompleted {
-            // Subscriptions for GetItemWarehouseByKeyCompleted live in kk, updated with the same
+            // Subscriptions for GetItemWarehouseByKeyCompleted live in GetItemWarehouseByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemWarehouseByKeyCompletedEventHandler e = kk;
+                GetItemWarehouseByKeyCompletedEventHandler e = GetItemWarehouseByKeyCompletedEvent;
                 GetItemWarehouseByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemWarehouseByKeyCompletedEventHandler b = (GetItemWarehouseByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kk, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemWarehouseByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kk, retrying while another thread changes the field.
+            // Remove from GetItemWarehouseByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemWarehouseByKeyCompletedEventHandler e = kk;
+                GetItemWarehouseByKeyCompletedEventHandler e = GetItemWarehouseByKeyCompletedEvent;
                 GetItemWarehouseByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemWarehouseByKeyCompletedEventHandler b = (GetItemWarehouseByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kk, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemWarehouseByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -598,26 +598,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetItemCurrencyByKeyCompletedEventHandler GetItemCurrencyByKeyCompleted {
-            // Subscriptions for GetItemCurrencyByKeyCompleted live in kl, updated with the same
+            // Subscriptions for GetItemCurrencyByKeyCompleted live in GetItemCurrencyByKeyCompletedEvent, updated with the same
             // compare-and-swap loop.
             add {
-                GetItemCurrencyByKeyCompletedEventHandler e = kl;
+                GetItemCurrencyByKeyCompletedEventHandler e = GetItemCurrencyByKeyCompletedEvent;
                 GetItemCurrencyByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemCurrencyByKeyCompletedEventHandler b = (GetItemCurrencyByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kl, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemCurrencyByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kl, retrying while another thread changes the field.
+            // Remove from GetItemCurrencyByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetItemCurrencyByKeyCompletedEventHandler e = kl;
+                GetItemCurrencyByKeyCompletedEventHandler e = GetItemCurrencyByKeyCompletedEvent;
                 GetItemCurrencyByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetItemCurrencyByKeyCompletedEventHandler b = (GetItemCurrencyByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kl, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetItemCurrencyByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -625,26 +625,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryAdjustmentByKeyCompletedEventHandler GetInventoryAdjustmentByKeyCompleted {
-            // Subscriptions for GetInventoryAdjustmentByKeyCompleted live in km, updated with the
+            // Subscriptions for GetInventoryAdjustmentByKeyCompleted live in GetInventoryAdjustmentByKeyCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryAdjustmentByKeyCompletedEventHandler e = km;
+                GetInventoryAdjustmentByKeyCompletedEventHandler e = GetInventoryAdjustmentByKeyCompletedEvent;
                 GetInventoryAdjustmentByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryAdjustmentByKeyCompletedEventHandler b = (GetInventoryAdjustmentByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref km, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryAdjustmentByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from km, retrying while another thread changes the field.
+            // Remove from GetInventoryAdjustmentByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryAdjustmentByKeyCompletedEventHandler e = km;
+                GetInventoryAdjustmentByKeyCompletedEventHandler e = GetInventoryAdjustmentByKeyCompletedEvent;
                 GetInventoryAdjustmentByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryAdjustmentByKeyCompletedEventHandler b = (GetInventoryAdjustmentByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref km, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryAdjustmentByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -652,26 +652,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryVarianceByKeyCompletedEventHandler GetInventoryVarianceByKeyCompleted {
-            // Subscriptions for GetInventoryVarianceByKeyCompleted live in kn, updated with the
+            // Subscriptions for GetInventoryVarianceByKeyCompleted live in GetInventoryVarianceByKeyCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryVarianceByKeyCompletedEventHandler e = kn;
+                GetInventoryVarianceByKeyCompletedEventHandler e = GetInventoryVarianceByKeyCompletedEvent;
                 GetInventoryVarianceByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryVarianceByKeyCompletedEventHandler b = (GetInventoryVarianceByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kn, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryVarianceByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from kn, retrying while another thread changes the field.
+            // Remove from GetInventoryVarianceByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryVarianceByKeyCompletedEventHandler e = kn;
+                GetInventoryVarianceByKeyCompletedEventHandler e = GetInventoryVarianceByKeyCompletedEvent;
                 GetInventoryVarianceByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryVarianceByKeyCompletedEventHandler b = (GetInventoryVarianceByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref kn, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryVarianceByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
@@ -679,26 +679,26 @@ namespace Telravex.Acs.Integration.MsGP {
         
         /// <remarks/>
         public event GetInventoryTransferByKeyCompletedEventHandler GetInventoryTransferByKeyCompleted {
-            // Subscriptions for GetInventoryTransferByKeyCompleted live in ko, updated with the
+            // Subscriptions for GetInventoryTransferByKeyCompleted live in GetInventoryTransferByKeyCompletedEvent, updated with the
             // same compare-and-swap loop.
             add {
-                GetInventoryTransferByKeyCompletedEventHandler e = ko;
+                GetInventoryTransferByKeyCompletedEventHandler e = GetInventoryTransferByKeyCompletedEvent;
                 GetInventoryTransferByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryTransferByKeyCompletedEventHandler b = (GetInventoryTransferByKeyCompletedEventHandler)(global::System.Delegate.Combine(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ko, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryTransferByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }
-            // Remove from ko, retrying while another thread changes the field.
+            // Remove from GetInventoryTransferByKeyCompletedEvent, retrying while another thread changes the field.
             remove {
-                GetInventoryTransferByKeyCompletedEventHandler e = ko;
+                GetInventoryTransferByKeyCompletedEventHandler e = GetInventoryTransferByKeyCompletedEvent;
                 GetInventoryTransferByKeyCompletedEventHandler a;
                 do {
                     a = e;
                     GetInventoryTransferByKeyCompletedEventHandler b = (GetInventoryTransferByKeyCompletedEventHandler)(global::System.Delegate.Remove(a, value));
-                    e = global::System.Threading.Interlocked.CompareExchange(ref ko, b, a);
+                    e = global::System.Threading.Interlocked.CompareExchange(ref GetInventoryTransferByKeyCompletedEvent, b, a);
                 }
                 while ((object)(e) != (object)(a));
             }

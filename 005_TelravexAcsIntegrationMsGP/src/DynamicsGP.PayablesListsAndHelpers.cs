@@ -47,15 +47,15 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesReturnByKeyOperationCompleted(object arg) {
-            // When ld is null, the completed call is dropped: its result and any error are never
+            // When GetPayablesReturnByKeyCompletedEvent is null, the completed call is dropped: its result and any error are never
             // seen by the caller.
-            if ((this.ld != null)) {
+            if ((this.GetPayablesReturnByKeyCompletedEvent != null)) {
                 // The base class always passes InvokeCompletedEventArgs to the completion
                 // callback, so this cast holds for callbacks registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results, the error, the cancelled flag and the user state are passed along
                 // unchanged. A failed call still reaches here, with Error set instead of throwing.
-                this.ld(this, new GetPayablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesReturnByKeyCompletedEvent(this, new GetPayablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -81,10 +81,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesCreditMemoByKeyOperationCompleted(object arg) {
-            // When le is null, the completion is dropped, as in the return-by-key callback.
-            if ((this.le != null)) {
+            // When GetPayablesCreditMemoByKeyCompletedEvent is null, the completion is dropped, as in the return-by-key callback.
+            if ((this.GetPayablesCreditMemoByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le(this, new GetPayablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesCreditMemoByKeyCompletedEvent(this, new GetPayablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,10 +113,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetVendorListOperationCompleted(object arg) {
-            // When lf is null, the vendor list from an asynchronous call is never delivered.
-            if ((this.lf != null)) {
+            // When GetVendorListCompletedEvent is null, the vendor list from an asynchronous call is never delivered.
+            if ((this.GetVendorListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new GetVendorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVendorListCompletedEvent(this, new GetVendorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -142,10 +142,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesDocumentListOperationCompleted(object arg) {
-            // When lg is null, the completion is dropped.
-            if ((this.lg != null)) {
+            // When GetPayablesDocumentListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesDocumentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new GetPayablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesDocumentListCompletedEvent(this, new GetPayablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -169,10 +169,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesInvoiceListOperationCompleted(object arg) {
-            // When lh is null, the completion is dropped.
-            if ((this.lh != null)) {
+            // When GetPayablesInvoiceListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesInvoiceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new GetPayablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesInvoiceListCompletedEvent(this, new GetPayablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,10 +196,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesFinanceChargeListOperationCompleted(object arg) {
-            // When li is null, the completion is dropped.
-            if ((this.li != null)) {
+            // When GetPayablesFinanceChargeListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesFinanceChargeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new GetPayablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesFinanceChargeListCompletedEvent(this, new GetPayablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -223,10 +223,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesMiscellaneousChargeListOperationCompleted(object arg) {
-            // When lj is null, the completion is dropped.
-            if ((this.lj != null)) {
+            // When GetPayablesMiscellaneousChargeListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesMiscellaneousChargeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new GetPayablesMiscellaneousChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesMiscellaneousChargeListCompletedEvent(this, new GetPayablesMiscellaneousChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -250,10 +250,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesReturnListOperationCompleted(object arg) {
-            // When lk is null, the completion is dropped.
-            if ((this.lk != null)) {
+            // When GetPayablesReturnListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesReturnListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lk(this, new GetPayablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesReturnListCompletedEvent(this, new GetPayablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -277,10 +277,10 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetPayablesCreditMemoListOperationCompleted(object arg) {
-            // When ll is null, the completion is dropped.
-            if ((this.ll != null)) {
+            // When GetPayablesCreditMemoListCompletedEvent is null, the completion is dropped.
+            if ((this.GetPayablesCreditMemoListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new GetPayablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesCreditMemoListCompletedEvent(this, new GetPayablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -318,12 +318,12 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateCorporateAccountOperationCompleted(object arg) {
-            // When lm is null, a failure of an asynchronous create is never reported to anyone.
-            if ((this.lm != null)) {
+            // When CreateCorporateAccountCompletedEvent is null, a failure of an asynchronous create is never reported to anyone.
+            if ((this.CreateCorporateAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Plain AsyncCompletedEventArgs is used here because there is no return value to
                 // carry. Only the error, the cancelled flag and the user state are passed.
-                this.lm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCorporateAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

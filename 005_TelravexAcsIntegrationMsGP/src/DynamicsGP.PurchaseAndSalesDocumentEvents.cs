@@ -20,7 +20,7 @@ namespace Telravex.Acs.Integration.MsGP {
                 // The snapshot is read once, outside the loop. After a failed exchange, the value
                 // CompareExchange returned becomes the next snapshot, so a retry needs no second
                 // read.
-                GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance = gr;
+                GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance = GetPurchaseReceiptByKeyCompletedEvent;
                 GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance2;
                 do {
                     // The new delegate must be built from this exact value, and the same value
@@ -38,14 +38,14 @@ namespace Telravex.Acs.Integration.MsGP {
                     // threads adding A and B both read null. A's exchange installs A and returns
                     // null, which ends its loop. B's exchange returns A, so B retries from A and
                     // installs [A, B] instead of dropping A.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gr, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseReceiptByKeyCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
                 // This is the same snapshot-and-retry pattern as add. A remove racing with an add
                 // on another thread cannot lose that thread's change.
-                GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance = gr;
+                GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance = GetPurchaseReceiptByKeyCompletedEvent;
                 GetPurchaseReceiptByKeyCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
@@ -57,7 +57,7 @@ namespace Telravex.Acs.Integration.MsGP {
                     GetPurchaseReceiptByKeyCompletedEventHandler newEventHandlerInstance = ((GetPurchaseReceiptByKeyCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
                     // A failed exchange means another subscribe or unsubscribe landed first. The
                     // returned value seeds the next pass, so that change is kept.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gr, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseReceiptByKeyCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -70,7 +70,7 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPurchaseInvoiceByKeyCompletedEventHandler GetPurchaseInvoiceByKeyCompleted {
             add {
-                GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance = gs;
+                GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance = GetPurchaseInvoiceByKeyCompletedEvent;
                 GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
@@ -80,19 +80,19 @@ namespace Telravex.Acs.Integration.MsGP {
                     GetPurchaseInvoiceByKeyCompletedEventHandler newEventHandlerInstance = ((GetPurchaseInvoiceByKeyCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
                     // The loop is lock-free but not wait-free. Under contention a thread may
                     // retry, but each failed pass means some other thread's exchange succeeded.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gs, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseInvoiceByKeyCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance = gs;
+                GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance = GetPurchaseInvoiceByKeyCompletedEvent;
                 GetPurchaseInvoiceByKeyCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     // Unsubscribing a handler that was added twice needs two removals before it
                     // stops being called.
                     GetPurchaseInvoiceByKeyCompletedEventHandler newEventHandlerInstance = ((GetPurchaseInvoiceByKeyCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gs, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseInvoiceByKeyCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -105,22 +105,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPurchaseOrderListCompletedEventHandler GetPurchaseOrderListCompleted {
             add {
-                GetPurchaseOrderListCompletedEventHandler eventHandlerInstance = gt;
+                GetPurchaseOrderListCompletedEventHandler eventHandlerInstance = GetPurchaseOrderListCompletedEvent;
                 GetPurchaseOrderListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     GetPurchaseOrderListCompletedEventHandler newEventHandlerInstance = ((GetPurchaseOrderListCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gt, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseOrderListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                GetPurchaseOrderListCompletedEventHandler eventHandlerInstance = gt;
+                GetPurchaseOrderListCompletedEventHandler eventHandlerInstance = GetPurchaseOrderListCompletedEvent;
                 GetPurchaseOrderListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     GetPurchaseOrderListCompletedEventHandler newEventHandlerInstance = ((GetPurchaseOrderListCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gt, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseOrderListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -132,7 +132,7 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPurchaseReceiptListCompletedEventHandler GetPurchaseReceiptListCompleted {
             add {
-                GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance = gu;
+                GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance = GetPurchaseReceiptListCompletedEvent;
                 GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
@@ -140,17 +140,17 @@ namespace Telravex.Acs.Integration.MsGP {
                     // The ref target and the snapshot must refer to the same stored delegate.
                     // Pairing a snapshot of one event with the ref of another would corrupt both
                     // handler lists.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gu, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseReceiptListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance = gu;
+                GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance = GetPurchaseReceiptListCompletedEvent;
                 GetPurchaseReceiptListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     GetPurchaseReceiptListCompletedEventHandler newEventHandlerInstance = ((GetPurchaseReceiptListCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gu, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseReceiptListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -162,22 +162,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPurchaseInvoiceListCompletedEventHandler GetPurchaseInvoiceListCompleted {
             add {
-                GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance = gv;
+                GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance = GetPurchaseInvoiceListCompletedEvent;
                 GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     GetPurchaseInvoiceListCompletedEventHandler newEventHandlerInstance = ((GetPurchaseInvoiceListCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gv, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseInvoiceListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance = gv;
+                GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance = GetPurchaseInvoiceListCompletedEvent;
                 GetPurchaseInvoiceListCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     GetPurchaseInvoiceListCompletedEventHandler newEventHandlerInstance = ((GetPurchaseInvoiceListCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gv, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref GetPurchaseInvoiceListCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -189,7 +189,7 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesOrderCompletedEventHandler CreateSalesOrderCompleted {
             add {
-                CreateSalesOrderCompletedEventHandler eventHandlerInstance = gw;
+                CreateSalesOrderCompletedEventHandler eventHandlerInstance = CreateSalesOrderCompletedEvent;
                 CreateSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
@@ -197,17 +197,17 @@ namespace Telravex.Acs.Integration.MsGP {
                     // The exchange publishes the combined list only when the snapshot is still
                     // current. On a mismatch nothing is written, and the loop rebuilds from the
                     // returned value.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gw, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesOrderCompletedEventHandler eventHandlerInstance = gw;
+                CreateSalesOrderCompletedEventHandler eventHandlerInstance = CreateSalesOrderCompletedEvent;
                 CreateSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesOrderCompletedEventHandler newEventHandlerInstance = ((CreateSalesOrderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gw, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -219,22 +219,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesInvoiceCompletedEventHandler CreateSalesInvoiceCompleted {
             add {
-                CreateSalesInvoiceCompletedEventHandler eventHandlerInstance = gx;
+                CreateSalesInvoiceCompletedEventHandler eventHandlerInstance = CreateSalesInvoiceCompletedEvent;
                 CreateSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((CreateSalesInvoiceCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gx, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesInvoiceCompletedEventHandler eventHandlerInstance = gx;
+                CreateSalesInvoiceCompletedEventHandler eventHandlerInstance = CreateSalesInvoiceCompletedEvent;
                 CreateSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((CreateSalesInvoiceCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gx, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -246,22 +246,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesReturnCompletedEventHandler CreateSalesReturnCompleted {
             add {
-                CreateSalesReturnCompletedEventHandler eventHandlerInstance = gy;
+                CreateSalesReturnCompletedEventHandler eventHandlerInstance = CreateSalesReturnCompletedEvent;
                 CreateSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesReturnCompletedEventHandler newEventHandlerInstance = ((CreateSalesReturnCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gy, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesReturnCompletedEventHandler eventHandlerInstance = gy;
+                CreateSalesReturnCompletedEventHandler eventHandlerInstance = CreateSalesReturnCompletedEvent;
                 CreateSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesReturnCompletedEventHandler newEventHandlerInstance = ((CreateSalesReturnCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gy, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -274,22 +274,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesBackorderCompletedEventHandler CreateSalesBackorderCompleted {
             add {
-                CreateSalesBackorderCompletedEventHandler eventHandlerInstance = gz;
+                CreateSalesBackorderCompletedEventHandler eventHandlerInstance = CreateSalesBackorderCompletedEvent;
                 CreateSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesBackorderCompletedEventHandler newEventHandlerInstance = ((CreateSalesBackorderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gz, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesBackorderCompletedEventHandler eventHandlerInstance = gz;
+                CreateSalesBackorderCompletedEventHandler eventHandlerInstance = CreateSalesBackorderCompletedEvent;
                 CreateSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesBackorderCompletedEventHandler newEventHandlerInstance = ((CreateSalesBackorderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref gz, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -301,22 +301,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesFulfillmentOrderCompletedEventHandler CreateSalesFulfillmentOrderCompleted {
             add {
-                CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = ha;
+                CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = CreateSalesFulfillmentOrderCompletedEvent;
                 CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((CreateSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref ha, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = ha;
+                CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = CreateSalesFulfillmentOrderCompletedEvent;
                 CreateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((CreateSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref ha, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -328,22 +328,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesQuoteCompletedEventHandler CreateSalesQuoteCompleted {
             add {
-                CreateSalesQuoteCompletedEventHandler eventHandlerInstance = hb;
+                CreateSalesQuoteCompletedEventHandler eventHandlerInstance = CreateSalesQuoteCompletedEvent;
                 CreateSalesQuoteCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesQuoteCompletedEventHandler newEventHandlerInstance = ((CreateSalesQuoteCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hb, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesQuoteCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesQuoteCompletedEventHandler eventHandlerInstance = hb;
+                CreateSalesQuoteCompletedEventHandler eventHandlerInstance = CreateSalesQuoteCompletedEvent;
                 CreateSalesQuoteCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesQuoteCompletedEventHandler newEventHandlerInstance = ((CreateSalesQuoteCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hb, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesQuoteCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -355,24 +355,24 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateSalesProcessHoldSetupCompletedEventHandler CreateSalesProcessHoldSetupCompleted {
             add {
-                CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = hc;
+                CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = CreateSalesProcessHoldSetupCompletedEvent;
                 CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     CreateSalesProcessHoldSetupCompletedEventHandler newEventHandlerInstance = ((CreateSalesProcessHoldSetupCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hc, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesProcessHoldSetupCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = hc;
+                CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = CreateSalesProcessHoldSetupCompletedEvent;
                 CreateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     // Remove compares handlers by target and method. A new delegate wrapping the
                     // same instance method unsubscribes the earlier one.
                     CreateSalesProcessHoldSetupCompletedEventHandler newEventHandlerInstance = ((CreateSalesProcessHoldSetupCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hc, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref CreateSalesProcessHoldSetupCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -384,22 +384,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesOrderCompletedEventHandler UpdateSalesOrderCompleted {
             add {
-                UpdateSalesOrderCompletedEventHandler eventHandlerInstance = hd;
+                UpdateSalesOrderCompletedEventHandler eventHandlerInstance = UpdateSalesOrderCompletedEvent;
                 UpdateSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesOrderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesOrderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hd, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesOrderCompletedEventHandler eventHandlerInstance = hd;
+                UpdateSalesOrderCompletedEventHandler eventHandlerInstance = UpdateSalesOrderCompletedEvent;
                 UpdateSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesOrderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesOrderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hd, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -411,22 +411,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesInvoiceCompletedEventHandler UpdateSalesInvoiceCompleted {
             add {
-                UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance = he;
+                UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance = UpdateSalesInvoiceCompletedEvent;
                 UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((UpdateSalesInvoiceCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref he, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance = he;
+                UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance = UpdateSalesInvoiceCompletedEvent;
                 UpdateSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((UpdateSalesInvoiceCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref he, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -438,22 +438,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesReturnCompletedEventHandler UpdateSalesReturnCompleted {
             add {
-                UpdateSalesReturnCompletedEventHandler eventHandlerInstance = hf;
+                UpdateSalesReturnCompletedEventHandler eventHandlerInstance = UpdateSalesReturnCompletedEvent;
                 UpdateSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesReturnCompletedEventHandler newEventHandlerInstance = ((UpdateSalesReturnCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hf, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesReturnCompletedEventHandler eventHandlerInstance = hf;
+                UpdateSalesReturnCompletedEventHandler eventHandlerInstance = UpdateSalesReturnCompletedEvent;
                 UpdateSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesReturnCompletedEventHandler newEventHandlerInstance = ((UpdateSalesReturnCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hf, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -465,22 +465,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesBackorderCompletedEventHandler UpdateSalesBackorderCompleted {
             add {
-                UpdateSalesBackorderCompletedEventHandler eventHandlerInstance = hg;
+                UpdateSalesBackorderCompletedEventHandler eventHandlerInstance = UpdateSalesBackorderCompletedEvent;
                 UpdateSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesBackorderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesBackorderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hg, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesBackorderCompletedEventHandler eventHandlerInstance = hg;
+                UpdateSalesBackorderCompletedEventHandler eventHandlerInstance = UpdateSalesBackorderCompletedEvent;
                 UpdateSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesBackorderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesBackorderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hg, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -492,22 +492,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesFulfillmentOrderCompletedEventHandler UpdateSalesFulfillmentOrderCompleted {
             add {
-                UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = hh;
+                UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = UpdateSalesFulfillmentOrderCompletedEvent;
                 UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hh, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = hh;
+                UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = UpdateSalesFulfillmentOrderCompletedEvent;
                 UpdateSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((UpdateSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hh, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -519,22 +519,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesQuoteCompletedEventHandler UpdateSalesQuoteCompleted {
             add {
-                UpdateSalesQuoteCompletedEventHandler eventHandlerInstance = hi;
+                UpdateSalesQuoteCompletedEventHandler eventHandlerInstance = UpdateSalesQuoteCompletedEvent;
                 UpdateSalesQuoteCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesQuoteCompletedEventHandler newEventHandlerInstance = ((UpdateSalesQuoteCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hi, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesQuoteCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesQuoteCompletedEventHandler eventHandlerInstance = hi;
+                UpdateSalesQuoteCompletedEventHandler eventHandlerInstance = UpdateSalesQuoteCompletedEvent;
                 UpdateSalesQuoteCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesQuoteCompletedEventHandler newEventHandlerInstance = ((UpdateSalesQuoteCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hi, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesQuoteCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -546,22 +546,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateSalesProcessHoldSetupCompletedEventHandler UpdateSalesProcessHoldSetupCompleted {
             add {
-                UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = hj;
+                UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = UpdateSalesProcessHoldSetupCompletedEvent;
                 UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesProcessHoldSetupCompletedEventHandler newEventHandlerInstance = ((UpdateSalesProcessHoldSetupCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hj, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesProcessHoldSetupCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = hj;
+                UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance = UpdateSalesProcessHoldSetupCompletedEvent;
                 UpdateSalesProcessHoldSetupCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     UpdateSalesProcessHoldSetupCompletedEventHandler newEventHandlerInstance = ((UpdateSalesProcessHoldSetupCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hj, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref UpdateSalesProcessHoldSetupCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -573,17 +573,17 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteSalesOrderCompletedEventHandler DeleteSalesOrderCompleted {
             add {
-                DeleteSalesOrderCompletedEventHandler eventHandlerInstance = hk;
+                DeleteSalesOrderCompletedEventHandler eventHandlerInstance = DeleteSalesOrderCompletedEvent;
                 DeleteSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesOrderCompletedEventHandler newEventHandlerInstance = ((DeleteSalesOrderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hk, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                DeleteSalesOrderCompletedEventHandler eventHandlerInstance = hk;
+                DeleteSalesOrderCompletedEventHandler eventHandlerInstance = DeleteSalesOrderCompletedEvent;
                 DeleteSalesOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
@@ -591,7 +591,7 @@ namespace Telravex.Acs.Integration.MsGP {
                     // When value was not subscribed, this exchange rewrites the unchanged
                     // delegate, and the loop ends on its first pass unless another thread
                     // intervened.
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hk, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -603,22 +603,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteSalesInvoiceCompletedEventHandler DeleteSalesInvoiceCompleted {
             add {
-                DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance = hl;
+                DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance = DeleteSalesInvoiceCompletedEvent;
                 DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((DeleteSalesInvoiceCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hl, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance = hl;
+                DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance = DeleteSalesInvoiceCompletedEvent;
                 DeleteSalesInvoiceCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesInvoiceCompletedEventHandler newEventHandlerInstance = ((DeleteSalesInvoiceCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hl, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesInvoiceCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -630,22 +630,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteSalesReturnCompletedEventHandler DeleteSalesReturnCompleted {
             add {
-                DeleteSalesReturnCompletedEventHandler eventHandlerInstance = hm;
+                DeleteSalesReturnCompletedEventHandler eventHandlerInstance = DeleteSalesReturnCompletedEvent;
                 DeleteSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesReturnCompletedEventHandler newEventHandlerInstance = ((DeleteSalesReturnCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hm, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                DeleteSalesReturnCompletedEventHandler eventHandlerInstance = hm;
+                DeleteSalesReturnCompletedEventHandler eventHandlerInstance = DeleteSalesReturnCompletedEvent;
                 DeleteSalesReturnCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesReturnCompletedEventHandler newEventHandlerInstance = ((DeleteSalesReturnCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hm, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesReturnCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -657,22 +657,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteSalesBackorderCompletedEventHandler DeleteSalesBackorderCompleted {
             add {
-                DeleteSalesBackorderCompletedEventHandler eventHandlerInstance = hn;
+                DeleteSalesBackorderCompletedEventHandler eventHandlerInstance = DeleteSalesBackorderCompletedEvent;
                 DeleteSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesBackorderCompletedEventHandler newEventHandlerInstance = ((DeleteSalesBackorderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hn, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                DeleteSalesBackorderCompletedEventHandler eventHandlerInstance = hn;
+                DeleteSalesBackorderCompletedEventHandler eventHandlerInstance = DeleteSalesBackorderCompletedEvent;
                 DeleteSalesBackorderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesBackorderCompletedEventHandler newEventHandlerInstance = ((DeleteSalesBackorderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref hn, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesBackorderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
@@ -684,22 +684,22 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event DeleteSalesFulfillmentOrderCompletedEventHandler DeleteSalesFulfillmentOrderCompleted {
             add {
-                DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = ho;
+                DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = DeleteSalesFulfillmentOrderCompletedEvent;
                 DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((DeleteSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Combine(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref ho, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }
             remove {
-                DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = ho;
+                DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance = DeleteSalesFulfillmentOrderCompletedEvent;
                 DeleteSalesFulfillmentOrderCompletedEventHandler eventHandlerInstance2;
                 do {
                     eventHandlerInstance2 = eventHandlerInstance;
                     DeleteSalesFulfillmentOrderCompletedEventHandler newEventHandlerInstance = ((DeleteSalesFulfillmentOrderCompletedEventHandler)(System.Delegate.Remove(eventHandlerInstance2, value)));
-                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref ho, newEventHandlerInstance, eventHandlerInstance2);
+                    eventHandlerInstance = System.Threading.Interlocked.CompareExchange(ref DeleteSalesFulfillmentOrderCompletedEvent, newEventHandlerInstance, eventHandlerInstance2);
                 }
                 while ((eventHandlerInstance != eventHandlerInstance2));
             }

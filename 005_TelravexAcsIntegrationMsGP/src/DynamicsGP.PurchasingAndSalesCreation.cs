@@ -40,11 +40,11 @@ namespace Telravex.Acs.Integration.MsGP {
         /// so a failed delete goes unnoticed.
         /// </summary>
         private void OnDeletePurchaseOrderOperationCompleted(object arg) {
-            if ((this.go != null)) {
+            if ((this.DeletePurchaseOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operation, so only Error, Cancelled and UserState are passed on. A SOAP
                 // fault arrives here as Error and is not thrown.
-                this.go(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePurchaseOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnVoidPurchaseOrderOperationCompleted(object arg) {
             // With no subscriber, a void failure is never reported.
-            if ((this.gp != null)) {
+            if ((this.VoidPurchaseOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidPurchaseOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,11 +115,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseOrderByKeyOperationCompleted(object arg) {
-            if ((this.gq != null)) {
+            if ((this.GetPurchaseOrderByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed to the typed event args, which read index 0 as the
                 // PurchaseOrder. On failure, Error is set and Results is not meaningful.
-                this.gq(this, new GetPurchaseOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseOrderByKeyCompletedEvent(this, new GetPurchaseOrderByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseReceiptByKeyOperationCompleted(object arg) {
-            if ((this.gr != null)) {
+            if ((this.GetPurchaseReceiptByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gr(this, new GetPurchaseReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseReceiptByKeyCompletedEvent(this, new GetPurchaseReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +183,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.GetPurchaseInvoiceByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new GetPurchaseInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseInvoiceByKeyCompletedEvent(this, new GetPurchaseInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,11 +218,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseOrderListOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.GetPurchaseOrderListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args read Results[0] as the summary array. The same null-or-empty
                 // caution applies.
-                this.gt(this, new GetPurchaseOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseOrderListCompletedEvent(this, new GetPurchaseOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseReceiptListOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.GetPurchaseReceiptListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new GetPurchaseReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseReceiptListCompletedEvent(this, new GetPurchaseReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPurchaseInvoiceListOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.GetPurchaseInvoiceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new GetPurchaseInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPurchaseInvoiceListCompletedEvent(this, new GetPurchaseInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,11 +321,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesOrderOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.CreateSalesOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No created key comes back, so a handler that needs the new order must look it up
                 // afterwards.
-                this.gw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesInvoiceOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.CreateSalesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesReturnOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.CreateSalesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -422,9 +422,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesBackorderOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.CreateSalesBackorderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesBackorderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesFulfillmentOrderOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.CreateSalesFulfillmentOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesFulfillmentOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateSalesQuoteOperationCompleted(object arg) {
-            if ((this.hb != null)) {
+            if ((this.CreateSalesQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

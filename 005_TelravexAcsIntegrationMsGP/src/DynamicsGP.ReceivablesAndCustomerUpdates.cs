@@ -63,11 +63,11 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreateReceivablesDebitMemoOperationCompleted(object arg) {
             // If this field is null, the completion is dropped. Any Error from the call is then
             // not surfaced anywhere in this class.
-            if ((this.ez != null)) {
+            if ((this.CreateReceivablesDebitMemoCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are passed on. A void operation has no
                 // results to expose.
-                this.ez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesDebitMemoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateReceivablesServiceRepairOperationCompleted(object arg) {
             // A null field means the completion, including any error, goes unobserved.
-            if ((this.fa != null)) {
+            if ((this.CreateReceivablesServiceRepairCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesServiceRepairCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateReceivablesFinanceChargeOperationCompleted(object arg) {
             // A null field means nothing is raised when the call finishes.
-            if ((this.fb != null)) {
+            if ((this.CreateReceivablesFinanceChargeCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesFinanceChargeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateReceivablesWarrantyOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fc != null)) {
+            if ((this.CreateReceivablesWarrantyCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesWarrantyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateReceivablesCreditMemoOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fd != null)) {
+            if ((this.CreateReceivablesCreditMemoCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesCreditMemoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateReceivablesReturnOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fe != null)) {
+            if ((this.CreateReceivablesReturnCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateCashReceiptOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.ff != null)) {
+            if ((this.CreateCashReceiptCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.ff(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCashReceiptCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateCorporateAccountOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fg != null)) {
+            if ((this.UpdateCorporateAccountCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCorporateAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateCustomerOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fh != null)) {
+            if ((this.UpdateCustomerCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateCustomerAddressOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fi != null)) {
+            if ((this.UpdateCustomerAddressCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCustomerAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteCustomerOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fj != null)) {
+            if ((this.DeleteCustomerCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteCustomerAddressOperationCompleted(object arg) {
             // A null field means the completion is dropped.
-            if ((this.fk != null)) {
+            if ((this.DeleteCustomerAddressCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.fk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCustomerAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -454,11 +454,11 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetCorporateAccountByKeyOperationCompleted(object arg) {
             // A null field means the result is discarded along with any error.
-            if ((this.fl != null)) {
+            if ((this.GetCorporateAccountByKeyCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // The raw Results array is wrapped in a typed argument type so the account can be
                 // read from it. The Error is passed on alongside it.
-                this.fl(this, new GetCorporateAccountByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCorporateAccountByKeyCompletedEvent(this, new GetCorporateAccountByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -488,11 +488,11 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnGetCustomerByKeyOperationCompleted(object arg) {
             // A null field means the result is discarded.
-            if ((this.fm != null)) {
+            if ((this.GetCustomerByKeyCompletedEvent != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // The Results array is wrapped in a typed argument type so the customer can be
                 // read from it.
-                this.fm(this, new GetCustomerByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerByKeyCompletedEvent(this, new GetCustomerByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,153 +7,153 @@ namespace Telravex.Acs.Integration.MsGP {
         public event GetReceivablesCreditMemoByKeyCompletedEventHandler GetReceivablesCreditMemoByKeyCompleted {
             // Adding the same handler twice makes it run twice when the call completes, because
             // subscriptions are not deduplicated. Adding null changes nothing.
-            add { ft += value; }
+            add { GetReceivablesCreditMemoByKeyCompletedEvent += value; }
             // Removing a handler that was never added leaves the subscriptions unchanged and does
             // not throw. If it was added more than once, only the most recently added instance is
             // removed.
-            remove { ft -= value; }
+            remove { GetReceivablesCreditMemoByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesReturnByKeyCompletedEventHandler GetReceivablesReturnByKeyCompleted {
             // Each event adds to its own field, distinct from every other event's, so subscribing
             // here does not subscribe to any other completion event.
-            add { fu += value; }
-            remove { fu -= value; }
+            add { GetReceivablesReturnByKeyCompletedEvent += value; }
+            remove { GetReceivablesReturnByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCashReceiptByKeyCompletedEventHandler GetCashReceiptByKeyCompleted {
-            add { fv += value; }
-            remove { fv -= value; }
+            add { GetCashReceiptByKeyCompletedEvent += value; }
+            remove { GetCashReceiptByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerReceivablesSummaryByKeyCompletedEventHandler GetCustomerReceivablesSummaryByKeyCompleted {
-            add { fw += value; }
-            remove { fw -= value; }
+            add { GetCustomerReceivablesSummaryByKeyCompletedEvent += value; }
+            remove { GetCustomerReceivablesSummaryByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerListCompletedEventHandler GetCustomerListCompleted {
-            add { fx += value; }
-            remove { fx -= value; }
+            add { GetCustomerListCompletedEvent += value; }
+            remove { GetCustomerListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesDocumentListCompletedEventHandler GetReceivablesDocumentListCompleted {
-            add { fy += value; }
-            remove { fy -= value; }
+            add { GetReceivablesDocumentListCompletedEvent += value; }
+            remove { GetReceivablesDocumentListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesInvoiceListCompletedEventHandler GetReceivablesInvoiceListCompleted {
-            add { fz += value; }
-            remove { fz -= value; }
+            add { GetReceivablesInvoiceListCompletedEvent += value; }
+            remove { GetReceivablesInvoiceListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesDebitMemoListCompletedEventHandler GetReceivablesDebitMemoListCompleted {
-            add { ga += value; }
-            remove { ga -= value; }
+            add { GetReceivablesDebitMemoListCompletedEvent += value; }
+            remove { GetReceivablesDebitMemoListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesServiceRepairListCompletedEventHandler GetReceivablesServiceRepairListCompleted {
-            add { gb += value; }
-            remove { gb -= value; }
+            add { GetReceivablesServiceRepairListCompletedEvent += value; }
+            remove { GetReceivablesServiceRepairListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesFinanceChargeListCompletedEventHandler GetReceivablesFinanceChargeListCompleted {
-            add { gc += value; }
-            remove { gc -= value; }
+            add { GetReceivablesFinanceChargeListCompletedEvent += value; }
+            remove { GetReceivablesFinanceChargeListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesWarrantyListCompletedEventHandler GetReceivablesWarrantyListCompleted {
-            add { gd += value; }
-            remove { gd -= value; }
+            add { GetReceivablesWarrantyListCompletedEvent += value; }
+            remove { GetReceivablesWarrantyListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesCreditMemoListCompletedEventHandler GetReceivablesCreditMemoListCompleted {
-            add { ge += value; }
-            remove { ge -= value; }
+            add { GetReceivablesCreditMemoListCompletedEvent += value; }
+            remove { GetReceivablesCreditMemoListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReceivablesReturnListCompletedEventHandler GetReceivablesReturnListCompleted {
-            add { gf += value; }
-            remove { gf -= value; }
+            add { GetReceivablesReturnListCompletedEvent += value; }
+            remove { GetReceivablesReturnListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCashReceiptListCompletedEventHandler GetCashReceiptListCompleted {
-            add { gg += value; }
-            remove { gg -= value; }
+            add { GetCashReceiptListCompletedEvent += value; }
+            remove { GetCashReceiptListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerReceivablesSummaryListCompletedEventHandler GetCustomerReceivablesSummaryListCompleted {
-            add { gh += value; }
-            remove { gh -= value; }
+            add { GetCustomerReceivablesSummaryListCompletedEvent += value; }
+            remove { GetCustomerReceivablesSummaryListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event VoidReceivablesCreditMemoCompletedEventHandler VoidReceivablesCreditMemoCompleted {
             // Void, create and delete completions follow the same add and remove rules as the
             // lookup and list events above.
-            add { gi += value; }
-            remove { gi -= value; }
+            add { VoidReceivablesCreditMemoCompletedEvent += value; }
+            remove { VoidReceivablesCreditMemoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event VoidReceivablesReturnCompletedEventHandler VoidReceivablesReturnCompleted {
-            add { gj += value; }
-            remove { gj -= value; }
+            add { VoidReceivablesReturnCompletedEvent += value; }
+            remove { VoidReceivablesReturnCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event VoidCashReceiptCompletedEventHandler VoidCashReceiptCompleted {
-            add { gk += value; }
-            remove { gk -= value; }
+            add { VoidCashReceiptCompletedEvent += value; }
+            remove { VoidCashReceiptCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreatePurchaseOrderCompletedEventHandler CreatePurchaseOrderCompleted {
-            add { gl += value; }
-            remove { gl -= value; }
+            add { CreatePurchaseOrderCompletedEvent += value; }
+            remove { CreatePurchaseOrderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreatePurchaseReceiptCompletedEventHandler CreatePurchaseReceiptCompleted {
-            add { gm += value; }
-            remove { gm -= value; }
+            add { CreatePurchaseReceiptCompletedEvent += value; }
+            remove { CreatePurchaseReceiptCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreatePurchaseInvoiceCompletedEventHandler CreatePurchaseInvoiceCompleted {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { CreatePurchaseInvoiceCompletedEvent += value; }
+            remove { CreatePurchaseInvoiceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeletePurchaseOrderCompletedEventHandler DeletePurchaseOrderCompleted {
-            add { go += value; }
-            remove { go -= value; }
+            add { DeletePurchaseOrderCompletedEvent += value; }
+            remove { DeletePurchaseOrderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event VoidPurchaseOrderCompletedEventHandler VoidPurchaseOrderCompleted {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { VoidPurchaseOrderCompletedEvent += value; }
+            remove { VoidPurchaseOrderCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPurchaseOrderByKeyCompletedEventHandler GetPurchaseOrderByKeyCompleted {
-            add { gq += value; }
-            remove { gq -= value; }
+            add { GetPurchaseOrderByKeyCompletedEvent += value; }
+            remove { GetPurchaseOrderByKeyCompletedEvent -= value; }
         }
     }
 }

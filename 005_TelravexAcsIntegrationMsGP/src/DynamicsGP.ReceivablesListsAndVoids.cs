@@ -32,13 +32,13 @@ namespace Telravex.Acs.Integration.MsGP {
         /// is dropped. That includes any fault in invokeArgs.Error, which is then never reported.
         /// </summary>
         private void OnGetReceivablesDebitMemoListOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.GetReceivablesDebitMemoListCompletedEvent != null)) {
                 // arg is always the InvokeCompletedEventArgs that InvokeAsync passes back, so this
                 // cast does not fail here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep Results. Reading the typed result after a failed or
                 // cancelled call throws, so handlers should check Error and Cancelled first.
-                this.ga(this, new GetReceivablesDebitMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesDebitMemoListCompletedEvent(this, new GetReceivablesDebitMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// subscriber.
         /// </summary>
         private void OnGetReceivablesServiceRepairListOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.GetReceivablesServiceRepairListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new GetReceivablesServiceRepairListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesServiceRepairListCompletedEvent(this, new GetReceivablesServiceRepairListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesFinanceChargeListOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.GetReceivablesFinanceChargeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new GetReceivablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesFinanceChargeListCompletedEvent(this, new GetReceivablesFinanceChargeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesWarrantyListOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.GetReceivablesWarrantyListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new GetReceivablesWarrantyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesWarrantyListCompletedEvent(this, new GetReceivablesWarrantyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesCreditMemoListOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.GetReceivablesCreditMemoListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new GetReceivablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesCreditMemoListCompletedEvent(this, new GetReceivablesCreditMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesReturnListOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.GetReceivablesReturnListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new GetReceivablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesReturnListCompletedEvent(this, new GetReceivablesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCashReceiptListOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.GetCashReceiptListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new GetCashReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCashReceiptListCompletedEvent(this, new GetCashReceiptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerReceivablesSummaryListOperationCompleted(object arg) {
-            if ((this.gh != null)) {
+            if ((this.GetCustomerReceivablesSummaryListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new GetCustomerReceivablesSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerReceivablesSummaryListCompletedEvent(this, new GetCustomerReceivablesSummaryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// Cancelled and UserState. Check Error to learn whether the void succeeded.
         /// </summary>
         private void OnVoidReceivablesCreditMemoOperationCompleted(object arg) {
-            if ((this.gi != null)) {
+            if ((this.VoidReceivablesCreditMemoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidReceivablesCreditMemoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// through the event.
         /// </summary>
         private void OnVoidReceivablesReturnOperationCompleted(object arg) {
-            if ((this.gj != null)) {
+            if ((this.VoidReceivablesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidReceivablesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// The completion carries no result. Only Error tells success from failure.
         /// </summary>
         private void OnVoidCashReceiptOperationCompleted(object arg) {
-            if ((this.gk != null)) {
+            if ((this.VoidCashReceiptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoidCashReceiptCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// handler is attached.
         /// </summary>
         private void OnCreatePurchaseOrderOperationCompleted(object arg) {
-            if ((this.gl != null)) {
+            if ((this.CreatePurchaseOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePurchaseOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// UserState are available.
         /// </summary>
         private void OnCreatePurchaseReceiptOperationCompleted(object arg) {
-            if ((this.gm != null)) {
+            if ((this.CreatePurchaseReceiptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePurchaseReceiptCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// Check Error before treating the invoice as created.
         /// </summary>
         private void OnCreatePurchaseInvoiceOperationCompleted(object arg) {
-            if ((this.gn != null)) {
+            if ((this.CreatePurchaseInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePurchaseInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

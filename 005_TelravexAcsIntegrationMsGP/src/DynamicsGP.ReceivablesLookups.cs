@@ -47,13 +47,13 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnGetCustomerAddressByKeyOperationCompleted(object arg) {
             // With no subscriber the result, including any fault in Error, is dropped without
             // notice.
-            if ((this.fn != null)) {
+            if ((this.GetCustomerAddressByKeyCompletedEvent != null)) {
                 // Only InvokeCompletedEventArgs is ever posted to this callback, so the cast holds
                 // for calls started through this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread; a fault or cancellation reaches the handler
                 // through Error and Cancelled, and reading Result in that case throws.
-                this.fn(this, new GetCustomerAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerAddressByKeyCompletedEvent(this, new GetCustomerAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -93,9 +93,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// a UI thread that would freeze it.
         /// </summary>
         private void OnGetReceivablesInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.GetReceivablesInvoiceByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new GetReceivablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesInvoiceByKeyCompletedEvent(this, new GetReceivablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -128,9 +128,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesDebitMemoByKeyOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.GetReceivablesDebitMemoByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new GetReceivablesDebitMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesDebitMemoByKeyCompletedEvent(this, new GetReceivablesDebitMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -161,9 +161,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesServiceRepairByKeyOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.GetReceivablesServiceRepairByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new GetReceivablesServiceRepairByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesServiceRepairByKeyCompletedEvent(this, new GetReceivablesServiceRepairByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -194,9 +194,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesFinanceChargeByKeyOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.GetReceivablesFinanceChargeByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new GetReceivablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesFinanceChargeByKeyCompletedEvent(this, new GetReceivablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -227,9 +227,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesWarrantyByKeyOperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.GetReceivablesWarrantyByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new GetReceivablesWarrantyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesWarrantyByKeyCompletedEvent(this, new GetReceivablesWarrantyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -260,9 +260,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesCreditMemoByKeyOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.GetReceivablesCreditMemoByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new GetReceivablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesCreditMemoByKeyCompletedEvent(this, new GetReceivablesCreditMemoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -293,9 +293,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesReturnByKeyOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.GetReceivablesReturnByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new GetReceivablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesReturnByKeyCompletedEvent(this, new GetReceivablesReturnByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -326,9 +326,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCashReceiptByKeyOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.GetCashReceiptByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new GetCashReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCashReceiptByKeyCompletedEvent(this, new GetCashReceiptByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -359,9 +359,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerReceivablesSummaryByKeyOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.GetCustomerReceivablesSummaryByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new GetCustomerReceivablesSummaryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerReceivablesSummaryByKeyCompletedEvent(this, new GetCustomerReceivablesSummaryByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -396,9 +396,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetCustomerListOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.GetCustomerListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new GetCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerListCompletedEvent(this, new GetCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -429,9 +429,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesDocumentListOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.GetReceivablesDocumentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new GetReceivablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesDocumentListCompletedEvent(this, new GetReceivablesDocumentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -462,9 +462,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReceivablesInvoiceListOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.GetReceivablesInvoiceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new GetReceivablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReceivablesInvoiceListCompletedEvent(this, new GetReceivablesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     

@@ -36,9 +36,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesInvoiceListOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.GetSalesInvoiceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetSalesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesInvoiceListCompletedEvent(this, new GetSalesInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,9 +67,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesReturnListOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.GetSalesReturnListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new GetSalesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesReturnListCompletedEvent(this, new GetSalesReturnListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesBackorderListOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.GetSalesBackorderListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new GetSalesBackorderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesBackorderListCompletedEvent(this, new GetSalesBackorderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesFulfillmentOrderListOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.GetSalesFulfillmentOrderListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new GetSalesFulfillmentOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesFulfillmentOrderListCompletedEvent(this, new GetSalesFulfillmentOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesQuoteListOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.GetSalesQuoteListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetSalesQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesQuoteListCompletedEvent(this, new GetSalesQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalesProcessHoldSetupListOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.GetSalesProcessHoldSetupListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetSalesProcessHoldSetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalesProcessHoldSetupListCompletedEvent(this, new GetSalesProcessHoldSetupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetSalespersonCommissionsListOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.GetSalespersonCommissionsListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetSalespersonCommissionsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSalespersonCommissionsListCompletedEvent(this, new GetSalespersonCommissionsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateServiceEquipmentOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.CreateServiceEquipmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateServiceEquipmentCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnUpdateServiceEquipmentOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.UpdateServiceEquipmentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceEquipmentCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceEquipmentByKeyOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.GetServiceEquipmentByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new GetServiceEquipmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceEquipmentByKeyCompletedEvent(this, new GetServiceEquipmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceEquipmentListOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.GetServiceEquipmentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new GetServiceEquipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceEquipmentListCompletedEvent(this, new GetServiceEquipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnCreateServiceQuoteOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.CreateServiceQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateServiceQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnUpdateServiceQuoteOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.UpdateServiceQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetServiceQuoteByKeyOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.GetServiceQuoteByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new GetServiceQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceQuoteByKeyCompletedEvent(this, new GetServiceQuoteByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

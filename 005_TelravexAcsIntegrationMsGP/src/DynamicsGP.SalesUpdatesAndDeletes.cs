@@ -29,14 +29,14 @@ namespace Telravex.Acs.Integration.MsGP {
             // With no subscriber, the outcome is dropped, including any fault or transport error
             // in invokeArgs.Error. Asynchronous calls never throw to the caller, so failures only
             // show up through this event.
-            if ((this.hc != null)) {
+            if ((this.CreateSalesProcessHoldSetupCompletedEvent != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // does not fail for callbacks queued by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so only Error, Cancelled and UserState are
                 // forwarded. Handlers should check Error before treating the call as done, and
                 // should ignore Cancelled calls.
-                this.hc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSalesProcessHoldSetupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnUpdateSalesOrderOperationCompleted(object arg) {
             // Events raised here carry the userState given to the four-argument overload, which
             // lets a handler tell concurrent calls apart.
-            if ((this.hd != null)) {
+            if ((this.UpdateSalesOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// The handler runs in the synchronization context captured when the call was started.
         /// </summary>
         private void OnUpdateSalesInvoiceOperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.UpdateSalesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesReturnOperationCompleted(object arg) {
             // Without a subscriber, the result and any error are discarded.
-            if ((this.hf != null)) {
+            if ((this.UpdateSalesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesBackorderOperationCompleted(object arg) {
             // Errors from the service reach the caller only through this event's Error property.
-            if ((this.hg != null)) {
+            if ((this.UpdateSalesBackorderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesBackorderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesFulfillmentOrderOperationCompleted(object arg) {
             // With no handler attached, the completion is silently dropped.
-            if ((this.hh != null)) {
+            if ((this.UpdateSalesFulfillmentOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesFulfillmentOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesQuoteOperationCompleted(object arg) {
             // Check Error and Cancelled before relying on the quote being updated.
-            if ((this.hi != null)) {
+            if ((this.UpdateSalesQuoteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesQuoteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateSalesProcessHoldSetupOperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.hj != null)) {
+            if ((this.UpdateSalesProcessHoldSetupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSalesProcessHoldSetupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnDeleteSalesOrderOperationCompleted(object arg) {
             // The key is not echoed back. Pass it as userState if the handler needs to know which
             // document was deleted.
-            if ((this.hk != null)) {
+            if ((this.DeleteSalesOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesInvoiceOperationCompleted(object arg) {
             // Service faults appear here as Error rather than being thrown.
-            if ((this.hl != null)) {
+            if ((this.DeleteSalesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesReturnOperationCompleted(object arg) {
             // Without a subscriber, the outcome of the delete is lost.
-            if ((this.hm != null)) {
+            if ((this.DeleteSalesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesBackorderOperationCompleted(object arg) {
             // The handler runs in the context captured at the start of the call.
-            if ((this.hn != null)) {
+            if ((this.DeleteSalesBackorderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesBackorderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnDeleteSalesFulfillmentOrderOperationCompleted(object arg) {
             // Check Error before assuming the fulfillment order is gone.
-            if ((this.ho != null)) {
+            if ((this.DeleteSalesFulfillmentOrderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSalesFulfillmentOrderCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -368,9 +368,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnGetUserAssignableBusinessObjectListOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.GetUserAssignableBusinessObjectListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new GetUserAssignableBusinessObjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserAssignableBusinessObjectListCompletedEvent(this, new GetUserAssignableBusinessObjectListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,11 +406,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateCustomerOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.CreateCustomerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Failures of an async create appear only in Error on the event args. Without a
                 // handler, a rejected customer is silently lost.
-                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCustomerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateCustomerAddressOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.CreateCustomerAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCustomerAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -472,9 +472,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
 
         private void OnCreateReceivablesInvoiceOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.CreateReceivablesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReceivablesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

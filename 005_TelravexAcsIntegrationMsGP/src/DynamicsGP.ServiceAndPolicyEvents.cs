@@ -11,148 +11,148 @@ namespace Telravex.Acs.Integration.MsGP {
             // The add and remove accessors name the same member, so a remove undoes the add it
             // matches. If they pointed at different members, handlers added here could never be
             // taken off again. Every event below keeps the same pairing.
-            add { bz += value; }
-            remove { bz -= value; }
+            add { GetServiceEquipmentByKeyCompletedEvent += value; }
+            remove { GetServiceEquipmentByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServiceEquipmentListCompletedEventHandler GetServiceEquipmentListCompleted {
             // Each event writes to a member that no other event in this class uses. If two events
             // shared one, adding to one would change what the other removes from.
-            add { ca += value; }
-            remove { ca -= value; }
+            add { GetServiceEquipmentListCompletedEvent += value; }
+            remove { GetServiceEquipmentListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreateServiceQuoteCompletedEventHandler CreateServiceQuoteCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { CreateServiceQuoteCompletedEvent += value; }
+            remove { CreateServiceQuoteCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateServiceQuoteCompletedEventHandler UpdateServiceQuoteCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { UpdateServiceQuoteCompletedEvent += value; }
+            remove { UpdateServiceQuoteCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServiceQuoteByKeyCompletedEventHandler GetServiceQuoteByKeyCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { GetServiceQuoteByKeyCompletedEvent += value; }
+            remove { GetServiceQuoteByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServiceQuoteListCompletedEventHandler GetServiceQuoteListCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { GetServiceQuoteListCompletedEvent += value; }
+            remove { GetServiceQuoteListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreateServiceCallCompletedEventHandler CreateServiceCallCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { CreateServiceCallCompletedEvent += value; }
+            remove { CreateServiceCallCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateServiceCallCompletedEventHandler UpdateServiceCallCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { UpdateServiceCallCompletedEvent += value; }
+            remove { UpdateServiceCallCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServiceCallByKeyCompletedEventHandler GetServiceCallByKeyCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { GetServiceCallByKeyCompletedEvent += value; }
+            remove { GetServiceCallByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetServiceCallListCompletedEventHandler GetServiceCallListCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { GetServiceCallListCompletedEvent += value; }
+            remove { GetServiceCallListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreateReturnMaterialAuthorizationCompletedEventHandler CreateReturnMaterialAuthorizationCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { CreateReturnMaterialAuthorizationCompletedEvent += value; }
+            remove { CreateReturnMaterialAuthorizationCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateReturnMaterialAuthorizationCompletedEventHandler UpdateReturnMaterialAuthorizationCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { UpdateReturnMaterialAuthorizationCompletedEvent += value; }
+            remove { UpdateReturnMaterialAuthorizationCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReturnMaterialAuthorizationByKeyCompletedEventHandler GetReturnMaterialAuthorizationByKeyCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { GetReturnMaterialAuthorizationByKeyCompletedEvent += value; }
+            remove { GetReturnMaterialAuthorizationByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetReturnMaterialAuthorizationListCompletedEventHandler GetReturnMaterialAuthorizationListCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { GetReturnMaterialAuthorizationListCompletedEvent += value; }
+            remove { GetReturnMaterialAuthorizationListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPolicyListCompletedEventHandler GetPolicyListCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { GetPolicyListCompletedEvent += value; }
+            remove { GetPolicyListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPolicyListByRoleKeyCompletedEventHandler GetPolicyListByRoleKeyCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { GetPolicyListByRoleKeyCompletedEvent += value; }
+            remove { GetPolicyListByRoleKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPolicyRolesCompletedEventHandler GetPolicyRolesCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { GetPolicyRolesCompletedEvent += value; }
+            remove { GetPolicyRolesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPolicyByOperationCompletedEventHandler GetPolicyByOperationCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { GetPolicyByOperationCompletedEvent += value; }
+            remove { GetPolicyByOperationCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetPolicyByKeyCompletedEventHandler GetPolicyByKeyCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { GetPolicyByKeyCompletedEvent += value; }
+            remove { GetPolicyByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCompletePolicyByKeyCompletedEventHandler GetCompletePolicyByKeyCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { GetCompletePolicyByKeyCompletedEvent += value; }
+            remove { GetCompletePolicyByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CreatePolicyCompletedEventHandler CreatePolicyCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { CreatePolicyCompletedEvent += value; }
+            remove { CreatePolicyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdatePolicyCompletedEventHandler UpdatePolicyCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { UpdatePolicyCompletedEvent += value; }
+            remove { UpdatePolicyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeletePolicyCompletedEventHandler DeletePolicyCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { DeletePolicyCompletedEvent += value; }
+            remove { DeletePolicyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetProjectMiscellaneousLogByKeyCompletedEventHandler GetProjectMiscellaneousLogByKeyCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { GetProjectMiscellaneousLogByKeyCompletedEvent += value; }
+            remove { GetProjectMiscellaneousLogByKeyCompletedEvent -= value; }
         }
     }
 }

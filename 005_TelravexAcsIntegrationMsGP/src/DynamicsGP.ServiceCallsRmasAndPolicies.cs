@@ -52,14 +52,14 @@ namespace Telravex.Acs.Integration.MsGP {
         /// outcome must subscribe before calling.
         /// </summary>
         private void OnGetServiceQuoteListOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetServiceQuoteListCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class.
                 // Results holds the deserialized return parts and is not meaningful when Error is
                 // set or Cancelled is true.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading Result on the typed event arguments rethrows Error, so handlers should
                 // check Error or Cancelled first.
-                this.cf(this, new GetServiceQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceQuoteListCompletedEvent(this, new GetServiceQuoteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// failure is visible only through Error and is not thrown to anyone.
         /// </summary>
         private void OnCreateServiceCallOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.CreateServiceCallCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateServiceCallCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// unnoticed.
         /// </summary>
         private void OnUpdateServiceCallOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.UpdateServiceCallCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceCallCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// when their Result is read.
         /// </summary>
         private void OnGetServiceCallByKeyOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.GetServiceCallByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new GetServiceCallByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceCallByKeyCompletedEvent(this, new GetServiceCallByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// discarded.
         /// </summary>
         private void OnGetServiceCallListOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.GetServiceCallListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new GetServiceCallListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServiceCallListCompletedEvent(this, new GetServiceCallListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// With no subscriber, a fault in the asynchronous create is swallowed.
         /// </summary>
         private void OnCreateReturnMaterialAuthorizationOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.CreateReturnMaterialAuthorizationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateReturnMaterialAuthorizationCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// proxies.
         /// </summary>
         private void OnUpdateReturnMaterialAuthorizationOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.UpdateReturnMaterialAuthorizationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateReturnMaterialAuthorizationCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReturnMaterialAuthorizationByKeyOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.GetReturnMaterialAuthorizationByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new GetReturnMaterialAuthorizationByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReturnMaterialAuthorizationByKeyCompletedEvent(this, new GetReturnMaterialAuthorizationByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetReturnMaterialAuthorizationListOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.GetReturnMaterialAuthorizationListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetReturnMaterialAuthorizationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReturnMaterialAuthorizationListCompletedEvent(this, new GetReturnMaterialAuthorizationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyListOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.GetPolicyListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetPolicyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPolicyListCompletedEvent(this, new GetPolicyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyListByRoleKeyOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.GetPolicyListByRoleKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new GetPolicyListByRoleKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPolicyListByRoleKeyCompletedEvent(this, new GetPolicyListByRoleKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyRolesOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.GetPolicyRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new GetPolicyRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPolicyRolesCompletedEvent(this, new GetPolicyRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPolicyByOperationOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.GetPolicyByOperationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new GetPolicyByOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPolicyByOperationCompletedEvent(this, new GetPolicyByOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace Telravex.Acs.Integration.MsGP {
         /// With no subscriber to GetPolicyByKeyCompleted, the result and any error are dropped.
         /// </summary>
         private void OnGetPolicyByKeyOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.GetPolicyByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new GetPolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPolicyByKeyCompletedEvent(this, new GetPolicyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

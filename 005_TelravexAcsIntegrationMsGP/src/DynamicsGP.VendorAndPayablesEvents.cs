@@ -10,7 +10,7 @@ namespace Telravex.Acs.Integration.MsGP {
             add {
                 // A plain read is enough to start. If it is stale, the compare-exchange below
                 // fails and the loop retries with the value it got back.
-                CreateVendorCompletedEventHandler handler = this.kp;
+                CreateVendorCompletedEventHandler handler = this.CreateVendorCompletedEvent;
                 CreateVendorCompletedEventHandler prev;
                 do {
                     // prev is the snapshot the new delegate is built from. The swap succeeds only
@@ -29,14 +29,14 @@ namespace Telravex.Acs.Integration.MsGP {
                     // adding B and C both read A. The first swap stores A+B and returns A, so that
                     // thread stops. The second swap finds A+B, stores nothing and returns A+B. It
                     // retries with prev = A+B and stores A+B+C, so neither handler is lost.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kp, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateVendorCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             // Removal uses the same retry loop, so it holds up against a concurrent add or remove
             // just as the add accessor does.
             remove {
                 // Same starting read as in add. A stale value only costs one more pass.
-                CreateVendorCompletedEventHandler handler = this.kp;
+                CreateVendorCompletedEventHandler handler = this.CreateVendorCompletedEvent;
                 CreateVendorCompletedEventHandler prev;
                 do {
                     prev = handler;
@@ -47,7 +47,7 @@ namespace Telravex.Acs.Integration.MsGP {
                     CreateVendorCompletedEventHandler newHandler = ((CreateVendorCompletedEventHandler)(System.Delegate.Remove(prev, value)));
                     // Same reference-identity check as in add. A retry rebuilds from the fresh
                     // list, so a handler another thread added in the meantime is kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kp, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateVendorCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -58,21 +58,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateVendorAddressCompletedEventHandler CreateVendorAddressCompleted {
             add {
-                CreateVendorAddressCompletedEventHandler handler = this.kq;
+                CreateVendorAddressCompletedEventHandler handler = this.CreateVendorAddressCompletedEvent;
                 CreateVendorAddressCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreateVendorAddressCompletedEventHandler newHandler = ((CreateVendorAddressCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kq, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateVendorAddressCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreateVendorAddressCompletedEventHandler handler = this.kq;
+                CreateVendorAddressCompletedEventHandler handler = this.CreateVendorAddressCompletedEvent;
                 CreateVendorAddressCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreateVendorAddressCompletedEventHandler newHandler = ((CreateVendorAddressCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kq, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateVendorAddressCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -83,21 +83,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreatePayablesInvoiceCompletedEventHandler CreatePayablesInvoiceCompleted {
             add {
-                CreatePayablesInvoiceCompletedEventHandler handler = this.kr;
+                CreatePayablesInvoiceCompletedEventHandler handler = this.CreatePayablesInvoiceCompletedEvent;
                 CreatePayablesInvoiceCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesInvoiceCompletedEventHandler newHandler = ((CreatePayablesInvoiceCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kr, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesInvoiceCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreatePayablesInvoiceCompletedEventHandler handler = this.kr;
+                CreatePayablesInvoiceCompletedEventHandler handler = this.CreatePayablesInvoiceCompletedEvent;
                 CreatePayablesInvoiceCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesInvoiceCompletedEventHandler newHandler = ((CreatePayablesInvoiceCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kr, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesInvoiceCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -108,21 +108,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreatePayablesFinanceChargeCompletedEventHandler CreatePayablesFinanceChargeCompleted {
             add {
-                CreatePayablesFinanceChargeCompletedEventHandler handler = this.ks;
+                CreatePayablesFinanceChargeCompletedEventHandler handler = this.CreatePayablesFinanceChargeCompletedEvent;
                 CreatePayablesFinanceChargeCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesFinanceChargeCompletedEventHandler newHandler = ((CreatePayablesFinanceChargeCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ks, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesFinanceChargeCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreatePayablesFinanceChargeCompletedEventHandler handler = this.ks;
+                CreatePayablesFinanceChargeCompletedEventHandler handler = this.CreatePayablesFinanceChargeCompletedEvent;
                 CreatePayablesFinanceChargeCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesFinanceChargeCompletedEventHandler newHandler = ((CreatePayablesFinanceChargeCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ks, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesFinanceChargeCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -133,21 +133,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreatePayablesMiscellaneousChargeCompletedEventHandler CreatePayablesMiscellaneousChargeCompleted {
             add {
-                CreatePayablesMiscellaneousChargeCompletedEventHandler handler = this.kt;
+                CreatePayablesMiscellaneousChargeCompletedEventHandler handler = this.CreatePayablesMiscellaneousChargeCompletedEvent;
                 CreatePayablesMiscellaneousChargeCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesMiscellaneousChargeCompletedEventHandler newHandler = ((CreatePayablesMiscellaneousChargeCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kt, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesMiscellaneousChargeCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreatePayablesMiscellaneousChargeCompletedEventHandler handler = this.kt;
+                CreatePayablesMiscellaneousChargeCompletedEventHandler handler = this.CreatePayablesMiscellaneousChargeCompletedEvent;
                 CreatePayablesMiscellaneousChargeCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesMiscellaneousChargeCompletedEventHandler newHandler = ((CreatePayablesMiscellaneousChargeCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kt, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesMiscellaneousChargeCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -158,21 +158,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreatePayablesReturnCompletedEventHandler CreatePayablesReturnCompleted {
             add {
-                CreatePayablesReturnCompletedEventHandler handler = this.ku;
+                CreatePayablesReturnCompletedEventHandler handler = this.CreatePayablesReturnCompletedEvent;
                 CreatePayablesReturnCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesReturnCompletedEventHandler newHandler = ((CreatePayablesReturnCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ku, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesReturnCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreatePayablesReturnCompletedEventHandler handler = this.ku;
+                CreatePayablesReturnCompletedEventHandler handler = this.CreatePayablesReturnCompletedEvent;
                 CreatePayablesReturnCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesReturnCompletedEventHandler newHandler = ((CreatePayablesReturnCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ku, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesReturnCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -183,21 +183,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreatePayablesCreditMemoCompletedEventHandler CreatePayablesCreditMemoCompleted {
             add {
-                CreatePayablesCreditMemoCompletedEventHandler handler = this.kv;
+                CreatePayablesCreditMemoCompletedEventHandler handler = this.CreatePayablesCreditMemoCompletedEvent;
                 CreatePayablesCreditMemoCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesCreditMemoCompletedEventHandler newHandler = ((CreatePayablesCreditMemoCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kv, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesCreditMemoCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreatePayablesCreditMemoCompletedEventHandler handler = this.kv;
+                CreatePayablesCreditMemoCompletedEventHandler handler = this.CreatePayablesCreditMemoCompletedEvent;
                 CreatePayablesCreditMemoCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreatePayablesCreditMemoCompletedEventHandler newHandler = ((CreatePayablesCreditMemoCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kv, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreatePayablesCreditMemoCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -207,21 +207,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateVendorCompletedEventHandler UpdateVendorCompleted {
             add {
-                UpdateVendorCompletedEventHandler handler = this.kw;
+                UpdateVendorCompletedEventHandler handler = this.UpdateVendorCompletedEvent;
                 UpdateVendorCompletedEventHandler prev;
                 do {
                     prev = handler;
                     UpdateVendorCompletedEventHandler newHandler = ((UpdateVendorCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kw, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateVendorCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                UpdateVendorCompletedEventHandler handler = this.kw;
+                UpdateVendorCompletedEventHandler handler = this.UpdateVendorCompletedEvent;
                 UpdateVendorCompletedEventHandler prev;
                 do {
                     prev = handler;
                     UpdateVendorCompletedEventHandler newHandler = ((UpdateVendorCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kw, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateVendorCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -232,21 +232,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event UpdateVendorAddressCompletedEventHandler UpdateVendorAddressCompleted {
             add {
-                UpdateVendorAddressCompletedEventHandler handler = this.kx;
+                UpdateVendorAddressCompletedEventHandler handler = this.UpdateVendorAddressCompletedEvent;
                 UpdateVendorAddressCompletedEventHandler prev;
                 do {
                     prev = handler;
                     UpdateVendorAddressCompletedEventHandler newHandler = ((UpdateVendorAddressCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kx, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateVendorAddressCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                UpdateVendorAddressCompletedEventHandler handler = this.kx;
+                UpdateVendorAddressCompletedEventHandler handler = this.UpdateVendorAddressCompletedEvent;
                 UpdateVendorAddressCompletedEventHandler prev;
                 do {
                     prev = handler;
                     UpdateVendorAddressCompletedEventHandler newHandler = ((UpdateVendorAddressCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kx, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateVendorAddressCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -256,21 +256,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetVendorByKeyCompletedEventHandler GetVendorByKeyCompleted {
             add {
-                GetVendorByKeyCompletedEventHandler handler = this.ky;
+                GetVendorByKeyCompletedEventHandler handler = this.GetVendorByKeyCompletedEvent;
                 GetVendorByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorByKeyCompletedEventHandler newHandler = ((GetVendorByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ky, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetVendorByKeyCompletedEventHandler handler = this.ky;
+                GetVendorByKeyCompletedEventHandler handler = this.GetVendorByKeyCompletedEvent;
                 GetVendorByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorByKeyCompletedEventHandler newHandler = ((GetVendorByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ky, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -281,21 +281,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetVendorAddressByKeyCompletedEventHandler GetVendorAddressByKeyCompleted {
             add {
-                GetVendorAddressByKeyCompletedEventHandler handler = this.kz;
+                GetVendorAddressByKeyCompletedEventHandler handler = this.GetVendorAddressByKeyCompletedEvent;
                 GetVendorAddressByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorAddressByKeyCompletedEventHandler newHandler = ((GetVendorAddressByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kz, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorAddressByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetVendorAddressByKeyCompletedEventHandler handler = this.kz;
+                GetVendorAddressByKeyCompletedEventHandler handler = this.GetVendorAddressByKeyCompletedEvent;
                 GetVendorAddressByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorAddressByKeyCompletedEventHandler newHandler = ((GetVendorAddressByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.kz, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorAddressByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -306,21 +306,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesInvoiceByKeyCompletedEventHandler GetPayablesInvoiceByKeyCompleted {
             add {
-                GetPayablesInvoiceByKeyCompletedEventHandler handler = this.la;
+                GetPayablesInvoiceByKeyCompletedEventHandler handler = this.GetPayablesInvoiceByKeyCompletedEvent;
                 GetPayablesInvoiceByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesInvoiceByKeyCompletedEventHandler newHandler = ((GetPayablesInvoiceByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.la, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesInvoiceByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesInvoiceByKeyCompletedEventHandler handler = this.la;
+                GetPayablesInvoiceByKeyCompletedEventHandler handler = this.GetPayablesInvoiceByKeyCompletedEvent;
                 GetPayablesInvoiceByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesInvoiceByKeyCompletedEventHandler newHandler = ((GetPayablesInvoiceByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.la, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesInvoiceByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -331,21 +331,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesFinanceChargeByKeyCompletedEventHandler GetPayablesFinanceChargeByKeyCompleted {
             add {
-                GetPayablesFinanceChargeByKeyCompletedEventHandler handler = this.lb;
+                GetPayablesFinanceChargeByKeyCompletedEventHandler handler = this.GetPayablesFinanceChargeByKeyCompletedEvent;
                 GetPayablesFinanceChargeByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesFinanceChargeByKeyCompletedEventHandler newHandler = ((GetPayablesFinanceChargeByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lb, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesFinanceChargeByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesFinanceChargeByKeyCompletedEventHandler handler = this.lb;
+                GetPayablesFinanceChargeByKeyCompletedEventHandler handler = this.GetPayablesFinanceChargeByKeyCompletedEvent;
                 GetPayablesFinanceChargeByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesFinanceChargeByKeyCompletedEventHandler newHandler = ((GetPayablesFinanceChargeByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lb, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesFinanceChargeByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -355,21 +355,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesMiscellaneousChargeByKeyCompletedEventHandler GetPayablesMiscellaneousChargeByKeyCompleted {
             add {
-                GetPayablesMiscellaneousChargeByKeyCompletedEventHandler handler = this.lc;
+                GetPayablesMiscellaneousChargeByKeyCompletedEventHandler handler = this.GetPayablesMiscellaneousChargeByKeyCompletedEvent;
                 GetPayablesMiscellaneousChargeByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesMiscellaneousChargeByKeyCompletedEventHandler newHandler = ((GetPayablesMiscellaneousChargeByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lc, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesMiscellaneousChargeByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesMiscellaneousChargeByKeyCompletedEventHandler handler = this.lc;
+                GetPayablesMiscellaneousChargeByKeyCompletedEventHandler handler = this.GetPayablesMiscellaneousChargeByKeyCompletedEvent;
                 GetPayablesMiscellaneousChargeByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesMiscellaneousChargeByKeyCompletedEventHandler newHandler = ((GetPayablesMiscellaneousChargeByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lc, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesMiscellaneousChargeByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -379,21 +379,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesReturnByKeyCompletedEventHandler GetPayablesReturnByKeyCompleted {
             add {
-                GetPayablesReturnByKeyCompletedEventHandler handler = this.ld;
+                GetPayablesReturnByKeyCompletedEventHandler handler = this.GetPayablesReturnByKeyCompletedEvent;
                 GetPayablesReturnByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesReturnByKeyCompletedEventHandler newHandler = ((GetPayablesReturnByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ld, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesReturnByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesReturnByKeyCompletedEventHandler handler = this.ld;
+                GetPayablesReturnByKeyCompletedEventHandler handler = this.GetPayablesReturnByKeyCompletedEvent;
                 GetPayablesReturnByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesReturnByKeyCompletedEventHandler newHandler = ((GetPayablesReturnByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ld, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesReturnByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -404,21 +404,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesCreditMemoByKeyCompletedEventHandler GetPayablesCreditMemoByKeyCompleted {
             add {
-                GetPayablesCreditMemoByKeyCompletedEventHandler handler = this.le;
+                GetPayablesCreditMemoByKeyCompletedEventHandler handler = this.GetPayablesCreditMemoByKeyCompletedEvent;
                 GetPayablesCreditMemoByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesCreditMemoByKeyCompletedEventHandler newHandler = ((GetPayablesCreditMemoByKeyCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.le, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesCreditMemoByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesCreditMemoByKeyCompletedEventHandler handler = this.le;
+                GetPayablesCreditMemoByKeyCompletedEventHandler handler = this.GetPayablesCreditMemoByKeyCompletedEvent;
                 GetPayablesCreditMemoByKeyCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesCreditMemoByKeyCompletedEventHandler newHandler = ((GetPayablesCreditMemoByKeyCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.le, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesCreditMemoByKeyCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -429,21 +429,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetVendorListCompletedEventHandler GetVendorListCompleted {
             add {
-                GetVendorListCompletedEventHandler handler = this.lf;
+                GetVendorListCompletedEventHandler handler = this.GetVendorListCompletedEvent;
                 GetVendorListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorListCompletedEventHandler newHandler = ((GetVendorListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lf, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetVendorListCompletedEventHandler handler = this.lf;
+                GetVendorListCompletedEventHandler handler = this.GetVendorListCompletedEvent;
                 GetVendorListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetVendorListCompletedEventHandler newHandler = ((GetVendorListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lf, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetVendorListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -454,21 +454,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesDocumentListCompletedEventHandler GetPayablesDocumentListCompleted {
             add {
-                GetPayablesDocumentListCompletedEventHandler handler = this.lg;
+                GetPayablesDocumentListCompletedEventHandler handler = this.GetPayablesDocumentListCompletedEvent;
                 GetPayablesDocumentListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesDocumentListCompletedEventHandler newHandler = ((GetPayablesDocumentListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lg, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesDocumentListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesDocumentListCompletedEventHandler handler = this.lg;
+                GetPayablesDocumentListCompletedEventHandler handler = this.GetPayablesDocumentListCompletedEvent;
                 GetPayablesDocumentListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesDocumentListCompletedEventHandler newHandler = ((GetPayablesDocumentListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lg, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesDocumentListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -479,21 +479,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesInvoiceListCompletedEventHandler GetPayablesInvoiceListCompleted {
             add {
-                GetPayablesInvoiceListCompletedEventHandler handler = this.lh;
+                GetPayablesInvoiceListCompletedEventHandler handler = this.GetPayablesInvoiceListCompletedEvent;
                 GetPayablesInvoiceListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesInvoiceListCompletedEventHandler newHandler = ((GetPayablesInvoiceListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lh, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesInvoiceListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesInvoiceListCompletedEventHandler handler = this.lh;
+                GetPayablesInvoiceListCompletedEventHandler handler = this.GetPayablesInvoiceListCompletedEvent;
                 GetPayablesInvoiceListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesInvoiceListCompletedEventHandler newHandler = ((GetPayablesInvoiceListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lh, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesInvoiceListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -504,21 +504,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesFinanceChargeListCompletedEventHandler GetPayablesFinanceChargeListCompleted {
             add {
-                GetPayablesFinanceChargeListCompletedEventHandler handler = this.li;
+                GetPayablesFinanceChargeListCompletedEventHandler handler = this.GetPayablesFinanceChargeListCompletedEvent;
                 GetPayablesFinanceChargeListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesFinanceChargeListCompletedEventHandler newHandler = ((GetPayablesFinanceChargeListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.li, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesFinanceChargeListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesFinanceChargeListCompletedEventHandler handler = this.li;
+                GetPayablesFinanceChargeListCompletedEventHandler handler = this.GetPayablesFinanceChargeListCompletedEvent;
                 GetPayablesFinanceChargeListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesFinanceChargeListCompletedEventHandler newHandler = ((GetPayablesFinanceChargeListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.li, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesFinanceChargeListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -528,21 +528,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesMiscellaneousChargeListCompletedEventHandler GetPayablesMiscellaneousChargeListCompleted {
             add {
-                GetPayablesMiscellaneousChargeListCompletedEventHandler handler = this.lj;
+                GetPayablesMiscellaneousChargeListCompletedEventHandler handler = this.GetPayablesMiscellaneousChargeListCompletedEvent;
                 GetPayablesMiscellaneousChargeListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesMiscellaneousChargeListCompletedEventHandler newHandler = ((GetPayablesMiscellaneousChargeListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lj, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesMiscellaneousChargeListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesMiscellaneousChargeListCompletedEventHandler handler = this.lj;
+                GetPayablesMiscellaneousChargeListCompletedEventHandler handler = this.GetPayablesMiscellaneousChargeListCompletedEvent;
                 GetPayablesMiscellaneousChargeListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesMiscellaneousChargeListCompletedEventHandler newHandler = ((GetPayablesMiscellaneousChargeListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lj, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesMiscellaneousChargeListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -552,21 +552,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesReturnListCompletedEventHandler GetPayablesReturnListCompleted {
             add {
-                GetPayablesReturnListCompletedEventHandler handler = this.lk;
+                GetPayablesReturnListCompletedEventHandler handler = this.GetPayablesReturnListCompletedEvent;
                 GetPayablesReturnListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesReturnListCompletedEventHandler newHandler = ((GetPayablesReturnListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lk, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesReturnListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesReturnListCompletedEventHandler handler = this.lk;
+                GetPayablesReturnListCompletedEventHandler handler = this.GetPayablesReturnListCompletedEvent;
                 GetPayablesReturnListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesReturnListCompletedEventHandler newHandler = ((GetPayablesReturnListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lk, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesReturnListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -577,21 +577,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event GetPayablesCreditMemoListCompletedEventHandler GetPayablesCreditMemoListCompleted {
             add {
-                GetPayablesCreditMemoListCompletedEventHandler handler = this.ll;
+                GetPayablesCreditMemoListCompletedEventHandler handler = this.GetPayablesCreditMemoListCompletedEvent;
                 GetPayablesCreditMemoListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesCreditMemoListCompletedEventHandler newHandler = ((GetPayablesCreditMemoListCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ll, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesCreditMemoListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                GetPayablesCreditMemoListCompletedEventHandler handler = this.ll;
+                GetPayablesCreditMemoListCompletedEventHandler handler = this.GetPayablesCreditMemoListCompletedEvent;
                 GetPayablesCreditMemoListCompletedEventHandler prev;
                 do {
                     prev = handler;
                     GetPayablesCreditMemoListCompletedEventHandler newHandler = ((GetPayablesCreditMemoListCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ll, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPayablesCreditMemoListCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }
@@ -602,21 +602,21 @@ namespace Telravex.Acs.Integration.MsGP {
         /// </summary>
         public event CreateCorporateAccountCompletedEventHandler CreateCorporateAccountCompleted {
             add {
-                CreateCorporateAccountCompletedEventHandler handler = this.lm;
+                CreateCorporateAccountCompletedEventHandler handler = this.CreateCorporateAccountCompletedEvent;
                 CreateCorporateAccountCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreateCorporateAccountCompletedEventHandler newHandler = ((CreateCorporateAccountCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lm, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateCorporateAccountCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
             remove {
-                CreateCorporateAccountCompletedEventHandler handler = this.lm;
+                CreateCorporateAccountCompletedEventHandler handler = this.CreateCorporateAccountCompletedEvent;
                 CreateCorporateAccountCompletedEventHandler prev;
                 do {
                     prev = handler;
                     CreateCorporateAccountCompletedEventHandler newHandler = ((CreateCorporateAccountCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.lm, newHandler, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CreateCorporateAccountCompletedEvent, newHandler, prev);
                 } while ((object)handler != (object)prev);
             }
         }

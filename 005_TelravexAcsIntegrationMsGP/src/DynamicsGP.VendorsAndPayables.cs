@@ -49,12 +49,12 @@ namespace Telravex.Acs.Integration.MsGP {
             // With no subscriber, the outcome, including any Error, is dropped silently. Subscribe
             // to CreateVendorCompleted before calling CreateVendorAsync if failures must be
             // observed.
-            if ((this.kp != null)) {
+            if ((this.CreateVendorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Create and update operations return nothing, so the plain
                 // AsyncCompletedEventArgs is enough. A service fault arrives here in Error instead
                 // of being thrown to the caller of the async method.
-                this.kp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVendorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreateVendorAddressOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.kq != null)) {
+            if ((this.CreateVendorAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVendorAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Telravex.Acs.Integration.MsGP {
         private void OnCreatePayablesInvoiceOperationCompleted(object arg) {
             // With no handler attached, a failed invoice creation goes unnoticed in the async
             // path.
-            if ((this.kr != null)) {
+            if ((this.CreatePayablesInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePayablesInvoiceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesFinanceChargeOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.ks != null)) {
+            if ((this.CreatePayablesFinanceChargeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ks(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePayablesFinanceChargeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesMiscellaneousChargeOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.kt != null)) {
+            if ((this.CreatePayablesMiscellaneousChargeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePayablesMiscellaneousChargeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesReturnOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.ku != null)) {
+            if ((this.CreatePayablesReturnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ku(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePayablesReturnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnCreatePayablesCreditMemoOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.kv != null)) {
+            if ((this.CreatePayablesCreditMemoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePayablesCreditMemoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateVendorOperationCompleted(object arg) {
             // With no handler attached, a failed update goes unnoticed in the async path.
-            if ((this.kw != null)) {
+            if ((this.UpdateVendorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVendorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Telravex.Acs.Integration.MsGP {
         
         private void OnUpdateVendorAddressOperationCompleted(object arg) {
             // With no handler attached, the completion and any error are discarded.
-            if ((this.kx != null)) {
+            if ((this.UpdateVendorAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVendorAddressCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,12 +372,12 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetVendorByKeyOperationCompleted(object arg) {
-            if ((this.ky != null)) {
+            if ((this.GetVendorByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Read completions wrap the raw Results array in a typed args class so handlers
                 // can get the fetched Vendor. Reading that result after a failure or cancellation
                 // is governed by that class, not by this method.
-                this.ky(this, new GetVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVendorByKeyCompletedEvent(this, new GetVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,11 +407,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetVendorAddressByKeyOperationCompleted(object arg) {
-            if ((this.kz != null)) {
+            if ((this.GetVendorAddressByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // VendorAddress.
-                this.kz(this, new GetVendorAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVendorAddressByKeyCompletedEvent(this, new GetVendorAddressByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,11 +443,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesInvoiceByKeyOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.GetPayablesInvoiceByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesInvoice.
-                this.la(this, new GetPayablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesInvoiceByKeyCompletedEvent(this, new GetPayablesInvoiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,11 +477,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesFinanceChargeByKeyOperationCompleted(object arg) {
-            if ((this.lb != null)) {
+            if ((this.GetPayablesFinanceChargeByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesFinanceCharge.
-                this.lb(this, new GetPayablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesFinanceChargeByKeyCompletedEvent(this, new GetPayablesFinanceChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,11 +513,11 @@ namespace Telravex.Acs.Integration.MsGP {
         }
         
         private void OnGetPayablesMiscellaneousChargeByKeyOperationCompleted(object arg) {
-            if ((this.lc != null)) {
+            if ((this.GetPayablesMiscellaneousChargeByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the Results array so handlers can read the fetched
                 // PayablesMiscellaneousCharge.
-                this.lc(this, new GetPayablesMiscellaneousChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPayablesMiscellaneousChargeByKeyCompletedEvent(this, new GetPayablesMiscellaneousChargeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -100,118 +100,118 @@ namespace Telravex.Acs.Integration.MsGP
         /// compare-and-swap helpers above.
         /// </summary>
         public event GetBusinessObjectSummaryListCompletedEventHandler GetBusinessObjectSummaryListCompleted {
-            add { AddEventHandler(ref bb, value); }
-            remove { RemoveEventHandler(ref bb, value); }
+            add { AddEventHandler(ref GetBusinessObjectSummaryListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBusinessObjectSummaryListCompletedEvent, value); }
         }
 
         public event CreateBusinessObjectUserAssignmentCompletedEventHandler CreateBusinessObjectUserAssignmentCompleted {
-            add { AddEventHandler(ref bc, value); }
-            remove { RemoveEventHandler(ref bc, value); }
+            add { AddEventHandler(ref CreateBusinessObjectUserAssignmentCompletedEvent, value); }
+            remove { RemoveEventHandler(ref CreateBusinessObjectUserAssignmentCompletedEvent, value); }
         }
 
         public event DeleteBusinessObjectUserAssignmentCompletedEventHandler DeleteBusinessObjectUserAssignmentCompleted {
-            add { AddEventHandler(ref bd, value); }
-            remove { RemoveEventHandler(ref bd, value); }
+            add { AddEventHandler(ref DeleteBusinessObjectUserAssignmentCompletedEvent, value); }
+            remove { RemoveEventHandler(ref DeleteBusinessObjectUserAssignmentCompletedEvent, value); }
         }
 
         public event CreateBackOfficeRoleAssignmentCompletedEventHandler CreateBackOfficeRoleAssignmentCompleted {
-            add { AddEventHandler(ref be, value); }
-            remove { RemoveEventHandler(ref be, value); }
+            add { AddEventHandler(ref CreateBackOfficeRoleAssignmentCompletedEvent, value); }
+            remove { RemoveEventHandler(ref CreateBackOfficeRoleAssignmentCompletedEvent, value); }
         }
 
         public event GetBackOfficeRoleAssignmentListCompletedEventHandler GetBackOfficeRoleAssignmentListCompleted {
-            add { AddEventHandler(ref bf, value); }
-            remove { RemoveEventHandler(ref bf, value); }
+            add { AddEventHandler(ref GetBackOfficeRoleAssignmentListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBackOfficeRoleAssignmentListCompletedEvent, value); }
         }
 
         public event GetBackOfficeRoleListCompletedEventHandler GetBackOfficeRoleListCompleted {
-            add { AddEventHandler(ref bg, value); }
-            remove { RemoveEventHandler(ref bg, value); }
+            add { AddEventHandler(ref GetBackOfficeRoleListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBackOfficeRoleListCompletedEvent, value); }
         }
 
         public event GetBackOfficeRoleByKeyCompletedEventHandler GetBackOfficeRoleByKeyCompleted {
-            add { AddEventHandler(ref bh, value); }
-            remove { RemoveEventHandler(ref bh, value); }
+            add { AddEventHandler(ref GetBackOfficeRoleByKeyCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBackOfficeRoleByKeyCompletedEvent, value); }
         }
 
         public event GetBatchByKeyCompletedEventHandler GetBatchByKeyCompleted {
-            add { AddEventHandler(ref bi, value); }
-            remove { RemoveEventHandler(ref bi, value); }
+            add { AddEventHandler(ref GetBatchByKeyCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBatchByKeyCompletedEvent, value); }
         }
 
         public event GetBatchListCompletedEventHandler GetBatchListCompleted {
-            add { AddEventHandler(ref bj, value); }
-            remove { RemoveEventHandler(ref bj, value); }
+            add { AddEventHandler(ref GetBatchListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetBatchListCompletedEvent, value); }
         }
 
         public event GetEmployeeByKeyCompletedEventHandler GetEmployeeByKeyCompleted {
-            add { AddEventHandler(ref bk, value); }
-            remove { RemoveEventHandler(ref bk, value); }
+            add { AddEventHandler(ref GetEmployeeByKeyCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetEmployeeByKeyCompletedEvent, value); }
         }
 
         public event GetEmployeeListCompletedEventHandler GetEmployeeListCompleted {
-            add { AddEventHandler(ref bl, value); }
-            remove { RemoveEventHandler(ref bl, value); }
+            add { AddEventHandler(ref GetEmployeeListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetEmployeeListCompletedEvent, value); }
         }
 
         public event CreateEmployeeCompletedEventHandler CreateEmployeeCompleted {
-            add { AddEventHandler(ref bm, value); }
-            remove { RemoveEventHandler(ref bm, value); }
+            add { AddEventHandler(ref CreateEmployeeCompletedEvent, value); }
+            remove { RemoveEventHandler(ref CreateEmployeeCompletedEvent, value); }
         }
 
         public event GetSalesDocumentListCompletedEventHandler GetSalesDocumentListCompleted {
-            add { AddEventHandler(ref bn, value); }
-            remove { RemoveEventHandler(ref bn, value); }
+            add { AddEventHandler(ref GetSalesDocumentListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesDocumentListCompletedEvent, value); }
         }
 
         public event GetSalesOrderListCompletedEventHandler GetSalesOrderListCompleted {
-            add { AddEventHandler(ref bo, value); }
-            remove { RemoveEventHandler(ref bo, value); }
+            add { AddEventHandler(ref GetSalesOrderListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesOrderListCompletedEvent, value); }
         }
 
         public event GetSalesInvoiceListCompletedEventHandler GetSalesInvoiceListCompleted {
-            add { AddEventHandler(ref bp, value); }
-            remove { RemoveEventHandler(ref bp, value); }
+            add { AddEventHandler(ref GetSalesInvoiceListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesInvoiceListCompletedEvent, value); }
         }
 
         public event GetSalesReturnListCompletedEventHandler GetSalesReturnListCompleted {
-            add { AddEventHandler(ref bq, value); }
-            remove { RemoveEventHandler(ref bq, value); }
+            add { AddEventHandler(ref GetSalesReturnListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesReturnListCompletedEvent, value); }
         }
 
         public event GetSalesBackorderListCompletedEventHandler GetSalesBackorderListCompleted {
-            add { AddEventHandler(ref br, value); }
-            remove { RemoveEventHandler(ref br, value); }
+            add { AddEventHandler(ref GetSalesBackorderListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesBackorderListCompletedEvent, value); }
         }
 
         public event GetSalesFulfillmentOrderListCompletedEventHandler GetSalesFulfillmentOrderListCompleted {
-            add { AddEventHandler(ref bs, value); }
-            remove { RemoveEventHandler(ref bs, value); }
+            add { AddEventHandler(ref GetSalesFulfillmentOrderListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesFulfillmentOrderListCompletedEvent, value); }
         }
 
         public event GetSalesQuoteListCompletedEventHandler GetSalesQuoteListCompleted {
-            add { AddEventHandler(ref bt, value); }
-            remove { RemoveEventHandler(ref bt, value); }
+            add { AddEventHandler(ref GetSalesQuoteListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesQuoteListCompletedEvent, value); }
         }
 
         public event GetSalesProcessHoldSetupListCompletedEventHandler GetSalesProcessHoldSetupListCompleted {
-            add { AddEventHandler(ref bu, value); }
-            remove { RemoveEventHandler(ref bu, value); }
+            add { AddEventHandler(ref GetSalesProcessHoldSetupListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalesProcessHoldSetupListCompletedEvent, value); }
         }
 
         public event GetSalespersonCommissionsListCompletedEventHandler GetSalespersonCommissionsListCompleted {
-            add { AddEventHandler(ref bv, value); }
-            remove { RemoveEventHandler(ref bv, value); }
+            add { AddEventHandler(ref GetSalespersonCommissionsListCompletedEvent, value); }
+            remove { RemoveEventHandler(ref GetSalespersonCommissionsListCompletedEvent, value); }
         }
 
         public event CreateServiceEquipmentCompletedEventHandler CreateServiceEquipmentCompleted {
-            add { AddEventHandler(ref bw, value); }
-            remove { RemoveEventHandler(ref bw, value); }
+            add { AddEventHandler(ref CreateServiceEquipmentCompletedEvent, value); }
+            remove { RemoveEventHandler(ref CreateServiceEquipmentCompletedEvent, value); }
         }
 
         public event UpdateServiceEquipmentCompletedEventHandler UpdateServiceEquipmentCompleted {
-            add { AddEventHandler(ref bx, value); }
-            remove { RemoveEventHandler(ref bx, value); }
+            add { AddEventHandler(ref UpdateServiceEquipmentCompletedEvent, value); }
+            remove { RemoveEventHandler(ref UpdateServiceEquipmentCompletedEvent, value); }
         }
     }
 }

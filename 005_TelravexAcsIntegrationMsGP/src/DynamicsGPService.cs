@@ -9,7 +9,7 @@ namespace Telravex.Acs.Integration.MsGP
         
         /// <summary>
         /// Starts the GetInventoryVarianceList call without blocking. When it finishes, the result
-        /// is raised through the ka handler. userState is handed back unchanged in the completion
+        /// is raised through the GetInventoryVarianceListCompletedEvent handler. userState is handed back unchanged in the completion
         /// args, so callers can tell concurrent calls apart.
         /// </summary>
         public void GetInventoryVarianceListAsync(InventoryVarianceCriteria criteria, Context Context, object userState) {
@@ -28,16 +28,16 @@ namespace Telravex.Acs.Integration.MsGP
         
         /// <summary>
         /// Runs when the asynchronous call completes. arg is always the InvokeCompletedEventArgs
-        /// supplied by SoapHttpClientProtocol. If nothing is attached to ka, the result is dropped
+        /// supplied by SoapHttpClientProtocol. If nothing is attached to GetInventoryVarianceListCompletedEvent, the result is dropped
         /// silently, including any error.
         /// </summary>
         private void OnGetInventoryVarianceListOperationCompleted(object arg) {
-            if ((this.ka != null)) {
+            if ((this.GetInventoryVarianceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is passed on along with Error and Cancelled. The typed
                 // event args read their result only on access, so a failed call does not throw
                 // here.
-                this.ka(this, new GetInventoryVarianceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoryVarianceListCompletedEvent(this, new GetInventoryVarianceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,7 +68,7 @@ namespace Telravex.Acs.Integration.MsGP
         
         /// <summary>
         /// Same pattern as the other async methods. The delegate is made once, and the result is
-        /// raised through kb on completion.
+        /// raised through GetInventoryTransferListCompletedEvent on completion.
         /// </summary>
         public void GetInventoryTransferListAsync(InventoryTransferCriteria criteria, Context Context, object userState) {
             if ((this.GetInventoryTransferListOperationCompleted == null)) {
@@ -80,12 +80,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kb with typed args. If no handler is attached, the outcome is lost.
+        /// Raises GetInventoryTransferListCompletedEvent with typed args. If no handler is attached, the outcome is lost.
         /// </summary>
         private void OnGetInventoryTransferListOperationCompleted(object arg) {
-            if ((this.kb != null)) {
+            if ((this.GetInventoryTransferListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kb(this, new GetInventoryTransferListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoryTransferListCompletedEvent(this, new GetInventoryTransferListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,7 +107,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// The completion is raised through kc. Several calls can be in flight together and are
+        /// The completion is raised through GetWarehouseByKeyCompletedEvent. Several calls can be in flight together and are
         /// told apart only by userState.
         /// </summary>
         public void GetWarehouseByKeyAsync(WarehouseKey key, Context Context, object userState) {
@@ -120,12 +120,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Ignores the result if kc has no subscriber.
+        /// Ignores the result if GetWarehouseByKeyCompletedEvent has no subscriber.
         /// </summary>
         private void OnGetWarehouseByKeyOperationCompleted(object arg) {
-            if ((this.kc != null)) {
+            if ((this.GetWarehouseByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new GetWarehouseByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWarehouseByKeyCompletedEvent(this, new GetWarehouseByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,7 +148,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kd on completion.
+        /// Raises GetItemByKeyCompletedEvent on completion.
         /// </summary>
         public void GetItemByKeyAsync(ItemKey key, Context Context, object userState) {
             if ((this.GetItemByKeyOperationCompleted == null)) {
@@ -160,12 +160,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kd subscriber.
+        /// Does nothing without a GetItemByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetItemByKeyOperationCompleted(object arg) {
-            if ((this.kd != null)) {
+            if ((this.GetItemByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new GetItemByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetItemByKeyCompletedEvent(this, new GetItemByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,7 +182,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises ke on completion.
+        /// Raises GetInventoriedItemByKeyCompletedEvent on completion.
         /// </summary>
         public void GetInventoriedItemByKeyAsync(ItemKey key, Context Context, object userState) {
             if ((this.GetInventoriedItemByKeyOperationCompleted == null)) {
@@ -194,12 +194,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a ke subscriber.
+        /// Does nothing without a GetInventoriedItemByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetInventoriedItemByKeyOperationCompleted(object arg) {
-            if ((this.ke != null)) {
+            if ((this.GetInventoriedItemByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new GetInventoriedItemByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoriedItemByKeyCompletedEvent(this, new GetInventoriedItemByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -221,7 +221,7 @@ namespace Telravex.Acs.Integration.MsGP
 		}
 
 		/// <summary>
-		/// Raises kf on completion.
+		/// Raises GetFeeByKeyCompletedEvent on completion.
 		/// </summary>
 		public void GetFeeByKeyAsync(ItemKey key, Context Context, object userState)
 		{
@@ -235,14 +235,14 @@ namespace Telravex.Acs.Integration.MsGP
 		}
 
 		/// <summary>
-		/// Does nothing without a kf subscriber.
+		/// Does nothing without a GetFeeByKeyCompletedEvent subscriber.
 		/// </summary>
 		private void OnGetFeeByKeyOperationCompleted(object arg)
 		{
-			if ((this.kf != null))
+			if ((this.GetFeeByKeyCompletedEvent != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.kf(this, new GetFeeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetFeeByKeyCompletedEvent(this, new GetFeeByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace Telravex.Acs.Integration.MsGP
 		}
 
 		/// <summary>
-		/// Raises kg on completion.
+		/// Raises GetServiceByKeyCompletedEvent on completion.
 		/// </summary>
 		public void GetServiceByKeyAsync(ItemKey key, Context Context, object userState)
 		{
@@ -278,14 +278,14 @@ namespace Telravex.Acs.Integration.MsGP
 		}
 
 		/// <summary>
-		/// Does nothing without a kg subscriber.
+		/// Does nothing without a GetServiceByKeyCompletedEvent subscriber.
 		/// </summary>
 		private void OnGetServiceByKeyOperationCompleted(object arg)
 		{
-			if ((this.kg != null))
+			if ((this.GetServiceByKeyCompletedEvent != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.kg(this, new GetServiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetServiceByKeyCompletedEvent(this, new GetServiceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -305,7 +305,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kh on completion.
+        /// Raises GetPricingByKeyCompletedEvent on completion.
         /// </summary>
         public void GetPricingByKeyAsync(PricingKey key, Context Context, object userState) {
             if ((this.GetPricingByKeyOperationCompleted == null)) {
@@ -317,12 +317,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kh subscriber.
+        /// Does nothing without a GetPricingByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetPricingByKeyOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.GetPricingByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new GetPricingByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPricingByKeyCompletedEvent(this, new GetPricingByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,7 +339,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises ki on completion.
+        /// Raises GetUofMScheduleByKeyCompletedEvent on completion.
         /// </summary>
         public void GetUofMScheduleByKeyAsync(UofMScheduleKey key, Context Context, object userState) {
             if ((this.GetUofMScheduleByKeyOperationCompleted == null)) {
@@ -351,12 +351,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a ki subscriber.
+        /// Does nothing without a GetUofMScheduleByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetUofMScheduleByKeyOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.GetUofMScheduleByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new GetUofMScheduleByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUofMScheduleByKeyCompletedEvent(this, new GetUofMScheduleByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,7 +373,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kj on completion.
+        /// Raises GetItemVendorByKeyCompletedEvent on completion.
         /// </summary>
         public void GetItemVendorByKeyAsync(ItemVendorKey key, Context Context, object userState) {
             if ((this.GetItemVendorByKeyOperationCompleted == null)) {
@@ -385,12 +385,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kj subscriber.
+        /// Does nothing without a GetItemVendorByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetItemVendorByKeyOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.GetItemVendorByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new GetItemVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetItemVendorByKeyCompletedEvent(this, new GetItemVendorByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,7 +407,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kk on completion.
+        /// Raises GetItemWarehouseByKeyCompletedEvent on completion.
         /// </summary>
         public void GetItemWarehouseByKeyAsync(ItemWarehouseKey key, Context Context, object userState) {
             if ((this.GetItemWarehouseByKeyOperationCompleted == null)) {
@@ -419,12 +419,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kk subscriber.
+        /// Does nothing without a GetItemWarehouseByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetItemWarehouseByKeyOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.GetItemWarehouseByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new GetItemWarehouseByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetItemWarehouseByKeyCompletedEvent(this, new GetItemWarehouseByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,7 +441,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kl on completion.
+        /// Raises GetItemCurrencyByKeyCompletedEvent on completion.
         /// </summary>
         public void GetItemCurrencyByKeyAsync(ItemCurrencyKey key, Context Context, object userState) {
             if ((this.GetItemCurrencyByKeyOperationCompleted == null)) {
@@ -453,12 +453,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kl subscriber.
+        /// Does nothing without a GetItemCurrencyByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetItemCurrencyByKeyOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.GetItemCurrencyByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new GetItemCurrencyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetItemCurrencyByKeyCompletedEvent(this, new GetItemCurrencyByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,7 +479,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises km on completion.
+        /// Raises GetInventoryAdjustmentByKeyCompletedEvent on completion.
         /// </summary>
         public void GetInventoryAdjustmentByKeyAsync(InventoryKey key, Context Context, object userState) {
             if ((this.GetInventoryAdjustmentByKeyOperationCompleted == null)) {
@@ -491,12 +491,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a km subscriber.
+        /// Does nothing without a GetInventoryAdjustmentByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetInventoryAdjustmentByKeyOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.GetInventoryAdjustmentByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new GetInventoryAdjustmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoryAdjustmentByKeyCompletedEvent(this, new GetInventoryAdjustmentByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,7 +513,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises kn on completion.
+        /// Raises GetInventoryVarianceByKeyCompletedEvent on completion.
         /// </summary>
         public void GetInventoryVarianceByKeyAsync(InventoryKey key, Context Context, object userState) {
             if ((this.GetInventoryVarianceByKeyOperationCompleted == null)) {
@@ -525,12 +525,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a kn subscriber.
+        /// Does nothing without a GetInventoryVarianceByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetInventoryVarianceByKeyOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.GetInventoryVarianceByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new GetInventoryVarianceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoryVarianceByKeyCompletedEvent(this, new GetInventoryVarianceByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,7 +547,7 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Raises ko on completion.
+        /// Raises GetInventoryTransferByKeyCompletedEvent on completion.
         /// </summary>
         public void GetInventoryTransferByKeyAsync(InventoryKey key, Context Context, object userState) {
             if ((this.GetInventoryTransferByKeyOperationCompleted == null)) {
@@ -559,12 +559,12 @@ namespace Telravex.Acs.Integration.MsGP
         }
         
         /// <summary>
-        /// Does nothing without a ko subscriber.
+        /// Does nothing without a GetInventoryTransferByKeyCompletedEvent subscriber.
         /// </summary>
         private void OnGetInventoryTransferByKeyOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.GetInventoryTransferByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new GetInventoryTransferByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInventoryTransferByKeyCompletedEvent(this, new GetInventoryTransferByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
