@@ -135,7 +135,7 @@ namespace Telravex.Acs.BusinessObjects
             {
                 // SQL Server error 2627 is a unique key violation, surfaced here as a duplicate
                 // template name instead of being logged.
-                if (ex.Number == 2627)
+                if (ex.Number == DbHelpers.SQL_UNIQUE_KEY_CONTRAINT_VIOLATION)
                 {
                     throw new TemplateNameExistsException();
                 }
