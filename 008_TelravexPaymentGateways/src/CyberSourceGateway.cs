@@ -194,7 +194,7 @@ namespace Telravex.PaymentGateways
             request.ccCaptureService.authRequestID = payment.TransactionId;
 
             string[] tokens = payment.AuthorizationCode.Split('|');
-            request.ccCaptureService.authRequestToken = tokens[1].ToString();
+            request.ccCaptureService.authRequestToken = tokens[1];
 
             return ProcessRequest(payment, request, orderId, currency);
 
@@ -214,7 +214,7 @@ namespace Telravex.PaymentGateways
             request.ccCreditService.captureRequestID = payment.TransactionId;
 
             string[] tokens = payment.AuthorizationCode.Split('|');
-            request.ccCreditService.captureRequestToken = tokens[1].ToString();
+            request.ccCreditService.captureRequestToken = tokens[1];
 
             return ProcessRequest(payment, request, orderId, currency);
         }
@@ -229,7 +229,7 @@ namespace Telravex.PaymentGateways
             request.voidService.voidRequestID = payment.TransactionId;
 
             string[] tokens = payment.AuthorizationCode.Split('|');
-            request.voidService.voidRequestToken = tokens[1].ToString();
+            request.voidService.voidRequestToken = tokens[1];
 
             return ProcessRequest(payment, request, orderId, currency);
 

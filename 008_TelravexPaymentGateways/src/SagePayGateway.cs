@@ -220,9 +220,9 @@ namespace Telravex.PaymentGateways
             parameters.Append("&TxType=AUTHORISE");
             parameters.Append("&Amount=" + payment.Amount.ToString("#0.00", CultureInfo.InvariantCulture));
             parameters.Append("&Description=AUTHORISE" + orderId);                                   
-            parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2].ToString()));
-            parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1].ToString()));
-            parameters.Append("&RelatedSecurityKey=" + FormEncode(parts[3].ToString()));
+            parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2]));
+            parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1]));
+            parameters.Append("&RelatedSecurityKey=" + FormEncode(parts[3]));
                                                             
             return ProcessRequest(payment, parameters.ToString(), currency);
         }
@@ -236,9 +236,9 @@ namespace Telravex.PaymentGateways
             // Void sends no amount or description. It identifies the transaction only by VPSTxId,
             // SecurityKey and TxAuthNo.
             parameters.Append("&TxType=VOID");                                         
-            parameters.Append("&VPSTxId=" + FormEncode(parts[2].ToString()));                          
-            parameters.Append("&SecurityKey=" + FormEncode(parts[3].ToString()));                      
-            parameters.Append("&TxAuthNo=" + FormEncode(parts[0].ToString()));
+            parameters.Append("&VPSTxId=" + FormEncode(parts[2]));                          
+            parameters.Append("&SecurityKey=" + FormEncode(parts[3]));                      
+            parameters.Append("&TxAuthNo=" + FormEncode(parts[0]));
                                                            
             return ProcessRequest(payment, parameters.ToString(), currency);
         }
@@ -253,10 +253,10 @@ namespace Telravex.PaymentGateways
             parameters.Append("&TxType=REFUND");
             parameters.Append("&Amount=" + payment.Amount.ToString("#0.00", CultureInfo.InvariantCulture));
             parameters.Append("&Description=REFUND" + orderId);
-            parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2].ToString()));
-            parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1].ToString()));
-            parameters.Append("&RelatedSecurityKey=" + FormEncode(parts[3].ToString()));
-            parameters.Append("&RelatedTxAuthNo=" + FormEncode(parts[0].ToString()));
+            parameters.Append("&RelatedVPSTxId=" + FormEncode(parts[2]));
+            parameters.Append("&RelatedVendorTxCode=" + FormEncode(parts[1]));
+            parameters.Append("&RelatedSecurityKey=" + FormEncode(parts[3]));
+            parameters.Append("&RelatedTxAuthNo=" + FormEncode(parts[0]));
                        
             return ProcessRequest(payment, parameters.ToString(), currency);
         }
