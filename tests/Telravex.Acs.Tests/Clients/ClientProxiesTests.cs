@@ -22,7 +22,7 @@ using UsersClient = proxies::UsersClient;
 namespace Telravex.Acs.Tests.Clients
 {
     /// <summary>
-    /// Job 26: a client program calls the host through 007's svcutil proxies.
+    /// A client program calls the host through 007's svcutil proxies.
     /// </summary>
     [Collection("Host")]
     public class ClientProxiesTests

@@ -29,7 +29,7 @@ using Inventory = Telravex.Acs.Dto.Products.Inventory;
 namespace Telravex.Acs.Tests.Services
 {
     /// <summary>
-    /// Slips of the first commit seen in use (issue 35): a user search's total, a department stored under its own
+    /// Slips of the first commit seen in use: a user search's total, a department stored under its own
     /// name, a stock row updated, a PayPal Express payment stored for its invoice, a bank payment processed.
     /// </summary>
     [Collection("Host")]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 22 through 006's IAdditionalCharges and IAdditionalChargesAdministration: one charge per type and currency of a shop.</summary>
+    /// <summary>Through 006's IAdditionalCharges and IAdditionalChargesAdministration: one charge per type and currency of a shop.</summary>
     [Collection("Host")]
     public class AdditionalChargesTests
     {

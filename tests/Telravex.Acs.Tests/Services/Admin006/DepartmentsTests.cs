@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 9 through 006's storefront departments service (IDepartments).</summary>
+    /// <summary>Through 006's storefront departments service (IDepartments).</summary>
     [Collection("Host")]
     public class DepartmentsTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 24 through 006's ILocations and ILocationsAdministration: countries and their states.</summary>
+    /// <summary>Through 006's ILocations and ILocationsAdministration: countries and their states.</summary>
     [Collection("Host")]
     public class LocationsTests
     {

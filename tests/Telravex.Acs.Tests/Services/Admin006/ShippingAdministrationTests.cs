@@ -12,7 +12,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Admin006
 {
     /// <summary>
-    /// Job 21 through 006's administration services: a shop's carrier accounts and its custom shipping methods.
+    /// Through 006's administration services: a shop's carrier accounts and its custom shipping methods.
     /// </summary>
     [Collection("Host")]
     public class ShippingAdministrationTests

@@ -13,7 +13,7 @@ using Customer = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Cu
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 5 through 006's ITraitsAdministration: a customer's traits are those of its own contact, with its values.</summary>
+    /// <summary>Through 006's ITraitsAdministration: a customer's traits are those of its own contact, with its values.</summary>
     [Collection("Host")]
     public class TraitsAdministrationTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 15 through 006's IUserDiscountsAdministration: discount codes of a shop.</summary>
+    /// <summary>Through 006's IUserDiscountsAdministration: discount codes of a shop.</summary>
     [Collection("Host")]
     public class UserDiscountsAdministrationTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Admin006
 {
-    /// <summary>Job 13 through 006's IWarehouses and IWarehousesAdministration: warehouses and a product's stock in them.</summary>
+    /// <summary>Through 006's IWarehouses and IWarehousesAdministration: warehouses and a product's stock in them.</summary>
     [Collection("Host")]
     public class WarehousesTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 9: departments through IDepartmentService, as a client calls it.</summary>
+    /// <summary>Departments through IDepartmentService, as a client calls it.</summary>
     [Collection("Host")]
     public class DepartmentServiceTests
     {

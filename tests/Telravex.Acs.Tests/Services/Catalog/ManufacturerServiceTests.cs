@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 11: manufacturers through IManufacturerService, as a client calls it.</summary>
+    /// <summary>Manufacturers through IManufacturerService, as a client calls it.</summary>
     [Collection("Host")]
     public class ManufacturerServiceTests
     {

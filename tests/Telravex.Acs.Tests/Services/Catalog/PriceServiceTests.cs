@@ -17,7 +17,7 @@ using ProductVariationPrice = Telravex.Acs.Dto.ProductVariations.ProductVariatio
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 12: product prices, price tiers, affiliate prices and variation prices, as a client calls them.</summary>
+    /// <summary>Product prices, price tiers, affiliate prices and variation prices, as a client calls them.</summary>
     [Collection("Host")]
     public class PriceServiceTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 8: products through IProductService, as a client calls it.</summary>
+    /// <summary>Products through IProductService, as a client calls it.</summary>
     [Collection("Host")]
     public class ProductServiceTests
     {

@@ -16,7 +16,7 @@ using ProductVariationPrice = Telravex.Acs.Dto.ProductVariations.ProductVariatio
 
 namespace Telravex.Acs.Tests.Services.Catalog
 {
-    /// <summary>Job 10: product variations and product typing, as a client calls them.</summary>
+    /// <summary>Product variations and product typing, as a client calls them.</summary>
     [Collection("Host")]
     public class VariationAndTypingServiceTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Customers
 {
     /// <summary>
-    /// Job 14: affiliates (IAffiliateService).
+    /// Affiliates (IAffiliateService).
     /// </summary>
     [Collection("Host")]
     public class AffiliateServiceTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Customers
 {
     /// <summary>
-    /// Job 5: customer groups and property bags (ICustomerGroupService, IPropertyBagService).
+    /// Customer groups and property bags (ICustomerGroupService, IPropertyBagService).
     /// </summary>
     [Collection("Host")]
     public class CustomerGroupServiceTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Customers
 {
     /// <summary>
-    /// Job 3: customers and their contacts, addresses and phones (ICustomerService, IContactService).
+    /// Customers and their contacts, addresses and phones (ICustomerService, IContactService).
     /// </summary>
     [Collection("Host")]
     public class CustomerServiceTests

@@ -15,7 +15,7 @@ using Customer = Telravex.Acs.Dto.Customers.Customer;
 namespace Telravex.Acs.Tests.Services.Customers
 {
     /// <summary>
-    /// Job 4: users' sign-in, passwords and roles (IUserService).
+    /// Users' sign-in, passwords and roles (IUserService).
     /// </summary>
     [Collection("Host")]
     public class UserServiceTests

@@ -35,7 +35,7 @@ using PageContentDto = Telravex.Acs.Services.Content.PageContentsAdministration.
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 7 through 006's services: pages and their panes and anchors, FAQs, home news, reviews and tax rates.
+    /// Through 006's services: pages and their panes and anchors, FAQs, home news, reviews and tax rates.
     /// </summary>
     [Collection("Host")]
     public class ContentTests

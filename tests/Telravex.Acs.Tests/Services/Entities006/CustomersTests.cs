@@ -23,7 +23,7 @@ using Customer = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Cu
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 3 through 006's services: customers and their contacts, addresses and phones (ICustomers,
+    /// Through 006's services: customers and their contacts, addresses and phones (ICustomers,
     /// ICustomersAdministration, IContacts, IContactsAdministration).
     /// </summary>
     [Collection("Host")]

@@ -21,7 +21,7 @@ using ContactDto = Telravex.Acs.Services.Customer.Contacts.DataTransferObjects.C
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 6 through 006's services: subscriptions, newsletters and e-mails sent through SMTP (ISubscriptions, IEmails,
+    /// Through 006's services: subscriptions, newsletters and e-mails sent through SMTP (ISubscriptions, IEmails,
     /// INewsletterTemplatesAdministration). Each mail is read back from the SMTP stand-in's folder.
     /// </summary>
     [Collection("Host")]

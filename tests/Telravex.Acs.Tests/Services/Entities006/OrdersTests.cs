@@ -14,7 +14,7 @@ using SendOrderEmailRequest = Telravex.Acs.Services.Order.Orders.Operations.Send
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 18 through 006's IOrders: an order placed from the cart (IOrderService) read by its lines, its customer and
+    /// Through 006's IOrders: an order placed from the cart (IOrderService) read by its lines, its customer and
     /// its id, mailed, and set again with new charges and status.
     /// </summary>
     [Collection("Host")]

@@ -21,7 +21,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 19 through 006's services: payments of an order, PayPal Express Checkout through the shop's gateway,
+    /// Through 006's services: payments of an order, PayPal Express Checkout through the shop's gateway,
     /// gateway set-up, card, bank account and configuration types.
     /// </summary>
     [Collection("Host")]

@@ -14,8 +14,8 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 1 through 006's services: shops and their translations (IShopsAdministration) and the shop's languages
-    /// (ILanguagesAdministration); issue 32: shop phones through 006 and 002's IShopService, shops listed without a
+    /// Through 006's services: shops and their translations (IShopsAdministration) and the shop's languages
+    /// (ILanguagesAdministration); shop phones through 006 and 002's IShopService, shops listed without a
     /// language.
     /// </summary>
     [Collection("Host")]

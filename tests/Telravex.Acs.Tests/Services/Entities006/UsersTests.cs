@@ -18,7 +18,7 @@ using UserRole = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Us
 namespace Telravex.Acs.Tests.Services.Entities006
 {
     /// <summary>
-    /// Job 4 through 006's services: sign-in, passwords, back-office sign-in and secret questions (IUsers,
+    /// Through 006's services: sign-in, passwords, back-office sign-in and secret questions (IUsers,
     /// IUsersAdministration, ISecretQuestions).
     /// </summary>
     [Collection("Host")]

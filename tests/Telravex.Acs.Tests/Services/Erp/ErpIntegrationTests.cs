@@ -14,7 +14,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Erp
 {
     /// <summary>
-    /// Job 25: a shop's contact, products and an order placed from the cart (IOrderService) sent by
+    /// A shop's contact, products and an order placed from the cart (IOrderService) sent by
     /// IERPIntegrationService to Dynamics GP, AX and CRM (their stand-ins), each as that ERP's integration class sends it.
     /// </summary>
     [Collection("Host")]

@@ -15,7 +15,7 @@ using WishListsOperations = Telravex.Acs.Services.Order.WishLists.Operations;
 namespace Telravex.Acs.Tests.Services.Orders
 {
     /// <summary>
-    /// Jobs 17 and 20: a wish list read and its item copied to a cart, items added to a wish list through 006; a gift
+    /// A wish list read and its item copied to a cart, items added to a wish list through 006; a gift
     /// certificate issued and found.
     /// </summary>
     [Collection("Host")]

@@ -27,7 +27,7 @@ using DtoCustomer = Telravex.Acs.Dto.Customers.Customer;
 
 namespace Telravex.Acs.Tests.Services.Orders
 {
-    /// <summary>Jobs 16 and 18: a cart filled and priced, an order placed from it, paid, read back, changed and mailed.</summary>
+    /// <summary>A cart filled and priced, an order placed from it, paid, read back, changed and mailed.</summary>
     [Collection("Host")]
     public class OrderServiceTests
     {

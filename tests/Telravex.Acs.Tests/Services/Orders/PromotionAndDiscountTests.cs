@@ -14,7 +14,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Orders
 {
     /// <summary>
-    /// Job 15: a promotion code applied to a cart, and the rules of which lines it takes off; a discount code used once
+    /// A promotion code applied to a cart, and the rules of which lines it takes off; a discount code used once
     /// and found by its code and dates in its shop.
     /// </summary>
     [Collection("Host")]

@@ -14,7 +14,7 @@ using RecurringItem = Telravex.Acs.Dto.RecurringOrders.RecurringItem;
 namespace Telravex.Acs.Tests.Services.Orders
 {
     /// <summary>
-    /// Job 23: a recurring profile set up and its product associated; a cart line ordered on a profile, read back as the
+    /// A recurring profile set up and its product associated; a cart line ordered on a profile, read back as the
     /// customer's recurring item and order; the dates recurring items repeat on.
     /// </summary>
     [Collection("Host")]

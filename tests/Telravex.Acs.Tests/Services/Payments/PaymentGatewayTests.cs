@@ -10,7 +10,7 @@ using Xunit;
 namespace Telravex.Acs.Tests.Services.Payments
 {
     /// <summary>
-    /// Job 19: the shop's gateway set up through IPaymentGatewayService, and a gift card looked up through
+    /// The shop's gateway set up through IPaymentGatewayService, and a gift card looked up through
     /// IPaymentService.
     /// </summary>
     [Collection("Host")]

@@ -16,7 +16,7 @@ using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
 namespace Telravex.Acs.Tests.Services.Payments
 {
     /// <summary>
-    /// Job 19: a payment's transaction run through its gateway by IPaymentProcessingService, and the authorization
+    /// A payment's transaction run through its gateway by IPaymentProcessingService, and the authorization
     /// code and transaction key stored back on the payment.
     /// </summary>
     [Collection("Host")]

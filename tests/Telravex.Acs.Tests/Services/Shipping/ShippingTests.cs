@@ -17,7 +17,7 @@ using DtoContact = Telravex.Acs.Dto.Contacts.Contact;
 namespace Telravex.Acs.Tests.Services.Shipping
 {
     /// <summary>
-    /// Job 21 on 002's contracts: carriers, the shop's shipping methods and their prices, the carriers' rates for a
+    /// On 002's contracts: carriers, the shop's shipping methods and their prices, the carriers' rates for a
     /// cart and a label bought through eShip (the cost library and the eShip stand-in).
     /// </summary>
     [Collection("Host")]

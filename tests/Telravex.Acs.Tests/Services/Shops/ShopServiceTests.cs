@@ -25,8 +25,8 @@ using Address = Telravex.Acs.Dto.Addresses.Address;
 namespace Telravex.Acs.Tests.Services.Shops
 {
     /// <summary>
-    /// Jobs 1 and 2: shops and their settings (IShopService, ICurrencyService, ILocaleService) and the import of
-    /// catalogue files (IShopService.GetImportSampleRows / DoImport); issue 32: shops listed without a language, new
+    /// Shops and their settings (IShopService, ICurrencyService, ILocaleService) and the import of
+    /// catalogue files (IShopService.GetImportSampleRows / DoImport); shops listed without a language, new
     /// locales, deleted shops, imported products.
     /// </summary>
     [Collection("Host")]
