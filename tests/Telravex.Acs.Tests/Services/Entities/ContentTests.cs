@@ -32,7 +32,7 @@ using ContactOps = Telravex.Acs.Services.Customer.Contacts.Operations;
 using ContactDto = Telravex.Acs.Services.Customer.Contacts.DataTransferObjects.Contact;
 using PageContentDto = Telravex.Acs.Services.Content.PageContentsAdministration.DataTransferObjects.PageContent;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: pages and their panes and anchors, FAQs, home news, reviews and tax rates.

@@ -11,7 +11,7 @@ using Telravex.Acs.Tests.Hosting;
 using Telravex.Acs.Tests.Services.Catalog;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's IWarehouses and IWarehousesAdministration: warehouses and a product's stock in them.</summary>
     [Collection("Host")]

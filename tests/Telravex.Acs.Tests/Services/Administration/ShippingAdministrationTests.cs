@@ -9,7 +9,7 @@ using Telravex.Acs.Services.Store.CustomShippingMethodsAdministration.Operations
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>
     /// Through 006's administration services: a shop's carrier accounts and its custom shipping methods.

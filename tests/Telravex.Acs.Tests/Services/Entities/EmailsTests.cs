@@ -18,7 +18,7 @@ using Xunit;
 using ContactOps = Telravex.Acs.Services.Customer.Contacts.Operations;
 using ContactDto = Telravex.Acs.Services.Customer.Contacts.DataTransferObjects.Contact;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: subscriptions, newsletters and e-mails sent through SMTP (ISubscriptions, IEmails,

@@ -9,7 +9,7 @@ using Telravex.Acs.Services.Catalog.DepartmentsAdministration.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's storefront departments service (IDepartments).</summary>
     [Collection("Host")]

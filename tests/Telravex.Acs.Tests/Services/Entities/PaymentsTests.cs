@@ -18,7 +18,7 @@ using Telravex.Acs.Services.Financial.PaymentsAdministration.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: payments of an order, PayPal Express Checkout through the shop's gateway,

@@ -11,7 +11,7 @@ using Telravex.Acs.Services.Store.ShopsAdministration.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: shops and their translations (IShopsAdministration) and the shop's languages

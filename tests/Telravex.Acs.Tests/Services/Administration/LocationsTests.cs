@@ -8,7 +8,7 @@ using Telravex.Acs.Services.Store.LocationsAdministration.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's ILocations and ILocationsAdministration: countries and their states.</summary>
     [Collection("Host")]

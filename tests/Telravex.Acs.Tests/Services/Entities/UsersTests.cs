@@ -15,7 +15,7 @@ using Xunit;
 using AdminAuthenticateRequest = Telravex.Acs.Services.Customer.UsersAdministration.Operations.AuthenticateRequest;
 using UserRole = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.UserRole;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: sign-in, passwords, back-office sign-in and secret questions (IUsers,

@@ -11,7 +11,7 @@ using Xunit;
 using PlacedOrder = Telravex.Acs.Tests.Services.Orders.OrderServiceTests.PlacedOrder;
 using SendOrderEmailRequest = Telravex.Acs.Services.Order.Orders.Operations.SendOrderEmailRequest;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's IOrders: an order placed from the cart (IOrderService) read by its lines, its customer and

@@ -11,7 +11,7 @@ using Telravex.Acs.Tests.Hosting;
 using Xunit;
 using Customer = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Customer;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's ITraitsAdministration: a customer's traits are those of its own contact, with its values.</summary>
     [Collection("Host")]

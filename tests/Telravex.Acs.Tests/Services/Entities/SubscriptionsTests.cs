@@ -4,7 +4,7 @@ using Telravex.Acs.Services.Customer.Subscriptions.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>006's ISubscriptions: a subscription reads back as set, its template included, also when set again.</summary>
     [Collection("Host")]

@@ -20,7 +20,7 @@ using ContactDto = Telravex.Acs.Services.Customer.Contacts.DataTransferObjects.C
 using Contact = Telravex.Acs.Services.Customer.Customers.DataTranferObjects.Contact;
 using Customer = Telravex.Acs.Services.Customer.Customers.DataTransferObjects.Customer;
 
-namespace Telravex.Acs.Tests.Services.Entities006
+namespace Telravex.Acs.Tests.Services.Entities
 {
     /// <summary>
     /// Through 006's services: customers and their contacts, addresses and phones (ICustomers,

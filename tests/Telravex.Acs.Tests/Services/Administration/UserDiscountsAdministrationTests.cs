@@ -6,7 +6,7 @@ using Telravex.Acs.Services.Financial.UserDiscountsAdministration.Operations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's IUserDiscountsAdministration: discount codes of a shop.</summary>
     [Collection("Host")]

@@ -7,7 +7,7 @@ using Telravex.Acs.Services.Financial.AdditionalChargesAdministration.Operations
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
 
-namespace Telravex.Acs.Tests.Services.Admin006
+namespace Telravex.Acs.Tests.Services.Administration
 {
     /// <summary>Through 006's IAdditionalCharges and IAdditionalChargesAdministration: one charge per type and currency of a shop.</summary>
     [Collection("Host")]
