@@ -274,18 +274,11 @@ namespace Telravex.Acs.Services
       this.ProductUrl = String.Format("{0}-P{1}.aspx", this.ProductName.RemoveNonWordCharacters(), this.ProductId);
       // Bulk pricing applies only when a bulk threshold is set and the quantity reaches it. For
       // example, a threshold of 10 with 12 ordered takes BulkPrice. SellingPrice keeps its default
-      // of 0 unless the price chosen is positive, and the bulk branch falls back to the regular
-      // price when no positive bulk price is set.
-      if (this.BulkQuantity > 0 && iboOrderDetail.Quantity >= this.BulkQuantity)
+      // of 0 unless the price chosen is positive, and the regular price is taken when no positive
+      // bulk price is set.
+      if (this.BulkQuantity > 0 && iboOrderDetail.Quantity >= this.BulkQuantity && iboOrderDetail.Product.BulkPrice > 0)
       {
-        if (iboOrderDetail.Product.BulkPrice > 0)
-        {
-          this.SellingPrice = iboOrderDetail.Product.BulkPrice;
-        }
-        else if (iboOrderDetail.Product.SellingPrice > 0)
-        {
-          this.SellingPrice = iboOrderDetail.Product.SellingPrice;
-        }
+        this.SellingPrice = iboOrderDetail.Product.BulkPrice;
       }
       else
       {
