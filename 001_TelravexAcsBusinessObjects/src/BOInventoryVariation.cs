@@ -166,7 +166,7 @@ namespace Telravex.Acs.BusinessObjects
 
         protected override void Delete()
         {
-            Database.InventoryVariationDeleteInventoryId(_inventoryVariation.InventoryId);
+            Database.InventoryVariationDelete(Id);
         }
 
         #endregion

@@ -1914,6 +1914,11 @@ namespace Telravex.Acs.Dal
             return CatalogCreate(inventoryVariation);
         }
 
+        public int InventoryVariationDelete(long inventoryVariationId)
+        {
+            return CatalogDelete(InventoryVariations.Where(iv => iv.InventoryVariationId == inventoryVariationId));
+        }
+
         public int InventoryVariationDeleteInventoryId(long inventoryId)
         {
             return CatalogDelete(InventoryVariations.Where(iv => iv.InventoryId == inventoryId));

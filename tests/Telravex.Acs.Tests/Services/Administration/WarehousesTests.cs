@@ -55,6 +55,23 @@ namespace Telravex.Acs.Tests.Services.Administration
             Assert.Equal(WarehousesAdministrationFault.FaultDetail.DuplicateWarehouseExistsError, fault.Detail.Detail);
         }
 
+        [Fact]
+        public void DeletedVariationStockLeavesTheOtherVariationsOfItsInventory()
+        {
+            string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
+            long productId = ProductServiceTests.Create(products, "Shirt " + name);
+            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 12, AlertQuantity = 2 } });
+            long inventoryId = Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories).Id;
+
+            DCInventoryVariation red = administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = VariationAndTypingServiceTests.NewVariation("Colour " + name), Quantity = 4 } }).InventoryVariation;
+            administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = VariationAndTypingServiceTests.NewVariation("Size " + name), Quantity = 8 } });
+            red.DoDelete = true;
+            administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = red });
+
+            Assert.Equal(8, Assert.Single(administration.GetInventoryVariations(new GetInventoryVariationsRequest { InventoryId = inventoryId }).InventoryVariations).Quantity);
+        }
+
         private static DCWarehouse NewWarehouse(string name)
         {
             return new DCWarehouse { Name = name, EmailAddress = "depot@example.com", AddressStreet = "9 Dock Rd", WarehouseCity = "Austin", WarehouseState = "TX", WarehouseCountry = "USA", WarehousePostalCode = "73301", Phone = "555-0300", Fax = "555-0301" };

@@ -37,7 +37,7 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         /// <summary>A variation "Red" of a variation type of shop 1 (their administration is 006's).</summary>
-        private static long NewVariation(string typeName)
+        internal static long NewVariation(string typeName)
         {
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
