@@ -86,7 +86,7 @@ namespace Telravex.Acs.BusinessObjects
 
         protected override void Delete()
         {
-            Database.ProductImageDelete(ProductVariationId, Id);
+            Database.ProductVariationImageDelete(ProductVariationId, Id);
         }
 
         public override void Restore()

@@ -1179,11 +1179,10 @@ namespace Telravex.Acs.Dal
             return 0;
         }
 
-        /// <summary>Removes the image from the product (or from the product variation: the business objects pass either id).</summary>
+        /// <summary>Removes the image from the product.</summary>
         public int ProductImageDelete(long productId, long imageId)
         {
-            return CatalogDelete(ProductImages.Where(pi => pi.ProductId == productId && pi.ImageId == imageId))
-                   + CatalogDelete(ProductVariationImages.Where(pi => pi.ProductVariationId == productId && pi.ImageId == imageId));
+            return CatalogDelete(ProductImages.Where(pi => pi.ProductId == productId && pi.ImageId == imageId));
         }
 
         /// <summary>The product image links of the image.</summary>
@@ -1462,6 +1461,12 @@ namespace Telravex.Acs.Dal
         public int ProductVariationImageCreate(ProductVariationImage productVariationImage)
         {
             return CatalogCreate(productVariationImage);
+        }
+
+        /// <summary>Removes the image from the product variation.</summary>
+        public int ProductVariationImageDelete(long productVariationId, long imageId)
+        {
+            return CatalogDelete(ProductVariationImages.Where(pi => pi.ProductVariationId == productVariationId && pi.ImageId == imageId));
         }
 
         /// <summary>The product variation image links of the image.</summary>

@@ -98,6 +98,29 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void DeletedVariationImageLeavesTheProductsLinkToTheSameImage()
+        {
+            long id = NewShopId();
+            BOProductVariationImage variationImage = new BOProductVariationImage { ImageUrl = "shared-" + id + ".png", ProductVariationId = id, IsDefault = true };
+            variationImage.Store();
+            using (Telravex.Acs.Dal.TelravexCommerceServerDataContext db = new Telravex.Acs.Dal.TelravexCommerceServerDataContext())
+            {
+                long? productImageId = null;
+                db.ProductImageCreate(id, variationImage.Id, true, ref productImageId);
+            }
+
+            variationImage.DoDelete = true;
+            variationImage.Store();
+
+            BOProductVariationImageCollection variationImages = new BOProductVariationImageCollection();
+            variationImages.GetByProductVariation(id);
+            Assert.Empty(variationImages);
+            BOProductImageCollection productImages = new BOProductImageCollection();
+            productImages.GetByImageId(variationImage.Id);
+            Assert.Single(productImages);
+        }
+
+        [Fact]
         public void ShopReadsItsConfigurationValues()
         {
             Assert.Equal("10", new BOShop(1).Configurations["PrimaryItemsPerPage"].Value);
