@@ -88,11 +88,11 @@ namespace Telravex.Acs.BusinessObjects
         }
         protected override void Update()
         {
-            // Loads the product before the base update. The link row itself is not written back
-            // here.
+            // Loads the product before the base update, then writes the link row back.
             RestoreProduct();
             base.Update();
-            _productDiscount.ProductDiscountId = base.Id;
+            _productDiscount.DiscountId = base.Id;
+            Database.ProductDiscountUpdate(_productDiscount);
         }
 
         internal override DiscountType GetDiscountType()

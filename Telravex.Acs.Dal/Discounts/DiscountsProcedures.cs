@@ -349,6 +349,12 @@ namespace Telravex.Acs.Dal
             return 1;
         }
 
+        public int ProductDiscountUpdate(ProductDiscount productDiscount)
+        {
+            long productDiscountId = productDiscount == null ? 0 : productDiscount.ProductDiscountId;
+            return DiscountsUpdateByKey(productDiscount, pd => pd.ProductDiscountId == productDiscountId);
+        }
+
         /// <summary>Deletes the product discount (by its discount's id): the product links, the discount and its bands.</summary>
         public int ProductDiscountDelete(long discountId)
         {

@@ -98,6 +98,27 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void ProductDiscountMovedToAnotherProductIsFoundUnderIt()
+        {
+            long first = NewShopId(), second = NewShopId();
+            IBOProductDiscount discount = new BOProductDiscount { Name = "Crate sale", Amount = 3m, Product = new BOProduct(first) };
+            discount.Store();
+
+            IBOProductDiscountCollection stored = new BOProductDiscountCollection();
+            stored.GetByProductId(first);
+            IBOProductDiscount loaded = Assert.Single(stored);
+            loaded.Product = new BOProduct(second);
+            loaded.Store();
+
+            IBOProductDiscountCollection moved = new BOProductDiscountCollection();
+            moved.GetByProductId(second);
+            Assert.Equal(discount.Id, Assert.Single(moved).Id);
+            stored = new BOProductDiscountCollection();
+            stored.GetByProductId(first);
+            Assert.Empty(stored);
+        }
+
+        [Fact]
         public void DeletedVariationImageLeavesTheProductsLinkToTheSameImage()
         {
             long id = NewShopId();
