@@ -57,11 +57,11 @@ namespace Telravex.Acs.BusinessObjects
         /// </summary>
         public void Store()
         {
-            // Only dirty values are written. Values whose IsDirty is false are skipped even if
+            // Dirty, new and deletion-flagged values are written. Other values are skipped even if
             // their children changed.
             foreach (TValue value in Values)
             {
-                if (value.IsDirty)
+                if (value.IsDirty || value.IsNew || value.DoDelete)
                 {
                     value.Store();
                 }

@@ -152,6 +152,22 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void ConfigurationDictionaryStoreDeletesAValueFlaggedForDeletion()
+        {
+            long shopId = NewShopId();
+            new BOShopConfiguration { Name = "Banner", Value = "on", Shop = new BOShop(shopId) }.Store();
+
+            BOShopConfigurationDictionary configurations = new BOShopConfigurationDictionary();
+            configurations.GetByShopId(shopId);
+            configurations["Banner"].DoDelete = true;
+            configurations.Store();
+
+            configurations = new BOShopConfigurationDictionary();
+            configurations.GetByShopId(shopId);
+            Assert.Empty(configurations);
+        }
+
+        [Fact]
         public void StoredPaymentIsReadBackAsItsPaymentType()
         {
             long orderId = NewShopId();
