@@ -126,7 +126,7 @@ namespace Telravex.Acs.BusinessObjects
 
         protected override void Update()
         {
-            Create();
+            Database.ImageUpdate(_image);
         }
 
         #endregion

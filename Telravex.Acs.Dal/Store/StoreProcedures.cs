@@ -820,6 +820,11 @@ namespace Telravex.Acs.Dal
             return new SingleResult<Image>(Images.Where(i => i.Url == url).OrderBy(i => i.ImageId));
         }
 
+        public int ImageUpdate(Image image)
+        {
+            return StoreUpdate(image);
+        }
+
         #endregion
 
         #region Import and export

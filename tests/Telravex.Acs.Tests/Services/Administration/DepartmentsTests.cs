@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
+using Telravex.Acs.Dal;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Catalog.Departments;
 using Telravex.Acs.Services.Catalog.Departments.Operations;
@@ -39,6 +40,22 @@ namespace Telravex.Acs.Tests.Services.Administration
 
             Assert.Equal(new[] { childId }, departments.GetChildOrSiblingDepartments(new GetChildOrSiblingDepartmentsRequest { ParentId = parentId, LanguageLocalization = "en-US", ShopId = 1 }).Departments.Select(d => d.Id));
             Assert.Equal(new[] { childId }, departments.GetDepartmentChildren(new GetDepartmentChildrenRequest { ParentId = parentId, LanguageLocalization = "en-US", ShopId = 1 }).Departments.Select(d => d.Department.Id));
+        }
+
+        [Fact]
+        public void UpdatedImageUrlRewritesTheDepartmentsImage()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            long id = administration.SetDepartment(new SetDepartmentRequest { Department = new DCDepartment { Name = "Lamps " + suffix, ImageUrl = "old-" + suffix + ".png", ShopId = 1, ShopIds = "1", IsActive = true, SortOrder = 1 }, LanguageLocalization = "en-US" }).DepartmentId;
+
+            administration.UpdateDepartment(new UpdateDepartmentRequest { DepartmentId = id, Name = "Lamps " + suffix, ImageUrl = "new-" + suffix + ".png", ShopId = 1, ShopIds = "1", IsActive = true, SortOrder = 1, LanguageLocalization = "en-US" });
+
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                long? imageId = db.GetTable<Department>().Single(d => d.DepartmentId == id).ImageId;
+                Assert.Equal("new-" + suffix + ".png", db.GetTable<Image>().Single(i => i.ImageId == imageId).Url);
+                Assert.False(db.GetTable<Image>().Any(i => i.Url == "old-" + suffix + ".png"));
+            }
         }
 
         [Fact]
