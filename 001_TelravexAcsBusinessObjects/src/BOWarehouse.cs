@@ -262,15 +262,19 @@ namespace Telravex.Acs.BusinessObjects
 
         protected override void Update()
         {
-            // Repeats the Create sequence, except that the email is created again rather than
-            // updated, so the warehouse may point at a new email row.
+            // Repeats the Create sequence, except that the warehouse's email row is updated in
+            // place; a new one is created only when the warehouse has none.
             _address.Store();
             //load address id
             if (_address.Id > 0)
                 _warehouse.AddressId = _address.Id;
 
-            // create email
-            if (Database.EmailCreate(_email) != 0)
+            // update email: an email not read yet is read first, and a warehouse built afresh for
+            // its id takes the stored row's email id
+            RestoreEmailAddress();
+            if (_email.EmailId <= 0)
+                _email.EmailId = Database.WarehouseReadById(Id).DefaultIfEmpty(new Warehouse()).First().EmailId;
+            if ((_email.EmailId > 0 ? Database.EmailUpdate(_email) : Database.EmailCreate(_email)) != 0)
                 IsRestored = true;
 
             //create email rule

@@ -823,6 +823,12 @@ namespace Telravex.Acs.Dal
             return rows;
         }
 
+        public int EmailUpdate(Email email)
+        {
+            int id = email.EmailId;
+            return CustomersUpdate(email, e => e.EmailId == id);
+        }
+
         public int EmailDelete(int? emailId)
         {
             return CustomersDelete<Email>(e => e.EmailId == emailId);

@@ -184,6 +184,22 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void WarehouseUpdateKeepsItsEmail()
+        {
+            IBOWarehouse warehouse = new BOWarehouse { Name = "Depot " + Guid.NewGuid(), EmailAddress = "depot@example.com", Address = new BOAddress { City = "Austin" } };
+            warehouse.Store();
+
+            IBOWarehouse renamed = new BOWarehouse(warehouse.Id);
+            renamed.Restore();
+            renamed.Name = renamed.Name + "-renamed";
+            renamed.Store();
+
+            IBOWarehouse stored = new BOWarehouse(warehouse.Id);
+            stored.Restore();
+            Assert.Equal("depot@example.com", stored.EmailAddress);
+        }
+
+        [Fact]
         public void ContactUpdateKeepsTheNewEmail()
         {
             IBOContact contact = new BOContact { FirstName = "Bo", LastName = "Baker", EmailAddress = "old@example.com" };

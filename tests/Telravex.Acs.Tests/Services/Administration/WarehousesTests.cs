@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using Telravex.Acs.Dto.Products;
 using Telravex.Acs.Services;
@@ -10,6 +11,7 @@ using Telravex.Acs.Services.Messages.Products;
 using Telravex.Acs.Tests.Hosting;
 using Telravex.Acs.Tests.Services.Catalog;
 using Xunit;
+using TelravexCommerceServerDataContext = Telravex.Acs.Dal.TelravexCommerceServerDataContext;
 
 namespace Telravex.Acs.Tests.Services.Administration
 {
@@ -70,6 +72,27 @@ namespace Telravex.Acs.Tests.Services.Administration
             administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = red });
 
             Assert.Equal(8, Assert.Single(administration.GetInventoryVariations(new GetInventoryVariationsRequest { InventoryId = inventoryId }).InventoryVariations).Quantity);
+        }
+
+        [Fact]
+        public void WarehouseSaveRewritesItsOwnEmail()
+        {
+            string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DCWarehouse warehouse = NewWarehouse(name);
+            warehouse.EmailAddress = name.Replace(" ", ".") + "@example.com";
+            warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = warehouse }).Warehouse;
+            int emailId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                emailId = db.WarehouseReadById(warehouse.Id).Single().EmailId;
+
+            warehouse.EmailAddress = "moved@example.com";
+            administration.SetWarehouse(new SetWarehouseRequest { Warehouse = warehouse });
+
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Assert.Equal(emailId, db.WarehouseReadById(warehouse.Id).Single().EmailId);
+                Assert.Equal("moved@example.com", db.Emails.Single(e => e.EmailId == emailId).EmailAddress);
+            }
         }
 
         private static DCWarehouse NewWarehouse(string name)
