@@ -6,7 +6,7 @@ namespace Telravex.Acs.BusinessObjects
 {
     /// <summary>
     /// Phone number with its type. Number, country code and type are set only through the
-    /// constructors.
+    /// constructors and Restore.
     /// </summary>
     public class BOPhone : BOBase, IBOPhone
     {
@@ -27,7 +27,7 @@ namespace Telravex.Acs.BusinessObjects
 
         /// <summary>
         /// _type stays null after the parameterless constructor, so Type and TypeId throw
-        /// NullReferenceException until a constructor has supplied a type.
+        /// NullReferenceException until a constructor or Restore has supplied a type.
         /// </summary>
         public string Type
         {
@@ -95,13 +95,14 @@ namespace Telravex.Acs.BusinessObjects
 
 
         /// <summary>
-        /// Replaces only _phone; the type keeps its current value.
+        /// Reads the phone, and the type its contact's or warehouse's link gives it.
         /// </summary>
         public override void Restore()
         {
             if (!IsRestored && (0 < Id ))
             {
                 _phone = Database.PhoneReadById(Id).DefaultIfEmpty(new Dal.Phone()).First();
+                _type = Database.PhoneTypeReadByPhoneId(Id).DefaultIfEmpty(new Dal.PhoneType()).First();
                 IsRestored = true;
             }
         }

@@ -1012,6 +1012,15 @@ namespace Telravex.Acs.Dal
             return new SingleResult<PhoneType>(PhoneTypes.Where(t => t.PhoneTypeId == phoneTypeId));
         }
 
+        /// <summary>The type that the phone's link to its contact, else to its warehouse, gives it.</summary>
+        public ISingleResult<PhoneType> PhoneTypeReadByPhoneId(long phoneId)
+        {
+            long typeId = ContactPhones.Where(p => p.PhoneId == phoneId).Select(p => p.TypeId).FirstOrDefault();
+            if (typeId == 0)
+                typeId = WarehousePhones.Where(p => p.PhoneId == phoneId).Select(p => p.TypeId).FirstOrDefault();
+            return PhoneTypeReadById(typeId);
+        }
+
         public ISingleResult<PhoneType> PhoneTypeReadByName(string name)
         {
             return new SingleResult<PhoneType>(PhoneTypes.Where(t => t.Name == name));

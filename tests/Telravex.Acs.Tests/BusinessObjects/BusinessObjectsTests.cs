@@ -45,6 +45,20 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void PhoneRestoredByItsIdReadsItsType()
+        {
+            IBOPhoneDictionary phones = new BOPhoneDictionary();
+            phones.Add(new BOPhone(PhoneType.Mobile, string.Empty, "555-0102"));
+            IBOContact contact = new BOContact { FirstName = "Di", LastName = "Dunn", Phones = phones };
+            contact.Store();
+
+            IBOPhone phone = new BOPhone { Id = contact.Phones[PhoneType.Mobile].Id };
+            phone.Restore();
+            Assert.Equal("555-0102", phone.Number);
+            Assert.Equal("Mobile", phone.Type);
+        }
+
+        [Fact]
         public void CustomerUpdateKeepsItsPropertyBag()
         {
             IBOCustomer customer = new BOCustomer { Shop = new BOShop(1), UserLogin = "bag-" + Guid.NewGuid(), UserId = Guid.NewGuid() };
