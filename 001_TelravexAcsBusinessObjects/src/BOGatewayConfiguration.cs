@@ -126,12 +126,14 @@ namespace Telravex.Acs.BusinessObjects
 
         /// <summary>
         /// A category is restored only when the gateway row has a positive AppConfigId and the
-        /// category is not yet restored.
+        /// category is not yet restored; it is the category of that AppConfig row.
         /// </summary>
         public void RestoreAppConfigCategory()
         {
             if (!_appConfigCategory.IsRestored && 0 < _gatewayConfiguration.AppConfigId)
             {
+                RestoreValue();
+                _appConfigCategory.Id = _appConfig.AppConfigCategoryId.GetValueOrDefault();
                 _appConfigCategory.Restore();
             }
         }

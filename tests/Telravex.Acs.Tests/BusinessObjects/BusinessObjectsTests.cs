@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Telravex.Acs.BusinessObjects;
 using Xunit;
+using AppConfig = Telravex.Acs.Dal.AppConfig;
+using GatewayConfiguration = Telravex.Acs.Dal.GatewayConfiguration;
+using TelravexCommerceServerDataContext = Telravex.Acs.Dal.TelravexCommerceServerDataContext;
 
 namespace Telravex.Acs.Tests.BusinessObjects
 {
@@ -179,6 +182,29 @@ namespace Telravex.Acs.Tests.BusinessObjects
             configurations = new BOShopConfigurationDictionary();
             configurations.GetByShopId(shopId);
             Assert.Empty(configurations);
+        }
+
+        [Fact]
+        public void GatewayConfigurationReadsTheCategoryOfItsSetting()
+        {
+            IBOAppConfigCategory category = new BOAppConfigCategory { Name = "Gateway logins" };
+            category.Store();
+            long id;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                AppConfig setting = new AppConfig { AppConfigCategoryId = category.Id, Name = "Login", Value = "demo" };
+                db.AppConfigs.InsertOnSubmit(setting);
+                db.SubmitChanges();
+                GatewayConfiguration configuration = new GatewayConfiguration { PaymentGatewayId = 1, AppConfigId = setting.AppConfigId };
+                db.GatewayConfigurations.InsertOnSubmit(configuration);
+                db.SubmitChanges();
+                id = configuration.GatewayConfigurationId;
+            }
+
+            IBOGatewayConfiguration stored = new BOGatewayConfiguration(id);
+            stored.Restore();
+            Assert.Equal("Login", stored.Name);
+            Assert.Equal("Gateway logins", stored.AppConfigCategory.Name);
         }
 
         [Fact]
