@@ -46,8 +46,14 @@ namespace Telravex.PaymentGateways
 
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.XmlResolver = null;
-                xmlDocument.Load(inputStream);
-                httpWebResponse.Close();
+                try
+                {
+                    xmlDocument.Load(inputStream);
+                }
+                finally
+                {
+                    httpWebResponse.Close();
+                }
                 XmlNodeList xmlNodeList;
                 XmlNode xmlNode;
 

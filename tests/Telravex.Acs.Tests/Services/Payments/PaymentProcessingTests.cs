@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Messages.OrderProcessing;
@@ -109,6 +110,22 @@ namespace Telravex.Acs.Tests.Services.Payments
             Assert.True(gateway.ProcessPayment(payment, 1, "USD", PaymentTransactionType.Void), gateway.Error);
             // A void answers with the transaction it voids; a new charge would have a new id.
             Assert.Equal(payment.TransactionId, gateway.TransactionKey);
+        }
+
+        /// <summary>Each reply that is not XML is closed, so the host's few connections stay free for the next call.</summary>
+        [Fact]
+        public void PayFuseAuthorizesAfterRepliesThatAreNotXml()
+        {
+            var gateway = (PayFuseGateway)Gateway(PayFuse);
+            string url = gateway.TestUrl;
+            gateway.TestUrl = url.Replace("payfuse", "sagepay");
+            for (int i = 0; i < 2; i++)
+                Assert.False(gateway.ProcessPayment(Card(40m), 1, "USD", PaymentTransactionType.Authorize));
+            gateway.TestUrl = url;
+
+            Task<bool> authorized = Task.Run(() => gateway.ProcessPayment(Card(40m), 1, "USD", PaymentTransactionType.Authorize));
+            Assert.True(authorized.Wait(TimeSpan.FromSeconds(10)));
+            Assert.True(authorized.Result, gateway.Error);
         }
 
         /// <summary>The seeded gateway row's gateway, as the processing logic builds it.</summary>
