@@ -45,6 +45,17 @@ namespace Telravex.Acs.Tests.Services.Customers
         }
 
         [Fact]
+        public void CustomerIsReadAndFoundWithoutItsStoredPassword()
+        {
+            Customer customer = NewCustomer("secret1");
+            long customerId = customers.CreateCustomer(new CreateCustomerRequest { Customer = customer }).CustomerId;
+
+            Assert.Null(customers.GetCustomerById(new GetCustomerByIdRequest { CustomerId = customerId }).Customer.Password);
+            CustomerLite found = Assert.Single(customers.GetCustomersBySearch(new GetCustomersBySearchRequest { ShopId = 1, SearchText = customer.UserName, PageNumber = 1, PageSize = 10 }).Customers);
+            Assert.Null(found.Password);
+        }
+
+        [Fact]
         public void UserNameIsTakenOncePerShop()
         {
             Customer customer = NewCustomer("secret1");

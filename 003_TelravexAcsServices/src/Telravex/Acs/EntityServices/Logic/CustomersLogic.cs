@@ -18,7 +18,6 @@ namespace Telravex.Acs.EntityServices.Logic
     using Telravex.Acs.Services.Messages.Contacts;
     using Telravex.Acs.Services.Messages.Customers;
     using Telravex.Acs.Services.Messages.Discounts;
-    using Obretra.Logic;
     using Contact = Telravex.Acs.Dto.Contacts.Contact;
     using Customer = Telravex.Acs.Dto.Customers.Customer;
     using Discount = Telravex.Acs.Dto.Discounts.Discount;
@@ -138,10 +137,6 @@ namespace Telravex.Acs.EntityServices.Logic
                     customer.UserName = customerUser.UserLogin;
                     customer.SecretQuestion = customerUser.PasswordQuestion;
                     customer.IsNewsletterSubscribed = ContactsLogic.IsCustomerNewsletterSubscribed(customerId, customer.ShopId);
-
-                    //  get the password...
-                    PasswordRecovery passwordRecovery = new PasswordRecovery();
-                    customer.Password = passwordRecovery.GetClearTextPassword(customerUser.EncodedPassword);
 
                     //  get the customer contacts.
                     //  =================================
@@ -271,14 +266,11 @@ namespace Telravex.Acs.EntityServices.Logic
             List<CustomerLite> customersList = new List<CustomerLite>();
             using (TelravexCommerceServerDataContext cDataContext = new TelravexCommerceServerDataContext())
             {
-                PasswordRecovery passwordRecovery = new PasswordRecovery();
                 ISingleResult<Customer_ReadBySearchResult> customers = cDataContext.CustomerReadBySearch(request.ShopId, "Customer", request.SearchText, request.OrderBy, request.SortOrder, request.PageNumber, request.PageSize, ref totalCount);
 
                 //  convert the DAL objects to DTO.
-                string password;
                 foreach (Customer_ReadBySearchResult customer in customers)
                 {
-                    password = passwordRecovery.GetClearTextPassword(customer.Password);
                     customersList.Add(new CustomerLite
                     {
                         Email = customer.Email,
@@ -288,8 +280,7 @@ namespace Telravex.Acs.EntityServices.Logic
                         LastName = customer.LastName,
                         ShopId = customer.ShopId.GetValueOrDefault(),
                         UserId = customer.UserId.GetValueOrDefault(),
-                        UserName = customer.Username,
-                        Password = password
+                        UserName = customer.Username
                     });
                 }
             }
