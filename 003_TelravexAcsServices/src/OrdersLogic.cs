@@ -958,6 +958,7 @@ namespace Telravex.Acs.Services
 
                 // get all warehouses for the order
                 ISingleResult<Dal.Warehouse> warehouses = context.WarehouseReadByOrderId(request.OrderId);
+                List<Dto.Orders.LineItem> orderLineItems = order.LineItems;
 
                 foreach (Dal.Warehouse warehouse in warehouses)
                 {
@@ -975,6 +976,7 @@ namespace Telravex.Acs.Services
                                 emailTemplate = "OrderEmail";
                                 template = _warehouseProductSubTemplateDetailed;
                                 paymentBlockContent = GetPaymentBlockContent(order);
+                                order.LineItems = orderLineItems;
                                 break;
 
                             case "specificorder":

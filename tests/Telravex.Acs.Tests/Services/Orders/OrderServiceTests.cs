@@ -12,6 +12,8 @@ using OrderDetail = Telravex.Acs.Dto.Orders.OrderDetail;
 using ShippingInfo = Telravex.Acs.Dto.Orders.ShippingInfo;
 using Payment = Telravex.Acs.Dal.Payment;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Catalog.WarehousesAdministration;
+using Telravex.Acs.Services.Catalog.WarehousesAdministration.Operations;
 using Telravex.Acs.Services.Financial.OrderDiscounts;
 using Telravex.Acs.Services.Financial.OrderDiscounts.Operations;
 using Telravex.Acs.Services.Messages.Customers;
@@ -173,6 +175,31 @@ namespace Telravex.Acs.Tests.Services.Orders
             string mail = MailTo(placed.Email);
             Assert.Contains("Subject: Your order " + orderId + " at Default Shop", mail);
             Assert.Contains("Total: 80.00 USD", mail);
+        }
+
+        [Fact]
+        public void WarehouseOfTheWholeOrderIsMailedAllItsLinesAfterAWarehouseOfItsOwnLines()
+        {
+            PlacedOrder placed = PlaceOrder(host);
+            string[] rules = { "Specific Order", "Complete Customer Order" };
+            string[] addresses = rules.Select(r => "depot" + Guid.NewGuid().ToString("N") + "@localhost").ToArray();
+            for (int i = 0; i < 2; i++)
+            {
+                long warehouseId = host.Channel<IWarehousesAdministration>("WarehousesAdministration").AddNewWarehouse(new AddNewWarehouseRequest
+                {
+                    Warehouse = new DCWarehouse { Name = addresses[i], EmailAddress = addresses[i], EmailRuleName = rules[i], AddressStreet = "9 Dock Rd", WarehouseCity = "Austin", WarehouseState = "TX", WarehouseCountry = "USA", WarehousePostalCode = "73301", Phone = "555-0300", Fax = "555-0301" }
+                }).Warehouse.Id;
+                using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                {
+                    db.Inventories.InsertOnSubmit(new Inventory { ProductId = placed.ProductIds[i], WarehouseId = warehouseId, Quantity = 10 });
+                    db.SubmitChanges();
+                }
+            }
+
+            orders.EmailWarehouseAboutOrder(new EmailWarehouseAboutOrderRequest { OrderId = placed.OrderId, ShopId = 1, Language = "en-US" });
+            List<LineItem> lines = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = placed.OrderId, Language = "en-US" }).OrderDetail.LineItems;
+            string whole = MailTo(addresses[1]);
+            Assert.All(lines, l => Assert.Contains(l.ProductName, whole));
         }
 
         [Fact]
