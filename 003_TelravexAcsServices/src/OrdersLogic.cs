@@ -2715,6 +2715,7 @@ namespace Telravex.Acs.Services
                             selectedItemVariation.Modifier = 0;
                         }
                     }
+                    context.SubmitChanges();
                 }
             }
         }

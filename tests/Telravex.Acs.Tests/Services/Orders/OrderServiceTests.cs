@@ -178,6 +178,32 @@ namespace Telravex.Acs.Tests.Services.Orders
         }
 
         [Fact]
+        public void OrderedVariationKeepsItsPriceModifierInTheOrdersCurrency()
+        {
+            PlacedOrder placed = PlaceOrder(host, beforeOrder: p =>
+            {
+                using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                {
+                    VariationType type = new VariationType { ShopId = 1, Name = "Size " + Guid.NewGuid().ToString("N").Substring(0, 8) };
+                    db.GetTable<VariationType>().InsertOnSubmit(type);
+                    db.SubmitChanges();
+                    Variation variation = new Variation { TypeId = type.VariationTypeId, Name = "Large" };
+                    db.GetTable<Variation>().InsertOnSubmit(variation);
+                    db.SubmitChanges();
+                    ProductVariation productVariation = new ProductVariation { ProductId = p.ProductIds[0], VariationId = variation.VariationId, Quantity = 5 };
+                    db.ProductVariations.InsertOnSubmit(productVariation);
+                    db.SubmitChanges();
+                    db.ProductVariationPrices.InsertOnSubmit(new ProductVariationPrice { ProductVariationId = productVariation.ProductVariationId, CurrencyId = 1, ListPriceModifier = 2m, SalesPriceModifier = 1.5m });
+                    db.SelectedItemVariations.InsertOnSubmit(new SelectedItemVariation { SelectedItemId = p.ItemIds[0], VariationId = variation.VariationId });
+                    db.SubmitChanges();
+                }
+            });
+
+            OrderDetail detail = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = placed.OrderId, Language = "en-US" }).OrderDetail;
+            Assert.Equal(1.5m, Assert.Single(detail.LineItems[0].Variations).UnitListPriceModifier);
+        }
+
+        [Fact]
         public void WarehouseOfTheWholeOrderIsMailedAllItsLinesAfterAWarehouseOfItsOwnLines()
         {
             PlacedOrder placed = PlaceOrder(host);
