@@ -71,9 +71,8 @@ namespace Telravex.Acs.Services
             // Display label made from type and variation name, for example "Size-->Large".
             DCVariationName = iboInventoryVariation.Variation.VariationType.Name + "-->" + iboInventoryVariation.Variation.Name;
 
-            // QuantityAvailable is true exactly when Quantity is 0, so it reads the opposite of
-            // its name.
-            if (Quantity == 0)
+            // QuantityAvailable is true exactly when there is stock, a Quantity above 0.
+            if (Quantity > 0)
                 QuantityAvailable = true;
             else
                 QuantityAvailable = false;

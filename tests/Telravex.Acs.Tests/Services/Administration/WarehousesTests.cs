@@ -95,6 +95,22 @@ namespace Telravex.Acs.Tests.Services.Administration
             }
         }
 
+        [Fact]
+        public void InventoryVariationIsAvailableOnlyWhileItHasStock()
+        {
+            string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
+            long productId = ProductServiceTests.Create(products, "Crate " + name);
+            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 5, AlertQuantity = 1 } });
+            long inventoryId = Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories).Id;
+            long variationId = VariationAndTypingServiceTests.NewVariation("Size " + name);
+
+            foreach (int quantity in new[] { 5, 0 })
+                administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = variationId, Quantity = quantity } });
+            GetInventoryVariationsResponse stock = administration.GetInventoryVariations(new GetInventoryVariationsRequest { InventoryId = inventoryId });
+            Assert.Equal(new[] { true, false }, stock.InventoryVariations.ConvertAll(v => v.QuantityAvailable));
+        }
+
         private static DCWarehouse NewWarehouse(string name)
         {
             return new DCWarehouse { Name = name, EmailAddress = "depot@example.com", AddressStreet = "9 Dock Rd", WarehouseCity = "Austin", WarehouseState = "TX", WarehouseCountry = "USA", WarehousePostalCode = "73301", Phone = "555-0300", Fax = "555-0301" };
