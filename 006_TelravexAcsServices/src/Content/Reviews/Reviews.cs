@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using Telravex.Acs.Services.Content.Reviews.Operations;
 using Telravex.Logging;
@@ -57,8 +58,8 @@ namespace Telravex.Acs.Services.Content.Reviews
         }
 
         /// <summary>
-        /// Only the approval flag reaches the query. PageNumber and RowsPerPage from the request
-        /// are not passed on, and TotalRowCount is set to the number of reviews returned.
+        /// Only the approval flag reaches the query; the request's page (from 1, of RowsPerPage
+        /// reviews, all when RowsPerPage is 0) is taken from its result, whose count is TotalRowCount.
         /// </summary>
         public GetReviewsByApprovalStatusResponse GetReviewsByApprovalStatus(GetReviewsByApprovalStatusRequest request)
         {
@@ -70,7 +71,7 @@ namespace Telravex.Acs.Services.Content.Reviews
 
                 return new GetReviewsByApprovalStatusResponse
                 {
-                    Reviews = reviews,
+                    Reviews = request.RowsPerPage > 0 ? reviews.Skip((request.PageNumber - 1) * request.RowsPerPage).Take(request.RowsPerPage).ToList() : reviews,
                     TotalRowCount = reviews.Count
                 };
             }

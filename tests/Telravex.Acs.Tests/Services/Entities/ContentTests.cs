@@ -174,6 +174,20 @@ namespace Telravex.Acs.Tests.Services.Entities
         }
 
         [Fact]
+        public void ReviewsByApprovalStatusAreReadOnePageAtATime()
+        {
+            IReviews reviews = host.Channel<IReviews>("Reviews");
+            for (int i = 0; i < 3; i++)
+                reviews.SetReview(new SetReviewRequest { Review = new DCReview { ProductId = 1, ContactId = 1, Rating = 3, ReviewHeadline = Unique("Paged "), CreatedDate = DateTime.Now, UpdatedDate = DateTime.Now } });
+
+            GetReviewsByApprovalStatusResponse first = reviews.GetReviewsByApprovalStatus(new GetReviewsByApprovalStatusRequest { ApprovalStatus = false, PageNumber = 1, RowsPerPage = 2 });
+            GetReviewsByApprovalStatusResponse second = reviews.GetReviewsByApprovalStatus(new GetReviewsByApprovalStatusRequest { ApprovalStatus = false, PageNumber = 2, RowsPerPage = 2 });
+            Assert.Equal(2, first.Reviews.Count);
+            Assert.True(first.TotalRowCount >= 3);
+            Assert.DoesNotContain(second.Reviews.First().Id, first.Reviews.Select(r => r.Id));
+        }
+
+        [Fact]
         public void TaxRatesAreKeptPerCountryAndState()
         {
             ITaxRatesAdministration taxRates = host.Channel<ITaxRatesAdministration>("TaxRatesAdministration");

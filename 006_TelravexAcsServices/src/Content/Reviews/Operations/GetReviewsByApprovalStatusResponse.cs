@@ -12,7 +12,7 @@ namespace Telravex.Acs.Services.Content.Reviews.Operations
         [DataMember(Order = 0, IsRequired = true)]
         public List<DCReview> Reviews;
         /// <summary>
-        /// A required int on the wire, yet no code shown here assigns it.
+        /// The number of reviews with the requested approval status, across all pages.
         /// </summary>
         [DataMember(Order = 1, IsRequired = true)]
         public int TotalRowCount;
