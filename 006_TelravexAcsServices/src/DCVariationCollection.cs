@@ -26,19 +26,20 @@ namespace Telravex.Acs.Services
 
             totalRowCount = totalRows ?? 0;
 
-            SetItems(iboVariations);
+            SetItems(iboVariations, languageLocalization);
         }
 
         /// <summary>
-        /// Clears the collection first, so it holds only the current page.
+        /// Clears the collection first, so it holds only the current page; each variation keeps
+        /// the page's language localization.
         /// </summary>
-        private void SetItems(IBOVariationCollection iboVariations)
+        private void SetItems(IBOVariationCollection iboVariations, string languageLocalization)
         {
             Clear();
 
             foreach (IBOVariation iboVariation in iboVariations)
             {
-                Add(new DCVariation(iboVariation));
+                Add(new DCVariation(iboVariation, languageLocalization));
             }
         }
     }

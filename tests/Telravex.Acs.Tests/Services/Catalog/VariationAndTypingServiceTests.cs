@@ -6,10 +6,12 @@ using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.ProductTyping;
 using Telravex.Acs.Dto.ProductVariations;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Catalog.ProductVariationsAdministration;
 using Telravex.Acs.Services.Messages.ProductTyping;
 using Telravex.Acs.Services.Messages.ProductVariations;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
+using VariationsOperations = Telravex.Acs.Services.Catalog.ProductVariationsAdministration.Operations;
 using ProductType = Telravex.Acs.Dto.ProductTyping.ProductType;
 using ProductVariation = Telravex.Acs.Dto.ProductVariations.ProductVariation;
 using ProductVariationPrice = Telravex.Acs.Dto.ProductVariations.ProductVariationPrice;
@@ -74,6 +76,24 @@ namespace Telravex.Acs.Tests.Services.Catalog
             FaultException<ProductVariationsFault> fault = Assert.Throws<FaultException<ProductVariationsFault>>(
                 () => variations.DeleteProductVariation(new DeleteProductVariationRequest { ProductVariationId = id }));
             Assert.Equal(ProductVariationsFault.FaultDetail.ProductVariationNotFound, fault.Detail.Detail);
+        }
+
+        [Fact]
+        public void VariationsPagedByTypeCarryTheTypeNameInTheRequestedLanguage()
+        {
+            long variationId = NewVariation("Colour " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            long typeId;
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                typeId = db.GetTable<Variation>().Single(v => v.VariationId == variationId).TypeId;
+                db.GetTable<VariationTypeTranslation>().InsertOnSubmit(new VariationTypeTranslation { VariationTypeId = typeId, LocaleId = 1, Name = "Farbe" });
+                db.SubmitChanges();
+            }
+
+            VariationsOperations.GetVariationPagedByTypeIdResponse page = host.Channel<IProductVariationsAdministration>("ProductVariationsAdministration")
+                .GetVariationPagedByTypeId(new VariationsOperations.GetVariationPagedByTypeIdRequest { PageNumber = 1, RowsPerPage = 10, VariationTypeId = typeId, LanguageLocalization = "en-US" });
+
+            Assert.Equal("Farbe->Red", Assert.Single(page.Variations).DCVariationName);
         }
 
         [Fact]
