@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.ServiceModel;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Dto.Contacts;
@@ -225,6 +226,8 @@ namespace Telravex.Acs.Tests.Services.Orders
             orders.EmailWarehouseAboutOrder(new EmailWarehouseAboutOrderRequest { OrderId = placed.OrderId, ShopId = 1, Language = "en-US" });
             List<LineItem> lines = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = placed.OrderId, Language = "en-US" }).OrderDetail.LineItems;
             string whole = MailTo(addresses[1]);
+            // the body holds a currency sign, so it is sent in base64
+            whole = Encoding.UTF8.GetString(Convert.FromBase64String(whole.Substring(whole.IndexOf("\r\n\r\n") + 4)));
             Assert.All(lines, l => Assert.Contains(l.ProductName, whole));
         }
 
