@@ -115,9 +115,11 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
-        public void ProductDiscountMovedToAnotherProductIsFoundUnderIt()
+        public void ProductDiscountMovedToAnotherProductTakesAFurtherEdit()
         {
             long first = NewShopId(), second = NewShopId();
+            // A discount of another kind first, so that the discount's id and its link's id differ.
+            new BOPurchaseDiscount { ShopId = first, Name = "Spend more", Amount = 1m }.Store();
             IBOProductDiscount discount = new BOProductDiscount { Name = "Crate sale", Amount = 3m, Product = new BOProduct(first) };
             discount.Store();
 
@@ -126,10 +128,13 @@ namespace Telravex.Acs.Tests.BusinessObjects
             IBOProductDiscount loaded = Assert.Single(stored);
             loaded.Product = new BOProduct(second);
             loaded.Store();
+            loaded.Amount = 4m;
+            loaded.Store();
 
             IBOProductDiscountCollection moved = new BOProductDiscountCollection();
             moved.GetByProductId(second);
             Assert.Equal(discount.Id, Assert.Single(moved).Id);
+            Assert.Equal(4m, moved[0].Amount);
             stored = new BOProductDiscountCollection();
             stored.GetByProductId(first);
             Assert.Empty(stored);
