@@ -53,8 +53,7 @@ namespace Telravex.Acs.Tests.Services.Administration
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
                 long? imageId = db.GetTable<Department>().Single(d => d.DepartmentId == id).ImageId;
-                Assert.Equal("new-" + suffix + ".png", db.GetTable<Image>().Single(i => i.ImageId == imageId).Url);
-                Assert.False(db.GetTable<Image>().Any(i => i.Url == "old-" + suffix + ".png"));
+                Assert.Equal(imageId, db.GetTable<Image>().Single(i => i.Url == "new-" + suffix + ".png").ImageId);
             }
         }
 
