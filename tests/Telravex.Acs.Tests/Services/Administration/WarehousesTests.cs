@@ -61,10 +61,7 @@ namespace Telravex.Acs.Tests.Services.Administration
         public void DeletedVariationStockLeavesTheOtherVariationsOfItsInventory()
         {
             string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
-            long productId = ProductServiceTests.Create(products, "Shirt " + name);
-            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 12, AlertQuantity = 2 } });
-            long inventoryId = Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories).Id;
+            long inventoryId = NewInventory(name);
 
             DCInventoryVariation red = administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = VariationAndTypingServiceTests.NewVariation("Colour " + name), Quantity = 4 } }).InventoryVariation;
             administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = VariationAndTypingServiceTests.NewVariation("Size " + name), Quantity = 8 } });
@@ -99,16 +96,22 @@ namespace Telravex.Acs.Tests.Services.Administration
         public void InventoryVariationIsAvailableOnlyWhileItHasStock()
         {
             string name = "Depot " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
-            long productId = ProductServiceTests.Create(products, "Crate " + name);
-            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 5, AlertQuantity = 1 } });
-            long inventoryId = Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories).Id;
+            long inventoryId = NewInventory(name);
             long variationId = VariationAndTypingServiceTests.NewVariation("Size " + name);
 
             foreach (int quantity in new[] { 5, 0 })
                 administration.SetInventoryVariation(new SetInventoryVariationRequest { InventoryVariation = new DCInventoryVariation { InventoryId = inventoryId, VariationId = variationId, Quantity = quantity } });
             GetInventoryVariationsResponse stock = administration.GetInventoryVariations(new GetInventoryVariationsRequest { InventoryId = inventoryId });
             Assert.Equal(new[] { true, false }, stock.InventoryVariations.ConvertAll(v => v.QuantityAvailable));
+        }
+
+        /// <summary>A new warehouse's stock of a new product: its inventory's id.</summary>
+        private long NewInventory(string name)
+        {
+            DCWarehouse warehouse = administration.AddNewWarehouse(new AddNewWarehouseRequest { Warehouse = NewWarehouse(name) }).Warehouse;
+            long productId = ProductServiceTests.Create(products, "Shirt " + name);
+            products.UpdateInventory(new UpdateInventoryRequest { ProductId = productId, Inventory = new Inventory { WarehouseId = warehouse.Id, Quantity = 12, AlertQuantity = 2 } });
+            return Assert.Single(warehouses.GetInventoriesByProductId(new GetInventoriesByProductIdRequest { ProductId = productId }).Inventories).Id;
         }
 
         private static DCWarehouse NewWarehouse(string name)

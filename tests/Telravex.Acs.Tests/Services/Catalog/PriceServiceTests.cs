@@ -70,17 +70,7 @@ namespace Telravex.Acs.Tests.Services.Catalog
         public void AVariationIsPricedInTheCurrencyOfTheShopsItsProductWasCreatedFor()
         {
             long productId = ProductServiceTests.Create(host.Channel<IProductService>("ProductService"), "Mug " + Guid.NewGuid().ToString("N").Substring(0, 8));
-            long variationId;
-            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
-            {
-                VariationType type = new VariationType { ShopId = 1, Name = "Size " + Guid.NewGuid().ToString("N").Substring(0, 8) };
-                db.GetTable<VariationType>().InsertOnSubmit(type);
-                db.SubmitChanges();
-                Variation variation = new Variation { TypeId = type.VariationTypeId, Name = "Large" };
-                db.GetTable<Variation>().InsertOnSubmit(variation);
-                db.SubmitChanges();
-                variationId = variation.VariationId;
-            }
+            long variationId = VariationAndTypingServiceTests.NewVariation("Size " + Guid.NewGuid().ToString("N").Substring(0, 8));
             IProductVariationService variations = host.Channel<IProductVariationService>("ProductVariationService");
 
             long id = variations.CreateProductVariation(new CreateProductVariationRequest

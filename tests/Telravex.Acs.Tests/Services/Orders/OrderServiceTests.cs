@@ -23,6 +23,7 @@ using Telravex.Acs.Services.Messages.OrderProcessing;
 using Telravex.Acs.Services.Messages.Orders;
 using Telravex.Acs.Services.Messages.ShoppingCarts;
 using Telravex.Acs.Tests.Hosting;
+using Telravex.Acs.Tests.Services.Catalog;
 using Telravex.Acs.Tests.Services.Customers;
 using Xunit;
 using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
@@ -183,19 +184,14 @@ namespace Telravex.Acs.Tests.Services.Orders
         {
             PlacedOrder placed = PlaceOrder(host, beforeOrder: p =>
             {
+                long variationId = VariationAndTypingServiceTests.NewVariation("Size " + Guid.NewGuid().ToString("N").Substring(0, 8));
                 using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
                 {
-                    VariationType type = new VariationType { ShopId = 1, Name = "Size " + Guid.NewGuid().ToString("N").Substring(0, 8) };
-                    db.GetTable<VariationType>().InsertOnSubmit(type);
-                    db.SubmitChanges();
-                    Variation variation = new Variation { TypeId = type.VariationTypeId, Name = "Large" };
-                    db.GetTable<Variation>().InsertOnSubmit(variation);
-                    db.SubmitChanges();
-                    ProductVariation productVariation = new ProductVariation { ProductId = p.ProductIds[0], VariationId = variation.VariationId, Quantity = 5 };
+                    ProductVariation productVariation = new ProductVariation { ProductId = p.ProductIds[0], VariationId = variationId, Quantity = 5 };
                     db.ProductVariations.InsertOnSubmit(productVariation);
                     db.SubmitChanges();
                     db.ProductVariationPrices.InsertOnSubmit(new ProductVariationPrice { ProductVariationId = productVariation.ProductVariationId, CurrencyId = 1, ListPriceModifier = 2m, SalesPriceModifier = 1.5m });
-                    db.SelectedItemVariations.InsertOnSubmit(new SelectedItemVariation { SelectedItemId = p.ItemIds[0], VariationId = variation.VariationId });
+                    db.SelectedItemVariations.InsertOnSubmit(new SelectedItemVariation { SelectedItemId = p.ItemIds[0], VariationId = variationId });
                     db.SubmitChanges();
                 }
             });
