@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.ServiceModel;
 using System.Web;
 using Telravex.Logging;
@@ -175,7 +176,7 @@ namespace Telravex.Acs.Services.Financial.Payments
               sExpChkReq.Version = "2.10";
               SetExpressCheckoutRequestDetail.OrderTotal = new BasicAmountType();
               SetExpressCheckoutRequestDetail.OrderTotal.currencyID = Telravex.StrongEnum<CurrencyCodeType>.AsEnum(request.Currency);
-              SetExpressCheckoutRequestDetail.OrderTotal.Value = Math.Round(request.OrderTotal,2).ToString();
+              SetExpressCheckoutRequestDetail.OrderTotal.Value = Math.Round(request.OrderTotal,2).ToString(CultureInfo.InvariantCulture);
               SetExpressCheckoutRequestDetail.InvoiceID = request.OrderId.ToString();
               SetExpressCheckoutRequestDetail.ReturnURL = string.Format("{0}/{1}?amt={2}", shop.Url, request.CallbackPage, Math.Round(request.OrderTotal,2));
               SetExpressCheckoutRequestDetail.CancelURL = string.Format("{0}/{1}", shop.Url, request.CancelPage);
@@ -249,7 +250,7 @@ namespace Telravex.Acs.Services.Financial.Payments
 
           doECRequestType.DoExpressCheckoutPaymentRequestDetails.PaymentDetails = new PaymentDetailsType();
           doECRequestType.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal = new BasicAmountType();
-          doECRequestType.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.Value = request.OrderAmount.ToString();
+          doECRequestType.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.Value = request.OrderAmount.ToString(CultureInfo.InvariantCulture);
           doECRequestType.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.currencyID = Telravex.StrongEnum<CurrencyCodeType>.AsEnum(currency);
           
           DoExpressCheckoutPaymentResponseType doECResponse = new DoExpressCheckoutPaymentResponseType();
@@ -322,7 +323,7 @@ namespace Telravex.Acs.Services.Financial.Payments
                       AccountName = String.Format("PayPal {0}",payPalResponse.DoExpressCheckoutPaymentResponseDetails.PaymentInfo.TransactionID),
                       Order = orderId,
                       Status = "Completed",
-                      Amount = Convert.ToDecimal(payPalResponse.DoExpressCheckoutPaymentResponseDetails.PaymentInfo.GrossAmount.Value)
+                      Amount = Convert.ToDecimal(payPalResponse.DoExpressCheckoutPaymentResponseDetails.PaymentInfo.GrossAmount.Value, CultureInfo.InvariantCulture)
                   }.Store();
           }
           catch (Exception ex)

@@ -1,16 +1,20 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using Telravex.Acs.Dal;
 using Telravex.Acs.Services;
+using Telravex.Acs.Services.Financial.Payments;
+using Telravex.Acs.Services.Financial.Payments.Operations;
 using Telravex.Acs.Services.Messages.OrderProcessing;
 using Telravex.Acs.Services.Messages.PaymentProcessing;
 using Telravex.Acs.Tests.Hosting;
 using Telravex.PaymentGateways;
 using Xunit;
 using DalCreditCardPayment = Telravex.Acs.Dal.CreditCardPayment;
+using Payment = Telravex.Acs.Dal.Payment;
 using DtoBankPayment = Telravex.Acs.Dto.OrderProcessing.BankPayment;
 using DtoCreditCardPayment = Telravex.Acs.Dto.OrderProcessing.CreditCardPayment;
 
@@ -28,10 +32,12 @@ namespace Telravex.Acs.Tests.Services.Payments
         private static long lastOrderId = 900000;
 
         private readonly IPaymentProcessingService processing;
+        private readonly IPayments payments;
 
         public PaymentProcessingTests(HostFixture host)
         {
             processing = host.Channel<IPaymentProcessingService>("PaymentProcessingService");
+            payments = host.Channel<IPayments>("Payments");
         }
 
         [Fact]
@@ -96,6 +102,34 @@ namespace Telravex.Acs.Tests.Services.Payments
             finally
             {
                 CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>PayPal Express on a server in Germany: the totals go out as 18.4 and the gross amount 18.40 is read back as such.</summary>
+        [Fact]
+        public void PayPalExpressPaymentIsTakenOnAServerWithAGermanCulture()
+        {
+            var db = new TelravexCommerceServerDataContext();
+            var order = new Order { OrderId = ++lastOrderId, CurrencyId = 1, OrderStatusId = 1 };
+            db.Orders.InsertOnSubmit(order);
+            db.SubmitChanges();
+            CultureInfo culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                ProcessPayPalExpressCheckoutResponse checkout = payments.ProcessPayPalExpressCheckout(new ProcessPayPalExpressCheckoutRequest { ShopId = 1, OrderTotal = 18.4m, Currency = "USD", OrderId = order.OrderId, BillingContactId = 1, CallbackPage = "PayPalReturn.aspx", CancelPage = "Cart.aspx" });
+                Assert.NotNull(checkout);
+                var buyer = (HttpWebRequest)WebRequest.Create(checkout.PayPalSubmitUrl);
+                buyer.AllowAutoRedirect = false;
+                buyer.GetResponse().Close();
+                string token = checkout.PayPalSubmitUrl.Substring(checkout.PayPalSubmitUrl.IndexOf("token=", StringComparison.Ordinal) + 6);
+
+                Assert.Equal(order.OrderId, payments.ProcessPayPalTransaction(new ProcessPayPalTransactionRequest { ShopId = 1, PayPalResponseToken = token, OrderAmount = 18.4m }).OrderId);
+                Assert.Equal(18.4m, Assert.Single(payments.GetPaymentsByOrderId(new GetPaymentsByOrderIdRequest { OrderId = order.OrderId }).Payments).Amount);
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = culture;
             }
         }
 
