@@ -325,6 +325,14 @@ namespace Telravex.Acs.Services
                     
                     Acs.Dal.ProductTranslation dalProductTranslation = dalProduct.ProductTranslations.Where(x => x.LocaleId == language.LocaleId && x.ShopId == productRequest.ShopId).FirstOrDefault();
 
+                    // When the product has no translation for this locale and shop, one is created
+                    // with a text record of its own, and inserted on the SubmitChanges below.
+                    if (dalProductTranslation == null)
+                    {
+                        dalProductTranslation = new Acs.Dal.ProductTranslation { LocaleId = language.LocaleId, ShopId = productRequest.ShopId, ProductAdditionalTransId = ProductsAssembler.InsertProductAdditionalTranslation(productRequest, language.LocaleId) };
+                        dalProduct.ProductTranslations.Add(dalProductTranslation);
+                    }
+
                     Acs.Dal.ProductAdditionalTranslation dalProductAdditionalLanguage =
                         dataContext.ProductAdditionalTranslations
                         .Where(y => y.ProductAdditionalTransId == dalProductTranslation.ProductAdditionalTransId)

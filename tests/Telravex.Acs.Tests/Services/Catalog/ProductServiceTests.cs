@@ -100,6 +100,22 @@ namespace Telravex.Acs.Tests.Services.Catalog
         }
 
         [Fact]
+        public void UpdatingAProductWithoutATranslationGivesItOne()
+        {
+            // A single shop id without a comma: the product is created with no translation.
+            Product product = NewProduct("Vase " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            product.ShopIds = "1";
+            product.Id = products.CreateProduct(new CreateProductRequest { Product = product }).ProductId;
+
+            product.Summary = "glass";
+            products.UpdateProduct(new UpdateProductRequest { Product = product });
+
+            Product read = products.GetProduct(new GetProductRequest { ProductId = product.Id, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD" }).Product;
+            Assert.Equal(product.Name, read.Name);
+            Assert.Equal("glass", read.Summary);
+        }
+
+        [Fact]
         public void RelatedProductsAreListedUntilTheRelationIsRemoved()
         {
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
