@@ -343,13 +343,13 @@ namespace Telravex.Acs.Services
                     int count = dalProduct.ProductTranslations.Where(x => x.ShopId == productRequest.ShopId && x.ProductAdditionalTransId == dalProductTranslation.ProductAdditionalTransId).Count();
 
                     // When the record is shared, editing it in place would change the text of the
-                    // other locales too. A new record is created instead, and every translation in
-                    // this locale is repointed to it.
+                    // other locales too. A new record is created instead, and this shop's translation
+                    // in this locale is repointed to it.
                     if(count.AsInt() > 1)
                     {
                         long addTransId = ProductsAssembler.InsertProductAdditionalTranslation(request.Product, language.LocaleId);
 
-                        List<Acs.Dal.ProductTranslation> pt = dalProduct.ProductTranslations.Where(x => x.LocaleId == language.LocaleId).ToList();
+                        List<Acs.Dal.ProductTranslation> pt = dalProduct.ProductTranslations.Where(x => x.LocaleId == language.LocaleId && x.ShopId == productRequest.ShopId).ToList();
 
                         foreach (Acs.Dal.ProductTranslation trans in pt)
                         {

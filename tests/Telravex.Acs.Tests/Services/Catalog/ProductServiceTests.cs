@@ -5,6 +5,7 @@ using System.ServiceModel;
 using Telravex.Acs.Dto.Products;
 using Telravex.Acs.Services;
 using Telravex.Acs.Services.Messages;
+using Telravex.Acs.Services.Messages.Locales;
 using Telravex.Acs.Services.Messages.Products;
 using Telravex.Acs.Tests.Hosting;
 using Xunit;
@@ -16,10 +17,12 @@ namespace Telravex.Acs.Tests.Services.Catalog
     public class ProductServiceTests
     {
         private readonly IProductService products;
+        private readonly ILocaleService locales;
 
         public ProductServiceTests(HostFixture host)
         {
             products = host.Channel<IProductService>("ProductService");
+            locales = host.Channel<ILocaleService>("LocaleService");
         }
 
         /// <summary>A new product of shop 1 in en-US; the shop list ends with a comma, as ConvertToDalProduct reads it.</summary>
@@ -113,6 +116,32 @@ namespace Telravex.Acs.Tests.Services.Catalog
             Product read = products.GetProduct(new GetProductRequest { ProductId = product.Id, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD" }).Product;
             Assert.Equal(product.Name, read.Name);
             Assert.Equal("glass", read.Summary);
+        }
+
+        [Fact]
+        public void UpdatingATextSharedByTwoLanguagesLeavesOtherShopsTranslations()
+        {
+            Product product = NewProduct("Bowl " + Guid.NewGuid().ToString("N").Substring(0, 8));
+            product.ShopIds = "1,2,";
+            product.Id = products.CreateProduct(new CreateProductRequest { Product = product }).ProductId;
+            long french = locales.GetOrCreateLocaleByCode(new GetOrCreateLocaleByCodeRequest { LocaleCode = "fr-FR" }).Locale.Id;
+            long shared;
+            // Shop 1's text row is shared with a translation in a second language, so the update gives shop 1 a row of its own.
+            using (Acs.Dal.TelravexCommerceServerDataContext db = new Acs.Dal.TelravexCommerceServerDataContext())
+            {
+                shared = db.ProductTranslations.First(pt => pt.ProductId == product.Id && pt.ShopId == 1).ProductAdditionalTransId;
+                db.ProductTranslations.InsertOnSubmit(new Acs.Dal.ProductTranslation { ProductId = product.Id, LocaleId = french, ShopId = 1, ProductAdditionalTransId = shared });
+                db.SubmitChanges();
+            }
+
+            product.Summary = "shop 1's own";
+            products.UpdateProduct(new UpdateProductRequest { Product = product });
+
+            Assert.Equal("shop 1's own", products.GetProduct(new GetProductRequest { ProductId = product.Id, ShopId = 1, LanguageLocalization = "en-US", Currency = "USD" }).Product.Summary);
+            using (Acs.Dal.TelravexCommerceServerDataContext db = new Acs.Dal.TelravexCommerceServerDataContext())
+            {
+                Assert.Equal(shared, db.ProductTranslations.Single(pt => pt.ProductId == product.Id && pt.ShopId == 2).ProductAdditionalTransId);
+            }
         }
 
         [Fact]
