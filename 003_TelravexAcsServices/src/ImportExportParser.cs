@@ -164,10 +164,10 @@ namespace Telravex.Acs.Services
         /// </summary>
         /// <param name="source">The source in which the key has to be searched</param>
         /// <param name="key">The key to be searched</param>
-        /// <returns>The position in the source array.</returns>
+        /// <returns>The position in the source array, or -1 when the key is not in it.</returns>
         private int GetFieldPosition(string[] source, string key)
         {
-            int position = 0;
+            int position = -1;
             ArrayList sourceList = ArrayList.Adapter(source);
             foreach (string s in sourceList)
             {

@@ -182,6 +182,28 @@ namespace Telravex.Acs.Tests.Services.Shops
         }
 
         [Fact]
+        public void ImportWithAMappedColumnMissingFromTheFileStoresNothing()
+        {
+            UseImportEol();
+            string name = "Maker " + Guid.NewGuid().ToString("N");
+            // The mapping names a column "Web" the file doesn't have.
+            string file = ImportFile("Name,Url,Logo,SortOrder,IsHidden", "\"" + name + "\",http://maker/,,3,false");
+
+            shops.DoImport(new DoImportRequest { ImportExport = Import(file, "Manufacturer", new Dictionary<string, string> { { "Name", "Name" }, { "Url", "Web" }, { "SortOrder", "SortOrder" }, { "IsHidden", "IsHidden" }, { "Logo", "Logo" } }) });
+
+            // The import is over when its file is deleted.
+            for (int i = 0; i < 100 && File.Exists(file); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.False(File.Exists(file));
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                Assert.Null(db.Manufacturers.Where(m => m.Name == name).FirstOrDefault());
+            }
+        }
+
+        [Fact]
         public void ImportedProductsAreFoundByTheirManufacturer()
         {
             UseImportEol();
