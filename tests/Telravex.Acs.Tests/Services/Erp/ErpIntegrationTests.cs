@@ -58,6 +58,7 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal(Email, order.CustomerKey.Id, StringComparer.OrdinalIgnoreCase);
             Assert.Equal(modelNumbers, order.Lines.Select(l => l.ItemKey.Id));
             Assert.Equal(new[] { 2m, 1m }, order.Lines.Select(l => l.Quantity.Value));
+            Assert.Equal(new[] { 20m, 35m }, order.Lines.Select(l => l.UnitPrice == null ? 0m : l.UnitPrice.Value));
         }
 
         [Fact]

@@ -354,9 +354,9 @@ namespace Telravex.Acs.Integration
                 unitPrice.Currency = currencyCode;
                 unitPrice.DecimalDigits = 2;
                 unitPrice.Value = line.UnitSalePrice;
-                // The line's unit sale price is sent as ExtendedCost, in the shop's default
+                // The line's unit sale price is sent as its UnitPrice, in the shop's default
                 // currency with two decimal digits.
-                salesOrderLine.ExtendedCost = unitPrice;
+                salesOrderLine.UnitPrice = unitPrice;
 
                 BusinessAddress address = new BusinessAddress();
                 address.City = acsOrder.DefaultShippingContact.Address.City;
