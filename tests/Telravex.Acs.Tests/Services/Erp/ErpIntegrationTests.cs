@@ -59,6 +59,16 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal(modelNumbers, order.Lines.Select(l => l.ItemKey.Id));
             Assert.Equal(new[] { 2m, 1m }, order.Lines.Select(l => l.Quantity.Value));
             Assert.Equal(new[] { 20m, 35m }, order.Lines.Select(l => l.UnitPrice == null ? 0m : l.UnitPrice.Value));
+
+            // The second product is now sold in another shop only: the order sent again still takes its line's item.
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                db.ProductTranslations.Single(t => t.ProductId == sale.ProductIds[1]).ShopId = 2;
+                db.SubmitChanges();
+            }
+            erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.GP } });
+            Until(ErpStore.Gp, () => ErpStore.Gp.Operations.Contains("UpdateSalesOrder"));
+            Assert.Equal(modelNumbers, ErpStore.Gp.SalesOrders[OrderId.ToString()].Lines.Select(l => l.ItemKey.Id));
         }
 
         [Fact]

@@ -342,8 +342,9 @@ namespace Telravex.Acs.Integration
 
                 itemKey = new ItemKey();
                 // The model number is the item key, the same id SaveProduct uses for sales items.
-                // A line therefore refers to the GP item created for that product.
-                itemKey.Id = acsProduct.ModelNumber;
+                // A line therefore refers to the GP item created for that product. A product no
+                // longer found in this shop keeps the model number the line was ordered with.
+                itemKey.Id = acsProduct == null ? line.ModelNumber : acsProduct.ModelNumber;
                 salesOrderLine.ItemKey = itemKey;
 
                 orderedAmount = new Quantity();
