@@ -81,6 +81,7 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal("ACS", ErpStore.Ax.Customers.Values.Single(c => c.Email == Email).CustGroup);
             Assert.Equal(modelNumbers, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.ItemId));
             Assert.Equal("USD", ErpStore.Ax.SalesOrders.Values.Single().CurrencyCode);
+            Assert.Equal(new decimal?[] { 12m, 0m }, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.CostPrice));
 
             string first = ErpStore.Ax.SalesOrders.Keys.Single();
             erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
@@ -138,12 +139,15 @@ namespace Telravex.Acs.Tests.Services.Erp
             }
         }
 
-        /// <summary>An order placed and paid from the cart (2 of one product, 1 of another), and the customer's contact.</summary>
+        /// <summary>An order placed and paid from the cart (2 of one product, 1 of another), and the customer's contact;
+        /// the first product costs 12 USD.</summary>
         private void CreateSale()
         {
             sale = OrderServiceTests.PlaceOrder(host);
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
+                db.ProductPrices.Single(p => p.ProductId == sale.ProductIds[0]).Cost = 12m;
+                db.SubmitChanges();
                 contactId = db.Contacts.Single(c => c.CustomerId == sale.CustomerId && c.CustomerDefault).ContactId;
                 modelNumbers = sale.ProductIds.Select(id => db.Products.Single(p => p.ProductId == id).ModelNumber).ToArray();
             }

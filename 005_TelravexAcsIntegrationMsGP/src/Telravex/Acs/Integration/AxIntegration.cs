@@ -198,8 +198,10 @@ namespace Telravex.Acs.Integration
                 for (int i = 0; i < acsOrder.LineItems.Count; i++)
                 {
                     aso.SalesTable[0].SalesLine[i] = new AxdEntity_SalesLine();
-                    // Cost price is filled from the line total, the same value as LineAmount.
-                    aso.SalesTable[0].SalesLine[i].CostPrice = acsOrder.LineItems[i].TotalPrice;
+                    // Cost price is the product's cost in the order currency; a product no longer
+                    // found in this shop leaves it to AX.
+                    Product product = ProductsLogic.GetProduct(acsOrder.LineItems[i].ProductId, _shopId, ShopsLogic.GetDefaultLocaleCode(_shopId), acsOrder.Summary.OrderCurrency, 0);
+                    aso.SalesTable[0].SalesLine[i].CostPrice = product == null ? (decimal?)null : product.Cost;
                     aso.SalesTable[0].SalesLine[i].CurrencyCode = acsOrder.Summary.OrderCurrency;
                     // The shop item id becomes the customer line number; AsInt decides what
                     // happens when it does not fit in an int.
