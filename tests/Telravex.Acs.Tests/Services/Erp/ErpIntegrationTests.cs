@@ -82,6 +82,7 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal(modelNumbers, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.ItemId));
             Assert.Equal("USD", ErpStore.Ax.SalesOrders.Values.Single().CurrencyCode);
             Assert.Equal(new decimal?[] { 12m, 0m }, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.CostPrice));
+            Assert.Equal(new decimal?[] { 30m, 2m }, new[] { ErpStore.Ax.Items[modelNumbers[0]].Width, ErpStore.Ax.Items[modelNumbers[0]].NetWeight });
 
             string first = ErpStore.Ax.SalesOrders.Keys.Single();
             erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
@@ -140,13 +141,15 @@ namespace Telravex.Acs.Tests.Services.Erp
         }
 
         /// <summary>An order placed and paid from the cart (2 of one product, 1 of another), and the customer's contact;
-        /// the first product costs 12 USD.</summary>
+        /// the first product costs 12 USD and is 30 wide and 2 heavy.</summary>
         private void CreateSale()
         {
             sale = OrderServiceTests.PlaceOrder(host);
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
                 db.ProductPrices.Single(p => p.ProductId == sale.ProductIds[0]).Cost = 12m;
+                db.ProductSpecificationReadByProductIdAndName(sale.ProductIds[0], "Weight").Single().Value = "2";
+                db.ProductSpecificationReadByProductIdAndName(sale.ProductIds[0], "Breadth").Single().Value = "30";
                 db.SubmitChanges();
                 contactId = db.Contacts.Single(c => c.CustomerId == sale.CustomerId && c.CustomerDefault).ContactId;
                 modelNumbers = sale.ProductIds.Select(id => db.Products.Single(p => p.ProductId == id).ModelNumber).ToArray();

@@ -274,9 +274,8 @@ namespace Telravex.Acs.Integration
                     axp.DimGroupId = _dimensionGroup;
                     axp.ModelGroupId = _inventoryModelGroup;
                     axp.Height = acsProduct.Height.AsDecimal();
-                    // Width is filled from the product weight, the same value written to
-                    // NetWeight.
-                    axp.Width = acsProduct.Weight.AsDecimal();
+                    // Width is the product's breadth.
+                    axp.Width = acsProduct.Breadth.AsDecimal();
                     axp.ItemType = AxdEnum_ItemType.Item;
                     axp.NetWeight = acsProduct.Weight.AsDecimal();
                     ai.InventTable = new AxdEntity_InventTable[] { axp };
