@@ -493,9 +493,7 @@ namespace Telravex.Acs.Integration
                 service = new SalesOrderServiceClient();
                 NetworkCredential credentials = new NetworkCredential(_username, _password, _domain);
                 service.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Identification;
-                // Unlike every other call in this class, NTLM is not allowed here, so this lookup
-                // depends on another Windows authentication scheme being accepted by the endpoint.
-                service.ClientCredentials.Windows.AllowNtlm = false;
+                service.ClientCredentials.Windows.AllowNtlm = true;
                 service.ClientCredentials.Windows.ClientCredential = credentials;
                 retVal = service.findKeys(qc);
             }
