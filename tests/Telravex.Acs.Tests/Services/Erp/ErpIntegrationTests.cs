@@ -83,6 +83,7 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal("USD", ErpStore.Ax.SalesOrders.Values.Single().CurrencyCode);
             Assert.Equal(new decimal?[] { 12m, 0m }, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.CostPrice));
             Assert.Equal(new decimal?[] { 30m, 2m }, new[] { ErpStore.Ax.Items[modelNumbers[0]].Width, ErpStore.Ax.Items[modelNumbers[0]].NetWeight });
+            Assert.Equal(new[] { "US", "US", "US" }, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.DeliveryCountryRegionId).Concat(new[] { ErpStore.Ax.SalesOrders.Values.Single().DeliveryCountryRegionId }));
 
             string first = ErpStore.Ax.SalesOrders.Keys.Single();
             erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
@@ -141,7 +142,7 @@ namespace Telravex.Acs.Tests.Services.Erp
         }
 
         /// <summary>An order placed and paid from the cart (2 of one product, 1 of another), and the customer's contact;
-        /// the first product costs 12 USD and is 30 wide and 2 heavy.</summary>
+        /// the first product costs 12 USD and is 30 wide and 2 heavy; the order ships to the United States.</summary>
         private void CreateSale()
         {
             sale = OrderServiceTests.PlaceOrder(host);
@@ -152,6 +153,10 @@ namespace Telravex.Acs.Tests.Services.Erp
                 db.ProductSpecificationReadByProductIdAndName(sale.ProductIds[0], "Breadth").Single().Value = "30";
                 db.SubmitChanges();
                 contactId = db.Contacts.Single(c => c.CustomerId == sale.CustomerId && c.CustomerDefault).ContactId;
+                // The order ships to the seeded Columbus, Ohio, United States.
+                foreach (OrderDetail line in db.OrderDetails.Where(d => d.OrderId == sale.OrderId).ToList())
+                    db.Addresses.Single(a => a.AddressId == db.Contacts.Single(c => c.ContactId == line.Shipment.ContactId).AddressId).LocationId = 4;
+                db.SubmitChanges();
                 modelNumbers = sale.ProductIds.Select(id => db.Products.Single(p => p.ProductId == id).ModelNumber).ToArray();
             }
         }

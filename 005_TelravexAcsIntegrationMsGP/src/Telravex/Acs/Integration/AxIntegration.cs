@@ -185,8 +185,7 @@ namespace Telravex.Acs.Integration
                 aso.SalesTable[0].DeliveryAddress = acsOrder.DefaultShippingContact.Address.Street;
                 aso.SalesTable[0].DeliveryCity = acsOrder.DefaultShippingContact.Address.City;
                 aso.SalesTable[0].DeliveryName = string.Format("{0} {1}", acsOrder.DefaultShippingContact.FirstName, acsOrder.DefaultShippingContact.LastName);
-                // The country is written into the county field.
-                aso.SalesTable[0].DeliveryCounty = acsOrder.DefaultShippingContact.Address.Country;
+                aso.SalesTable[0].DeliveryCountryRegionId = acsOrder.DefaultShippingContact.Address.CountryCode;
                 aso.SalesTable[0].DeliveryState = acsOrder.DefaultShippingContact.Address.State;
                 aso.SalesTable[0].DeliveryStreet = acsOrder.DefaultShippingContact.Address.Street;
                 aso.SalesTable[0].DeliveryZipCode = acsOrder.DefaultShippingContact.Address.PostalCode;
@@ -208,7 +207,7 @@ namespace Telravex.Acs.Integration
                     aso.SalesTable[0].SalesLine[i].CustomerLineNum = acsOrder.LineItems[i].ItemId.AsInt();
                     aso.SalesTable[0].SalesLine[i].DeliveryAddress = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;
                     aso.SalesTable[0].SalesLine[i].DeliveryCity = acsOrder.LineItems[i].ShippingInfo.Contact.Address.City;
-                    aso.SalesTable[0].SalesLine[i].DeliveryCounty = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Country;
+                    aso.SalesTable[0].SalesLine[i].DeliveryCountryRegionId = acsOrder.LineItems[i].ShippingInfo.Contact.Address.CountryCode;
                     aso.SalesTable[0].SalesLine[i].DeliveryName = string.Format("{0} {1}", acsOrder.LineItems[i].ShippingInfo.Contact.FirstName, acsOrder.LineItems[i].ShippingInfo.Contact.LastName);
                     aso.SalesTable[0].SalesLine[i].DeliveryState = acsOrder.LineItems[i].ShippingInfo.Contact.Address.State;
                     aso.SalesTable[0].SalesLine[i].DeliveryStreet = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;

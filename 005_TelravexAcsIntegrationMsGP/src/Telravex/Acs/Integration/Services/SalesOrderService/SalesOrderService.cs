@@ -246,6 +246,8 @@ namespace Telravex.Acs.Integration.Services.SalesOrderService {
         
         private string deliveryCityField;
         
+        private string deliveryCountryRegionIdField;
+        
         private string deliveryCountyField;
         
         private string deliveryNameField;
@@ -309,6 +311,16 @@ namespace Telravex.Acs.Integration.Services.SalesOrderService {
             }
             set {
                 this.deliveryCityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveryCountryRegionId {
+            get {
+                return this.deliveryCountryRegionIdField;
+            }
+            set {
+                this.deliveryCountryRegionIdField = value;
             }
         }
         
@@ -414,6 +426,8 @@ namespace Telravex.Acs.Integration.Services.SalesOrderService {
         
         private string deliveryCityField;
         
+        private string deliveryCountryRegionIdField;
+        
         private string deliveryCountyField;
         
         private string deliveryNameField;
@@ -485,6 +499,16 @@ namespace Telravex.Acs.Integration.Services.SalesOrderService {
             }
             set {
                 this.deliveryCityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeliveryCountryRegionId {
+            get {
+                return this.deliveryCountryRegionIdField;
+            }
+            set {
+                this.deliveryCountryRegionIdField = value;
             }
         }
         
