@@ -1994,7 +1994,7 @@ namespace Telravex.Acs.Services
                     Dto.Orders.LineItem item = new Dto.Orders.LineItem();
                     item.ItemId = detail.OrderDetailId;
                     item.Quantity = detail.SelectedItem.Quantity;
-                    item.UnitSalePrice = detail.Price;
+                    item.UnitSalePrice = detail.Price / item.Quantity;
                     item.BackOrderQuantity = detail.BackOrders.GetValueOrDefault();
                     item.Discount = GetItemDiscount(detail.OrderDetailId);
 

@@ -219,7 +219,19 @@ namespace Telravex.Acs.Tests.Services.Orders
                 }
             }
 
+            using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+            {
+                // the seeded template is worded for the warehouse administration's tokens; this service fills in OrderProductBlock
+                db.EmailTemplates.Single(t => t.ShopId == 1 && t.Name == "WarehouseSpecificOrder").Content = "{OrderProductBlock}";
+                db.SubmitChanges();
+            }
+
             orders.EmailWarehouseAboutOrder(new EmailWarehouseAboutOrderRequest { OrderId = placed.OrderId, ShopId = 1, Language = "en-US" });
+            string own = MailTo(addresses[0]);
+            own = Encoding.UTF8.GetString(Convert.FromBase64String(own.Substring(own.IndexOf("\r\n\r\n") + 4)));
+            // its own line is 2 at 20: a unit price of 20 and a line total of 40
+            Assert.Contains(string.Format("{0:c}", 20m), own);
+            Assert.DoesNotContain(string.Format("{0:c}", 80m), own);
             List<LineItem> lines = orders.GetOrderDetails(new GetOrderDetailsRequest { OrderId = placed.OrderId, Language = "en-US" }).OrderDetail.LineItems;
             string whole = MailTo(addresses[1]);
             // the body holds a currency sign, so it is sent in base64
