@@ -1276,7 +1276,10 @@ namespace Telravex.Acs.Services
                 orderDetail.LineItems = GetOrderLinteItems(request.OrderId, request.Language);
 
                 orderDetail.Summary.OrderAmount = GetOrderSubTotal(orderDetail.LineItems);
-                orderDetail.DefaultShippingContact = orderDetail.LineItems[0].ShippingInfo.Contact;
+                if (orderDetail.LineItems[0].ShippingInfo != null)
+                {
+                    orderDetail.DefaultShippingContact = orderDetail.LineItems[0].ShippingInfo.Contact;
+                }
 
                 orderDetail.Payments = GetOrderPayments(request.OrderId);
                 orderDetail.DefaultBillingContact = orderDetail.Payments[0].Contact;

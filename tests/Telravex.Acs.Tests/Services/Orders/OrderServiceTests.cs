@@ -240,6 +240,16 @@ namespace Telravex.Acs.Tests.Services.Orders
         }
 
         [Fact]
+        public void OrderWhoseFirstProductNeedsNoShippingIsFoundByEmailAndMailed()
+        {
+            PlacedOrder placed = PlaceOrder(host, beforeOrder: p => Obretra.Dal.ObretraStore.ShippingAddressNotRequired[p.ProductIds[0]] = true);
+
+            OrderDetail found = orders.GetOrderByIdAndEmail(new GetOrderByIdAndEmailRequest { OrderId = placed.OrderId, EmailAddress = placed.Email, Language = "en-US" }).OrderDetail;
+            Assert.Null(found.LineItems[0].ShippingInfo);
+            Assert.Equal(80m, found.Summary.OrderTotal);
+        }
+
+        [Fact]
         public void OrderDiscountsAndGiftCertificatePaymentsLowerItsTotalAndItIsFoundByItsProductsName()
         {
             PlacedOrder placed = PlaceOrder(host);
