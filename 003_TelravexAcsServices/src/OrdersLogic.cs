@@ -929,11 +929,11 @@ namespace Telravex.Acs.Services
                     lineItem.UnitSalePrice,
                     lineItem.Discount,
                     lineItem.TotalPrice,
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.Street),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.City),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.State),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.PostalCode),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.Country));
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Street : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.City : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.State : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.PostalCode : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Country : string.Empty));
             }
 
             return productTableBlock;
@@ -1144,12 +1144,12 @@ namespace Telravex.Acs.Services
                     lineItem.UnitSalePrice,
                     lineItem.Discount,
                     lineItem.TotalPrice,
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.Street),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.City),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.State),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.PostalCode),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.Contact.Address.Country),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo.LineItemStatus));
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Street : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.City : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.State : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.PostalCode : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Country : string.Empty),
+                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.LineItemStatus : string.Empty));
             }
 
             return productTableBlock;

@@ -203,7 +203,8 @@ namespace Telravex.Acs.Tests.Services.Orders
         [Fact]
         public void WarehouseOfTheWholeOrderIsMailedAllItsLinesAfterAWarehouseOfItsOwnLines()
         {
-            PlacedOrder placed = PlaceOrder(host);
+            // the first product needs no shipping address, so the whole order's first line has no shipping info
+            PlacedOrder placed = PlaceOrder(host, beforeOrder: p => Obretra.Dal.ObretraStore.ShippingAddressNotRequired[p.ProductIds[0]] = true);
             string[] rules = { "Specific Order", "Complete Customer Order" };
             string[] addresses = rules.Select(r => "depot" + Guid.NewGuid().ToString("N") + "@localhost").ToArray();
             for (int i = 0; i < 2; i++)
@@ -247,6 +248,9 @@ namespace Telravex.Acs.Tests.Services.Orders
             OrderDetail found = orders.GetOrderByIdAndEmail(new GetOrderByIdAndEmailRequest { OrderId = placed.OrderId, EmailAddress = placed.Email, Language = "en-US" }).OrderDetail;
             Assert.Null(found.LineItems[0].ShippingInfo);
             Assert.Equal(80m, found.Summary.OrderTotal);
+
+            orders.SendOrderEmail(new SendOrderEmailRequest { OrderId = placed.OrderId, ShopId = 1, Language = "en-US" });
+            Assert.Contains("Subject: Your order " + placed.OrderId + " at Default Shop", MailTo(placed.Email));
         }
 
         [Fact]
