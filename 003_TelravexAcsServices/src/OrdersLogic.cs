@@ -2014,9 +2014,12 @@ namespace Telravex.Acs.Services
                     item.Variations = GetVariations(detail.OrderDetailId, locale, product.ProductId, ref variationTotal);
                     item.ProductName = details.Name;
                     item.ProductUrl = string.Format("{0}-P{1}.aspx", details.Name.RemoveNonWordCharacters(), product.ProductId);
-                    item.ShippingInfo = GetShippingInformation(detail.Shipment.ContactId, detail.Shipment.ShipmentId);
-                    item.ShippingInfo.LineItemStatusId = detail.OrderDetailStatusId;
-                    item.ShippingInfo.LineItemStatus = detail.OrderStatus.StatusName;
+                    if (detail.Shipment != null)
+                    {
+                        item.ShippingInfo = GetShippingInformation(detail.Shipment.ContactId, detail.Shipment.ShipmentId);
+                        item.ShippingInfo.LineItemStatusId = detail.OrderDetailStatusId;
+                        item.ShippingInfo.LineItemStatus = detail.OrderStatus.StatusName;
+                    }
                 	item.TotalPrice = (item.UnitSalePrice + variationTotal - item.Discount) * item.Quantity;
 
                     item.DigitalDownlods = GetItemDownloads(detail.OrderDetailId);

@@ -224,6 +224,8 @@ namespace Telravex.Acs.Tests.Services.Orders
             {
                 // the seeded template is worded for the warehouse administration's tokens; this service fills in OrderProductBlock
                 db.EmailTemplates.Single(t => t.ShopId == 1 && t.Name == "WarehouseSpecificOrder").Content = "{OrderProductBlock}";
+                // and its line has no shipment, as an order that gives it no shipping info leaves it
+                db.OrderDetails.Single(d => d.OrderDetailId == placed.ItemIds[0]).ShipmentId = 0;
                 db.SubmitChanges();
             }
 
