@@ -24,7 +24,7 @@ namespace Telravex.Acs.BusinessObjects {
                 // Street1 and Street2 share the single Street column, joined with the first
                 // delimiter; the existing second part is kept.
                 string[] streets = this.splitStreets();
-                // Example: with Street "Main Apt4", setting Street1 to "Oak" gives "Oak Apt4".
+                // Example: with Street "Main\nApt4", setting Street1 to "Oak" gives "Oak\nApt4".
                 this._address.Street = value + STREET_DELIMITER[0] + streets[1];
             }
         }
@@ -37,8 +37,6 @@ namespace Telravex.Acs.BusinessObjects {
             set {
                 this.IsDirty = true;
                 string[] streets = this.splitStreets();
-                // Because the delimiter is a space, a first part that contains spaces is cut at
-                // its first space when the second part is rewritten.
                 this._address.Street = streets[0] + STREET_DELIMITER[0] + value;
             }
         }
@@ -142,7 +140,7 @@ namespace Telravex.Acs.BusinessObjects {
             get { return this._address.AddressId; }
         }
 				
-				private string[] STREET_DELIMITER = new string[] { " " };
+				private string[] STREET_DELIMITER = new string[] { "\n" };
         #endregion
 
         #region constructors
