@@ -175,6 +175,15 @@ namespace Telravex.Acs.BusinessObjects {
         /// </summary>
         private void SetLocationByType(LocationType type, string value) {
             this.IsDirty = true;
+            // The first set takes in the stored levels as new locations of the same name and code,
+            // so that the levels not set are kept and are found again under their parents.
+            if (0 >= _locations.Count) {
+                IBOLocationDictionary stored = new BOLocationDictionary();
+                stored.GetHierarchyById(this._address.LocationId.GetValueOrDefault());
+                foreach (KeyValuePair<string, IBOLocation> level in stored) {
+                    this._locations.Add(level.Key, new BOLocation { Name = level.Value.Name, Code = level.Value.Code });
+                }
+            }
             if (!this._locations.ContainsKey(type.ToString())) {
                 this._locations.Add(type.ToString(), new BOLocation());
             }
@@ -183,8 +192,7 @@ namespace Telravex.Acs.BusinessObjects {
 
         private IBOLocation GetLocationByType(LocationType type) {
             // The hierarchy is loaded once, on first read, and only when the dictionary is still
-            // empty. After any setter has added an entry, the stored hierarchy is no longer
-            // loaded.
+            // empty. A setter run first has already taken in the stored levels.
             if (0 >= _locations.Count) {
                 this._locations.GetHierarchyById(this._address.LocationId.GetValueOrDefault());
             }

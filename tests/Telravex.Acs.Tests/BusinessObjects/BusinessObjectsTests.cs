@@ -51,6 +51,16 @@ namespace Telravex.Acs.Tests.BusinessObjects
             restored.Address.Street2 = "Apt 4";
             Assert.Equal("12 Main St", restored.Address.Street1);
             Assert.Equal("Apt 4", restored.Address.Street2);
+
+            // A city set before any level is read keeps the stored country.
+            IBOAddress moved = new BOAddress(restored.Address.Id);
+            moved.Restore();
+            moved.City = "Shelbyville";
+            Assert.Equal("Freedonia", moved.Country);
+            moved.Store();
+            moved = new BOAddress(restored.Address.Id);
+            moved.Restore();
+            Assert.Equal("Shelbyville Freedonia", moved.City + " " + moved.Country);
         }
 
         [Fact]
