@@ -52,8 +52,8 @@ namespace Telravex.Acs.BusinessObjects
         {
             get
             {
-                // Reloads the email from the database whenever EmailId is positive, which replaces
-                // any unsaved address set on the old instance.
+                // Loads the email from the database when EmailId is positive and no address is held
+                // yet, so an unsaved address is kept.
                 RestoreEmailAddress();
 
                 if (_email == null)
@@ -313,9 +313,9 @@ namespace Telravex.Acs.BusinessObjects
         {
             if(_email != null)
             {
-                // A null EmailId fails the greater-than test, so the null check is redundant. Note
-                // that every call queries again, with no caching.
-                if(_contact.EmailId > 0 && _contact.EmailId != null)
+                // A null EmailId fails the greater-than test, so the null check is redundant. An
+                // email that holds an address, loaded or set, is not read again.
+                if(_contact.EmailId > 0 && _contact.EmailId != null && _email.EmailAddress == null)
                 {
                     // Attaches the loaded email to the row so that both refer to the same
                     // instance.

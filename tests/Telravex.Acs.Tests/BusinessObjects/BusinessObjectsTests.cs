@@ -269,6 +269,7 @@ namespace Telravex.Acs.Tests.BusinessObjects
             IBOContact changed = new BOContact(contact.Id);
             changed.Restore();
             changed.EmailAddress = "new@example.com";
+            Assert.Equal("new@example.com", changed.EmailAddress);
             changed.Store();
             Assert.Equal("new@example.com", BOContact.GetContact(contact.Id).EmailAddress);
 
