@@ -72,7 +72,7 @@ namespace Telravex.Acs.BusinessObjects
 		protected override void Delete()
 		{
 			// Removes only the department link; the base discount row is left.
-			DepartmentRemoveDiscount(_department.Id, Id);
+			DepartmentRemoveDiscount(_departmentDiscount.DepartmentId, Id);
 		}
 
 		protected override void Update()

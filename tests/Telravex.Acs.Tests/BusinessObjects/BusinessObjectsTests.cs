@@ -157,6 +157,22 @@ namespace Telravex.Acs.Tests.BusinessObjects
         }
 
         [Fact]
+        public void LoadedDepartmentDiscountIsDeletedFromItsDepartment()
+        {
+            long department = NewShopId();
+            new BODepartmentDiscount { Name = "Aisle sale", Percentage = 5, Department = new BODepartment(department) }.Store();
+
+            IBODepartmentDiscountCollection stored = new BODepartmentDiscountCollection();
+            stored.GetByDepartmentId(department);
+            Assert.Single(stored).DoDelete = true;
+            stored[0].Store();
+
+            stored = new BODepartmentDiscountCollection();
+            stored.GetByDepartmentId(department);
+            Assert.Empty(stored);
+        }
+
+        [Fact]
         public void DeletedVariationImageLeavesTheProductsLinkToTheSameImage()
         {
             long id = NewShopId();
