@@ -60,12 +60,14 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal(new[] { 2m, 1m }, order.Lines.Select(l => l.Quantity.Value));
             Assert.Equal(new[] { 20m, 35m }, order.Lines.Select(l => l.UnitPrice == null ? 0m : l.UnitPrice.Value));
 
-            // The second product is now sold in another shop only: the order sent again still takes its line's item.
+            // The second product is now sold in another shop only, and the first needs no shipping address: the order
+            // sent again still takes its line's item.
             using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
             {
                 db.ProductTranslations.Single(t => t.ProductId == sale.ProductIds[1]).ShopId = 2;
                 db.SubmitChanges();
             }
+            Obretra.Dal.ObretraStore.ShippingAddressNotRequired[sale.ProductIds[0]] = true;
             erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.GP } });
             Until(ErpStore.Gp, () => ErpStore.Gp.Operations.Contains("UpdateSalesOrder"));
             Assert.Equal(modelNumbers, ErpStore.Gp.SalesOrders[OrderId.ToString()].Lines.Select(l => l.ItemKey.Id));
@@ -85,7 +87,9 @@ namespace Telravex.Acs.Tests.Services.Erp
             Assert.Equal(new decimal?[] { 30m, 2m }, new[] { ErpStore.Ax.Items[modelNumbers[0]].Width, ErpStore.Ax.Items[modelNumbers[0]].NetWeight });
             Assert.Equal(new[] { "US", "US", "US" }, ErpStore.Ax.SalesOrders.Values.Single().SalesLine.Select(l => l.DeliveryCountryRegionId).Concat(new[] { ErpStore.Ax.SalesOrders.Values.Single().DeliveryCountryRegionId }));
 
+            // Sent again when its first product needs no shipping address, the order replaces the first one.
             string first = ErpStore.Ax.SalesOrders.Keys.Single();
+            Obretra.Dal.ObretraStore.ShippingAddressNotRequired[sale.ProductIds[0]] = true;
             erp.CreateOrder(new CreateOrderRequest { OrderId = OrderId, ShopId = 1, ERPDestinations = new[] { ERPDestination.AX } });
             Until(ErpStore.Ax, () => !ErpStore.Ax.SalesOrders.ContainsKey(first) && orderArrived());
             Assert.Single(ErpStore.Ax.SalesOrders);

@@ -182,13 +182,16 @@ namespace Telravex.Acs.Integration
                 aso.SalesTable[0].ContactPersonId = acsOrder.DefaultBillingContact.Id.ToString();
                 aso.SalesTable[0].CurrencyCode = acsOrder.Summary.OrderCurrency;
                 aso.SalesTable[0].CustInvoiceId = acsOrder.Summary.Id.ToString();
-                aso.SalesTable[0].DeliveryAddress = acsOrder.DefaultShippingContact.Address.Street;
-                aso.SalesTable[0].DeliveryCity = acsOrder.DefaultShippingContact.Address.City;
-                aso.SalesTable[0].DeliveryName = string.Format("{0} {1}", acsOrder.DefaultShippingContact.FirstName, acsOrder.DefaultShippingContact.LastName);
-                aso.SalesTable[0].DeliveryCountryRegionId = acsOrder.DefaultShippingContact.Address.CountryCode;
-                aso.SalesTable[0].DeliveryState = acsOrder.DefaultShippingContact.Address.State;
-                aso.SalesTable[0].DeliveryStreet = acsOrder.DefaultShippingContact.Address.Street;
-                aso.SalesTable[0].DeliveryZipCode = acsOrder.DefaultShippingContact.Address.PostalCode;
+                if (acsOrder.DefaultShippingContact != null)
+                {
+                    aso.SalesTable[0].DeliveryAddress = acsOrder.DefaultShippingContact.Address.Street;
+                    aso.SalesTable[0].DeliveryCity = acsOrder.DefaultShippingContact.Address.City;
+                    aso.SalesTable[0].DeliveryName = string.Format("{0} {1}", acsOrder.DefaultShippingContact.FirstName, acsOrder.DefaultShippingContact.LastName);
+                    aso.SalesTable[0].DeliveryCountryRegionId = acsOrder.DefaultShippingContact.Address.CountryCode;
+                    aso.SalesTable[0].DeliveryState = acsOrder.DefaultShippingContact.Address.State;
+                    aso.SalesTable[0].DeliveryStreet = acsOrder.DefaultShippingContact.Address.Street;
+                    aso.SalesTable[0].DeliveryZipCode = acsOrder.DefaultShippingContact.Address.PostalCode;
+                }
                 aso.SalesTable[0].TotalInvoice = acsOrder.Summary.OrderAmount;
                 aso.SalesTable[0].TotalSalesTax = acsOrder.TaxCharge;
 
@@ -205,13 +208,16 @@ namespace Telravex.Acs.Integration
                     // The shop item id becomes the customer line number; AsInt decides what
                     // happens when it does not fit in an int.
                     aso.SalesTable[0].SalesLine[i].CustomerLineNum = acsOrder.LineItems[i].ItemId.AsInt();
-                    aso.SalesTable[0].SalesLine[i].DeliveryAddress = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;
-                    aso.SalesTable[0].SalesLine[i].DeliveryCity = acsOrder.LineItems[i].ShippingInfo.Contact.Address.City;
-                    aso.SalesTable[0].SalesLine[i].DeliveryCountryRegionId = acsOrder.LineItems[i].ShippingInfo.Contact.Address.CountryCode;
-                    aso.SalesTable[0].SalesLine[i].DeliveryName = string.Format("{0} {1}", acsOrder.LineItems[i].ShippingInfo.Contact.FirstName, acsOrder.LineItems[i].ShippingInfo.Contact.LastName);
-                    aso.SalesTable[0].SalesLine[i].DeliveryState = acsOrder.LineItems[i].ShippingInfo.Contact.Address.State;
-                    aso.SalesTable[0].SalesLine[i].DeliveryStreet = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;
-                    aso.SalesTable[0].SalesLine[i].DeliveryZipCode = acsOrder.LineItems[i].ShippingInfo.Contact.Address.PostalCode;
+                    if (acsOrder.LineItems[i].ShippingInfo != null)
+                    {
+                        aso.SalesTable[0].SalesLine[i].DeliveryAddress = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;
+                        aso.SalesTable[0].SalesLine[i].DeliveryCity = acsOrder.LineItems[i].ShippingInfo.Contact.Address.City;
+                        aso.SalesTable[0].SalesLine[i].DeliveryCountryRegionId = acsOrder.LineItems[i].ShippingInfo.Contact.Address.CountryCode;
+                        aso.SalesTable[0].SalesLine[i].DeliveryName = string.Format("{0} {1}", acsOrder.LineItems[i].ShippingInfo.Contact.FirstName, acsOrder.LineItems[i].ShippingInfo.Contact.LastName);
+                        aso.SalesTable[0].SalesLine[i].DeliveryState = acsOrder.LineItems[i].ShippingInfo.Contact.Address.State;
+                        aso.SalesTable[0].SalesLine[i].DeliveryStreet = acsOrder.LineItems[i].ShippingInfo.Contact.Address.Street;
+                        aso.SalesTable[0].SalesLine[i].DeliveryZipCode = acsOrder.LineItems[i].ShippingInfo.Contact.Address.PostalCode;
+                    }
                     aso.SalesTable[0].SalesLine[i].ExternalItemId = acsOrder.LineItems[i].ModelNumber;
                     // The model number serves as both the AX item id and the external item id,
                     // matching how SaveProduct keys items.

@@ -359,21 +359,24 @@ namespace Telravex.Acs.Integration
                 // currency with two decimal digits.
                 salesOrderLine.UnitPrice = unitPrice;
 
-                BusinessAddress address = new BusinessAddress();
-                address.City = acsOrder.DefaultShippingContact.Address.City;
-                address.ContactPerson = acsOrder.Summary.CustomerName;
-                address.CountryRegion = acsOrder.DefaultShippingContact.Address.Country;
-                // Line breaks in the street are replaced with spaces so the multi-line shop
-                // address fits the single Line1 field.
-                address.Line1 = acsOrder.DefaultShippingContact.Address.Street.Replace(Environment.NewLine," ");
-                address.Name = acsOrder.Summary.CustomerName;
+                if (acsOrder.DefaultShippingContact != null)
+                {
+                    BusinessAddress address = new BusinessAddress();
+                    address.City = acsOrder.DefaultShippingContact.Address.City;
+                    address.ContactPerson = acsOrder.Summary.CustomerName;
+                    address.CountryRegion = acsOrder.DefaultShippingContact.Address.Country;
+                    // Line breaks in the street are replaced with spaces so the multi-line shop
+                    // address fits the single Line1 field.
+                    address.Line1 = acsOrder.DefaultShippingContact.Address.Street.Replace(Environment.NewLine," ");
+                    address.Name = acsOrder.Summary.CustomerName;
 
-                PhoneNumber addressPhone1 = new PhoneNumber();
-                addressPhone1.Value = acsOrder.DefaultShippingContact.Phone;
-                address.Phone1 = addressPhone1;
+                    PhoneNumber addressPhone1 = new PhoneNumber();
+                    addressPhone1.Value = acsOrder.DefaultShippingContact.Phone;
+                    address.Phone1 = addressPhone1;
 
-                address.PostalCode = acsOrder.DefaultShippingContact.Address.PostalCode;
-                salesOrderLine.ShipToAddress = address;
+                    address.PostalCode = acsOrder.DefaultShippingContact.Address.PostalCode;
+                    salesOrderLine.ShipToAddress = address;
+                }
 
                 lines[linesCount] = salesOrderLine;
                 linesCount += 1;
