@@ -24,7 +24,7 @@ namespace Telravex.Acs.BusinessObjects {
                 // Street1 and Street2 share the single Street column, joined with the first
                 // delimiter; the existing second part is kept.
                 string[] streets = this.splitStreets();
-                // Example: with Street "Main\nApt4", setting Street1 to "Oak" gives "Oak\nApt4".
+                // Example: with Street "Main" and "Apt4" on two lines, setting Street1 to "Oak" gives "Oak" and "Apt4".
                 this._address.Street = value + STREET_DELIMITER[0] + streets[1];
             }
         }
@@ -140,7 +140,7 @@ namespace Telravex.Acs.BusinessObjects {
             get { return this._address.AddressId; }
         }
 				
-				private string[] STREET_DELIMITER = new string[] { "\n" };
+				private string[] STREET_DELIMITER = new string[] { Environment.NewLine };
         #endregion
 
         #region constructors

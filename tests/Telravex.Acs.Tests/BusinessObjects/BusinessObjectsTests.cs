@@ -44,7 +44,7 @@ namespace Telravex.Acs.Tests.BusinessObjects
 
             // Keeping Street1 as it reads rewrites the same street.
             restored.Address.Street1 = restored.Address.Street1;
-            Assert.Equal("Main\nApt4", restored.Address.Street);
+            Assert.Equal("Main" + Environment.NewLine + "Apt4", restored.Address.Street);
 
             // A first line with spaces keeps all its words beside a second line with spaces.
             restored.Address.Street = "12 Main St";
