@@ -197,12 +197,13 @@ namespace Telravex.Acs.Integration
 
                 // Set order items
                 aso.SalesTable[0].SalesLine = new AxdEntity_SalesLine[acsOrder.LineItems.Count];
+                string defaultLocaleCode = ShopsLogic.GetDefaultLocaleCode(_shopId);
                 for (int i = 0; i < acsOrder.LineItems.Count; i++)
                 {
                     aso.SalesTable[0].SalesLine[i] = new AxdEntity_SalesLine();
                     // Cost price is the product's cost in the order currency; a product no longer
                     // found in this shop leaves it to AX.
-                    Product product = ProductsLogic.GetProduct(acsOrder.LineItems[i].ProductId, _shopId, ShopsLogic.GetDefaultLocaleCode(_shopId), acsOrder.Summary.OrderCurrency, 0);
+                    Product product = ProductsLogic.GetProduct(acsOrder.LineItems[i].ProductId, _shopId, defaultLocaleCode, acsOrder.Summary.OrderCurrency, 0);
                     aso.SalesTable[0].SalesLine[i].CostPrice = product == null ? (decimal?)null : product.Cost;
                     aso.SalesTable[0].SalesLine[i].CurrencyCode = acsOrder.Summary.OrderCurrency;
                     // The shop item id becomes the customer line number; AsInt decides what
