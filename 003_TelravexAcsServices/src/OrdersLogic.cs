@@ -921,6 +921,7 @@ namespace Telravex.Acs.Services
 
             foreach (Telravex.Acs.Dto.Orders.LineItem lineItem in linteItems)
             {
+                Dto.Addresses.Address shippingAddress = lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address : new Dto.Addresses.Address();
                 productTableBlock += string.Format(
                     productSubTemplate,
                     HttpUtility.HtmlEncode(lineItem.ProductName),
@@ -929,11 +930,11 @@ namespace Telravex.Acs.Services
                     lineItem.UnitSalePrice,
                     lineItem.Discount,
                     lineItem.TotalPrice,
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Street : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.City : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.State : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.PostalCode : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Country : string.Empty));
+                    HttpUtility.HtmlEncode(shippingAddress.Street),
+                    HttpUtility.HtmlEncode(shippingAddress.City),
+                    HttpUtility.HtmlEncode(shippingAddress.State),
+                    HttpUtility.HtmlEncode(shippingAddress.PostalCode),
+                    HttpUtility.HtmlEncode(shippingAddress.Country));
             }
 
             return productTableBlock;
@@ -1136,6 +1137,7 @@ namespace Telravex.Acs.Services
 
             foreach (Telravex.Acs.Dto.Orders.LineItem lineItem in linteItems)
             {
+                Dto.Addresses.Address shippingAddress = lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address : new Dto.Addresses.Address();
                 productTableBlock += string.Format(
                     _orderProductSubTemplateDetailed,
                     HttpUtility.HtmlEncode(lineItem.ProductName),
@@ -1144,11 +1146,11 @@ namespace Telravex.Acs.Services
                     lineItem.UnitSalePrice,
                     lineItem.Discount,
                     lineItem.TotalPrice,
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Street : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.City : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.State : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.PostalCode : string.Empty),
-                    HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.Contact.Address.Country : string.Empty),
+                    HttpUtility.HtmlEncode(shippingAddress.Street),
+                    HttpUtility.HtmlEncode(shippingAddress.City),
+                    HttpUtility.HtmlEncode(shippingAddress.State),
+                    HttpUtility.HtmlEncode(shippingAddress.PostalCode),
+                    HttpUtility.HtmlEncode(shippingAddress.Country),
                     HttpUtility.HtmlEncode(lineItem.ShippingInfo != null ? lineItem.ShippingInfo.LineItemStatus : string.Empty));
             }
 
