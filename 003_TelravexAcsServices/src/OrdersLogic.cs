@@ -1708,7 +1708,7 @@ namespace Telravex.Acs.Services
             decimal returnValue = 0;
             foreach (Dal.OrderDetail detail in orderDetails)
             {
-                decimal UnitSalePrice = detail.Price / detail.SelectedItem.Quantity;
+                decimal UnitSalePrice = detail.SelectedItem.Quantity == 0 ? 0 : detail.Price / detail.SelectedItem.Quantity;
                 returnValue += (UnitSalePrice * detail.SelectedItem.Quantity);
             }
 
@@ -1874,7 +1874,7 @@ namespace Telravex.Acs.Services
                 item.ItemId = detail.OrderDetailId;
                 item.Quantity = detail.SelectedItem.Quantity;
                 item.BackOrderQuantity = detail.BackOrders.GetValueOrDefault();
-                item.UnitSalePrice = detail.Price / item.Quantity;
+                item.UnitSalePrice = item.Quantity == 0 ? 0 : detail.Price / item.Quantity;
                 item.Discount = GetItemDiscount(detail.OrderDetailId);
 
                 decimal variationTotal = 0;
@@ -1999,7 +1999,7 @@ namespace Telravex.Acs.Services
                     Dto.Orders.LineItem item = new Dto.Orders.LineItem();
                     item.ItemId = detail.OrderDetailId;
                     item.Quantity = detail.SelectedItem.Quantity;
-                    item.UnitSalePrice = detail.Price / item.Quantity;
+                    item.UnitSalePrice = item.Quantity == 0 ? 0 : detail.Price / item.Quantity;
                     item.BackOrderQuantity = detail.BackOrders.GetValueOrDefault();
                     item.Discount = GetItemDiscount(detail.OrderDetailId);
 

@@ -256,6 +256,22 @@ namespace Telravex.Acs.Tests.Services.Orders
         }
 
         [Fact]
+        public void OrderWithALineOfNoUnitsIsListedWithTheTotalOfItsOtherLines()
+        {
+            PlacedOrder placed = PlaceOrder(host, beforeOrder: p =>
+            {
+                using (TelravexCommerceServerDataContext db = new TelravexCommerceServerDataContext())
+                {
+                    db.SelectedItems.Single(i => i.SelectedItemId == p.ItemIds[1]).Quantity = 0;
+                    db.SubmitChanges();
+                }
+            });
+
+            OrderSummary found = Assert.Single(orders.GetOrdersBySearch(new GetOrdersBySearchRequest { ShopId = 1, EmailAddress = placed.Email, PageNumber = 1, RowsPerPage = 10 }).Orders);
+            Assert.Equal(45m, found.OrderTotal);
+        }
+
+        [Fact]
         public void OrderDiscountsAndGiftCertificatePaymentsLowerItsTotalAndItIsFoundByItsProductsName()
         {
             PlacedOrder placed = PlaceOrder(host);
