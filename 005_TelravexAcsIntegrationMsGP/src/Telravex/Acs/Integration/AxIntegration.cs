@@ -8,6 +8,7 @@ using Telravex.Acs.Integration.Services.CustomerService;
 using Telravex.Acs.Integration.Services.ItemService;
 using Telravex.Acs.Integration.Services.SalesOrderService;
 using Telravex.Acs.Services;
+using Telravex.Communications;
 
 namespace Telravex.Acs.Integration
 {
@@ -238,9 +239,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                // If the client constructor throws, service is still null here and Close throws a
-                // NullReferenceException from the finally block, replacing the original exception.
-                service.Close();
+                new SafeProxy<SalesOrderServiceClient>(service).Dispose();
             }
         }
 
@@ -302,7 +301,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<ItemServiceClient>(service).Dispose();
             }
 
             return retVal;
@@ -385,7 +384,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<CustomerServiceClient>(service).Dispose();
             }
 
             return retVal;
@@ -427,7 +426,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<CustomerServiceClient>(service).Dispose();
             }
 
             return retVal;
@@ -467,7 +466,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<ItemServiceClient>(service).Dispose();
             }
 
             return retVal;
@@ -509,7 +508,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<SalesOrderServiceClient>(service).Dispose();
             }
 
             return retVal;
@@ -558,7 +557,7 @@ namespace Telravex.Acs.Integration
             }
             finally
             {
-                service.Close();
+                new SafeProxy<Services.customergroupsservice.CustomerGroupsServiceClient>(service).Dispose();
             }
 
             return retVal;
